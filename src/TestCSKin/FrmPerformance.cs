@@ -1,0 +1,1782 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Management;
+using System.Threading;
+using System.Windows.Forms;
+using Features;
+using Microsoft.Win32;
+using BrightIdeasSoftware;
+using XkTSystem;
+using XkTSystem.Drawing;
+using XkTSystem.HWMonitor;
+using CCWin.SkinControl;
+using HDD.Configuration;
+using ThreadState = System.Threading.ThreadState;
+
+namespace TestCSKin
+{
+    /// <summary>
+    /// Benchmark screen for the CPU, memory, graphics and disk tests, plus a combined gaming score.
+    /// Which section LoadLocalHWInfo prepares depends on the is*Show flags, so they must be set
+    /// before it runs.
+    /// </summary>
+    public class FrmPerformance : Form
+    {
+        public bool isCPUShow = false;
+        public bool isVideoShow = false;
+        public bool isMemoryShow = false;
+        public bool isDiskShow = false;
+        public bool isTotalPCShow=false;
+        public bool isAnimator = false;
+        private bool isInfocDisk = false;
+        private bool isInfocCPU = false;
+       
+        double _aktSpeed;
+        long _aktTestsize;
+        string _workPath;
+        readonly string _workFolder = ConstFileName.TempPath.Replace(@"\\", @"\").Replace(@"\", "\\");
+        int _counter;
+        int _direction = 1; //0 down, 1 up
+        /// <summary>
+        /// The _t* timing fields are static, so every instance of this form shares them.
+        /// </summary>
+        private static double _t1 = 0;
+        private static double _t2 = 0;
+        private static double _t3 = 0;
+        private static double _t4 = 0;
+        private static double _t5 = 0;
+        private static double _t6 = 0;
+        private static double _t7 = 0;
+        private static double _t8 = 0;
+
+        private static double _t1Min = 0;
+        private static double _t2Min = 0;
+        private static double _t3Min = 0;
+        private static double _t4Min = 0;
+        private static double _t5Min = 0;
+        private static double _t6Min = 0;
+
+        private static double _t1Max = 0;
+        private static double _t2Max = 0;
+        private static double _t3Max = 0;
+        private static double _t4Max = 0;
+        private static double _t5Max = 0;
+        private static double _t6Max = 0;
+ 
+        private Color _finalColor;
+        private HiWatchTimer _testWatch;
+        private DateTime _testStart;
+        private System.Windows.Forms.Timer spenden_timer;
+        private string showMyPerStatus;
+        /// <summary>
+        /// These nine CPU sub-scores are copied from EnumData in LoadCPUInfo, then saved unchanged
+        /// as a history row after each CPU or disk run.
+        /// </summary>
+        private int iScore_IntSort = 0, iScore_7zAESSingle = 0, iScore_7zAESMulti = 0,
+                   iScore_7zZipSingle = 0, iScore_7zUnZipSingle = 0,
+                   iScore_7zZipMulti = 0, iScore_7zUnZipMulti = 0, iScore_7zZipMultiOK = 0, iScore_7zUnZipMultiOK = 0;
+        /// <summary>
+        /// An auto-reset event: each Set releases exactly one waiting thread, then it resets
+        /// itself.
+        /// </summary>
+        private AutoResetEvent auto = new AutoResetEvent(false);
+        public System.Drawing.Image FinalImage;
+        public bool bCPUSotrValue, bCPUZipValue, bCPUAesValue, bCPUSingleValue, bCPUCancel;
+        private double dMemoryReadBandwidthMax, dMemoryWriteBandwidthMax;
+        public bool bMemoryRead, bMemoryWrite, bMemoryCancel;
+        public bool bVideoDownload, bVideoTest, bVideoCancel;
+        /// <summary>
+        /// Per-component weights for the gaming score. A weight of 0 turns that component off in
+        /// btStartBenchMarkGame.
+        /// </summary>
+        private double dGameCPURate = EnumData.dGameCPURate, dGameVideoRate = EnumData.dGameVideoRate, dGameMemoryRate = EnumData.dGameMemoryRate, dGameDiskRate = EnumData.dGameDiskRate;
+        public bool bGameCPUSelect, bGameVideoSelect, bGameMemorySelect, bGameDiskSelect;
+        
+        public bool bIsClickSubItem = false;
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label score_value;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.Panel panelDisk;
+        private System.Windows.Forms.PictureBox picCopyMyComputer;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.ComboBox comboBox1;
+        private SkinButton btStartBenchMarkDisk;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label write_score_value;
+        private System.Windows.Forms.Label read_score_value;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private SkinLine skinLine3;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.Windows.Forms.Label label8;
+        private SkinLine skinLine2;
+        private SkinLine skinLine4;
+        private System.Windows.Forms.Label label9;
+        private SkinLine skinLine6;
+        private SkinLine skinLine5;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label seq_write_label;
+        private System.Windows.Forms.Label write_4k;
+        private System.Windows.Forms.Label async_4k_w;
+        private System.Windows.Forms.Label async_4k_r;
+        private System.Windows.Forms.Label read_4k;
+        private System.Windows.Forms.Label seq_read_label;
+        private System.Windows.Forms.Label access_time_w;
+        private System.Windows.Forms.Label access_time_r;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.ProgressBar progressBar2;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label remaining_time;
+        private System.ComponentModel.BackgroundWorker backgroundWorkerDisk;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label hd_firmware;
+        private System.Windows.Forms.Label hd_size;
+        private System.Windows.Forms.Label hd_name;
+        private System.Windows.Forms.Label hd_offset;
+        private System.Windows.Forms.Label hd_interface;
+        private System.Windows.Forms.Label _activeLabel;
+        private System.Windows.Forms.CheckBox checkZugr;
+        private System.Windows.Forms.CheckBox check4KAs;
+        private System.Windows.Forms.CheckBox check4K;
+        private System.Windows.Forms.CheckBox checkSeq;
+        private SkinLine skinLine1;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.PictureBox pictureBox4;
+        private System.Windows.Forms.PictureBox picBoxLogo;
+        private System.Windows.Forms.Label lTitle;
+        private System.Windows.Forms.Panel panelCPU;
+        private System.Windows.Forms.RichTextBox richTextBoxResult;
+        private System.ComponentModel.BackgroundWorker backgroundWorkerCPU;
+        private SkinLine skinLine7;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.PictureBox pictureBox5;
+        private System.Windows.Forms.PictureBox pictureBox6;
+        private System.Windows.Forms.PictureBox picBoxBenchCPU_TotalState;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label lBenchCPUSingleScore;
+        private System.Windows.Forms.Label lBenchCPUTotalScore;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Panel panelBenchCPU_Sort;
+        private System.Windows.Forms.PictureBox picBoxSort;
+        private System.Windows.Forms.Label lBenchCPU_Sort;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Panel panelBenchCPU_Single;
+        private System.Windows.Forms.PictureBox picBoxSingle;
+        private System.Windows.Forms.Label lBenchCPU_Single;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Panel panelBenchCPU_AES;
+        private System.Windows.Forms.PictureBox picBoxAES;
+        private System.Windows.Forms.Label lBenchCPU_AES;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Panel panelBenchCPU_ZipUnZip;
+        private System.Windows.Forms.PictureBox picBoxZipUnZip;
+        private System.Windows.Forms.Label lBenchCPU_ZipUnzip;
+        private System.Windows.Forms.Label label26;
+        private SkinButton btStartBenchMarkCPU;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label lCPUName;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.Panel panelMemory;
+        private SkinButton btStartBenchMarkMemory;
+        private System.Windows.Forms.Panel panelBenchMemory_Write;
+        private System.Windows.Forms.PictureBox picBoxWrite;
+        private System.Windows.Forms.Label lBenchMemory_Write;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Panel panelBenchMemory_Read;
+        private System.Windows.Forms.PictureBox picBoxRead;
+        private System.Windows.Forms.Label lBenchMemory_Read;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label lBenchMemoryTotalScore;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.PictureBox picBoxBenchMemory_TotalState;
+        private SkinLine skinLine8;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.PictureBox pictureBox14;
+        private System.Windows.Forms.PictureBox pictureBox15;
+        private System.ComponentModel.BackgroundWorker backgroundWorkerMemory;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label lMemTotalSize;
+        private System.Windows.Forms.Label lMemorySize;
+        private System.Windows.Forms.Label lMemoryChannel;
+        private System.Windows.Forms.Label lMemoryBrand;
+        private System.Windows.Forms.Label lMemoryMHz;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Panel panelScoreHistoryMemory;
+        private ObjectListView objectLVMemoryHistory;
+        private OLVColumn olvColumn1;
+        private OLVColumn olvColumn2;
+        private OLVColumn olvColumn3;
+        private OLVColumn olvColumn4;
+        private OLVColumn olvColumn5;
+        private OLVColumn olvColumn6;
+        private OLVColumn olvColumn7;
+        private System.Windows.Forms.Panel panelBenchMemory;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.PictureBox btShowMemoryScoreHistory;
+        private System.Windows.Forms.PictureBox btMemoryHistoryClose;
+        private System.Windows.Forms.Panel panelScoreHistoryCPU;
+        private ObjectListView objectLVCPUHistory;
+        private OLVColumn olvColumn8;
+        private OLVColumn olvColumn9;
+        private OLVColumn olvColumn10;
+        private OLVColumn olvColumn11;
+        private OLVColumn olvColumn12;
+        private OLVColumn olvColumn13;
+        private System.Windows.Forms.PictureBox btCPUHistoryClose;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Panel panelBenchCPU;
+        private System.Windows.Forms.PictureBox btShowCPUScoreHistory;
+        private System.Windows.Forms.Panel panelBenchDisk;
+        private System.Windows.Forms.Panel panelScoreHistoryDisk;
+        private ObjectListView objectLVDiskHistory;
+        private OLVColumn olvColumn14;
+        private OLVColumn olvColumn15;
+        private OLVColumn olvColumn16;
+        private OLVColumn olvColumn17;
+        private OLVColumn olvColumn18;
+        private OLVColumn olvColumn19;
+        private System.Windows.Forms.PictureBox btDiskHistoryClose;
+        private System.Windows.Forms.Label label21;
+        private OLVColumn olvColumn20;
+        private System.Windows.Forms.PictureBox btShowDiskScoreHistory;
+        private OLVColumn olvColumn21;
+        private HeaderFormatStyle headerFormatStyle1;
+        private OLVColumn olvColumn22;
+        private System.Windows.Forms.Panel panelVideo;
+        private System.Windows.Forms.Panel panelBenchVideo;
+        private System.Windows.Forms.PictureBox picBoxBenchVideo_TotalState;
+        private System.Windows.Forms.PictureBox btShowVideoScoreHistory;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label lVideoModel;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label lBenchVideoTotalScore;
+        private SkinButton btStartBenchMarkVideo;
+        private System.Windows.Forms.Panel panelBenchVideo_FPS;
+        private System.Windows.Forms.PictureBox picBoxFPS;
+        private System.Windows.Forms.Label lBenchVideo_FPS;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Panel panelScoreHistoryVideo;
+        private ObjectListView objectLVVideoHistory;
+        private OLVColumn olvColumn23;
+        private OLVColumn olvColumn24;
+        private OLVColumn olvColumn25;
+        private OLVColumn olvColumn26;
+        private OLVColumn olvColumn27;
+        private System.Windows.Forms.PictureBox pictureBox11;
+        private System.Windows.Forms.Label label46;
+        private SkinLine skinLine9;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.PictureBox pictureBox12;
+        private System.Windows.Forms.PictureBox pictureBox13;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.PictureBox pictureBoxULLink;
+        private System.Windows.Forms.Label lVideoChipset;
+        private OLVColumn olvColumn28;
+        private System.Windows.Forms.Panel panelGame;
+        private System.Windows.Forms.Panel panelBenchGame;
+        private System.Windows.Forms.PictureBox picBoxBench_GameState;
+        private System.Windows.Forms.Label lGameScore;
+        private SkinButton btStartBenchMarkGame;
+        private SkinLine skinLine10;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.PictureBox pictureBox18;
+        private System.Windows.Forms.PictureBox picBoxGameCPU;
+        private System.Windows.Forms.PictureBox picBoxGameDisk;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.PictureBox picBoxGameMemory;
+        private System.Windows.Forms.PictureBox picBoxGameVideo;
+        private System.Windows.Forms.Label lGameCPUStatus;
+        private System.Windows.Forms.PictureBox picBoxGameDiskIcon;
+        private System.Windows.Forms.PictureBox picBoxGameMemoryIcon;
+        private System.Windows.Forms.PictureBox picBoxGameVideoIcon;
+        private System.Windows.Forms.PictureBox picBoxGameCPUIcon;
+        private System.Windows.Forms.Label lGameVideoStatus;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label lGameDiskStatus;
+        private System.Windows.Forms.Label lGameMemoryStatus;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Panel panelScoreHistoryGame;
+        private ObjectListView objectLVGameHistory;
+        private OLVColumn olvColumn35;
+        private OLVColumn olvColumn36;
+        private OLVColumn olvColumn37;
+        private OLVColumn olvColumn38;
+        private OLVColumn olvColumn39;
+        private OLVColumn olvColumn40;
+        private System.Windows.Forms.PictureBox btGameHistoryClose;
+        private System.Windows.Forms.Label label24;
+        private OLVColumn olvColumn41;
+        private System.Windows.Forms.PictureBox btShowGameScoreHistory;
+        private System.Windows.Forms.Label label34;
+        private SkinGroupBox skinGroupBox1;
+        private System.Windows.Forms.Label lDiskBench;
+        private System.Windows.Forms.Label lVideoBench;
+        private System.Windows.Forms.Label lMemoryBench;
+        private System.Windows.Forms.Label lCPUBench;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.PictureBox pictureBox8;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label7;
+        private SkinProgressBar progressBarMemory;
+        private System.Windows.Forms.Label label39;
+        public System.Windows.Forms.Timer timerProgressBarMemory;
+        private SkinProgressBar progressBarGame;
+        public System.Windows.Forms.Timer timerProgressBarCPU;
+        private System.ComponentModel.BackgroundWorker backgroundWorkerVideo;
+        private System.Windows.Forms.Label lGameRank;
+        private SkinProgressBar progressBarVideo;
+        private System.Windows.Forms.Timer timerProgressBarVideo;
+        private SkinAnimatorImg NavImgSelectCPU;
+        private SkinAnimatorImg NavImgSelectDisk;
+        private SkinAnimatorImg NavImgSelectVideo;
+        private SkinAnimatorImg NavImgSelectMemory;
+        private SkinProgressBar progressBarCPU;
+        private System.Windows.Forms.Label labelGameStatus;
+        private System.Windows.Forms.Label lVideoStatus;
+
+        public string ShowMyPerStatus
+        {
+            get { return showMyPerStatus; }
+            set { showMyPerStatus = value; }
+        }
+
+        /// <summary>
+        /// LoadLocalHWInfo runs inside the constructor, before any caller can set the is*Show
+        /// flags. With the field defaults all false, no branch is taken at this point.
+        /// </summary>
+        public FrmPerformance()
+        {
+            this.BackColor = Color.White;
+            InitializeComponent();
+            SetStyles();
+            LoadLocalHWInfo();
+            // All four components start selected for the gaming score.
+            bGameCPUSelect = true;
+            bGameVideoSelect = true;
+            bGameMemorySelect = true;
+            bGameDiskSelect = true;
+        }
+
+        private void SetStyles()
+        {
+            // AllPaintingInWmPaint plus OptimizedDoubleBuffer paints through a back buffer, which
+            // reduces flicker while the progress bars and images change.
+            this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
+            this.SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
+        }
+
+        private void FrmPerformance_Load(object sender, EventArgs e)
+        {
+
+        }
+        /// <summary>
+        /// Prepares the section picked by the first true flag, checked in the order CPU, disk,
+        /// video, memory, total. Only one branch runs, even if several flags are true.
+        /// </summary>
+        private void LoadLocalHWInfo()
+        {
+            this.isAnimator = false;
+            if (this.isCPUShow == true)
+            {
+                ComputerInformation.SetControlByPackCpu(CoreConfig.Instance.CPU, CoreConfig.Instance, this.lCPUName, this.linkLabel1);
+                LoadCPUInfo();
+                NavImgSelectCPU.BackgroundImage = ResourceImg.BenchCPU.Value;
+                NavImgSelectCPU.EnterColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectCPU.LeaveColor = Color.FromArgb(255, 255, 255);
+                NavImgSelectCPU.DownColor = Color.FromArgb(0, 177, 231);
+                skinGroupBox1.CaptionImage = ResourceImg.BenchHistoryScore.Value;
+                panelScoreHistoryCPU.BringToFront();
+                this.picBoxBench_GameState.Image =ResourceImg.GraphWithCPU.Value;
+                this.picBoxBenchCPU_TotalState.Image = ResourceImg.BenchCPU.Value;
+                this.picBoxGameCPUIcon.Image = ResourceImg.BenchCPUTick.Value;
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+                // The bar starts at 100 with Plustime 4. In the CPU timer this value falls into
+                // the ">= 96" branch, which only lowers Plustime and leaves the bar where it is.
+                if (progressBarCPU.Value < 100)
+                    progressBarCPU.Value = 100;
+                progressBarCPU.Plustime = 4;
+                this.isAnimator = true;
+                timerProgressBarCPU.Enabled = true;
+                // When the section was opened from a sub-item click, the game panel's images,
+                // labels and nav highlight stay as they were.
+                if (bIsClickSubItem == false)
+                {
+                    if (this.picBoxBench_GameState != null)
+                    {
+                        this.picBoxGameCPU.Image = this.picBoxBench_GameState.Image;
+                        this.lGameCPUStatus.Text = this.labelGameStatus.Text;
+                        // The game bar mirrors the CPU bar in every section, not the bar of the
+                        // section being shown.
+                        this.progressBarGame.Value = this.progressBarCPU.Value;
+                    }
+                    this.NavImgSelectCPU.SelectedImage = true;
+                    this.NavImgSelectDisk.SelectedImage = false;
+                    this.NavImgSelectMemory.SelectedImage = false;
+                    this.NavImgSelectVideo.SelectedImage = false;
+                }
+            }
+            else if (this.isDiskShow == true)
+            {
+                NavImgSelectDisk.BackgroundImage =ResourceImg.BenchDisk.Value;
+                NavImgSelectDisk.EnterColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectDisk.LeaveColor = Color.FromArgb(255, 255, 255);
+                NavImgSelectDisk.DownColor = Color.FromArgb(0, 177, 231);
+                this.picBoxBench_GameState.Image = my2and7.Properties.Resources.icon_gd;
+                this.picBoxGameDiskIcon.Image = my2and7.Properties.Resources.icon_df;
+                this.label9.BackColor = EnumData.blueQuadeDor;
+                this.skinLine2.FillColor = EnumData.blueQuadeDor;
+                this.skinLine3.FillColor = EnumData.blueQuadeDor;
+                this.skinLine4.FillColor = EnumData.blueQuadeDor;
+                this.skinLine9.FillColor = EnumData.blueQuadeDor;
+                skinGroupBox1.CaptionImage = my2and7.Properties.Resources.h7_benchmark_historue_score;
+                panelScoreHistoryDisk.BringToFront();
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+                // The disk, video and total branches start no progress timer, unlike the CPU and
+                // memory branches.
+                if (progressBarGame.Value < 100)
+                    progressBarGame.Value = 100;
+                progressBarGame.Plustime = 4;
+                this.isAnimator = true;
+                if (bIsClickSubItem == false)
+                {
+                    if (this.picBoxBench_GameState != null)
+                    {
+                        this.picBoxGameDisk.Image = this.picBoxBench_GameState.Image;
+                        this.lGameDiskStatus.Text = this.labelGameStatus.Text;
+                        this.progressBarGame.Value = this.progressBarCPU.Value;
+                    }
+                    this.NavImgSelectCPU.SelectedImage = false;
+                    this.NavImgSelectDisk.SelectedImage = true;
+                    this.NavImgSelectMemory.SelectedImage = false;
+                    this.NavImgSelectVideo.SelectedImage = false;
+                }
+            }
+            else if (this.isVideoShow == true)
+            {            
+                // The video total shows the score stored in FrmSettings, not the result of a run
+                // made from this screen.
+                this.lBenchVideoTotalScore.Text = FrmSettings.nVideoScore.ToString();
+                NavImgSelectVideo.BackgroundImage = my2and7.Properties.Resources.hd_tube;
+                NavImgSelectVideo.EnterColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectVideo.LeaveColor = Color.FromArgb(255, 255, 255);
+                NavImgSelectVideo.DownColor = Color.FromArgb(0, 177, 231);  
+                this.picBoxBenchVideo_TotalState.Image = my2and7.Properties.Resources.h7_video;
+                this.picBoxBench_GameState.Image = my2and7.Properties.Resources.hd_gv;
+                this.picBoxGameVideoIcon.Image = my2and7.Properties.Resources.gr_video;
+                lVideoModel.ForeColor = Color.FromArgb(0, 177, 231);
+                skinGroupBox1.CaptionImage = my2and7.Properties.Resources.h7_benchmark_historue_score;
+                panelScoreHistoryVideo.BringToFront();
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+                this.picBoxFPS.Image = my2and7.Properties.Resources.h7_frames_per_Second; 
+                if (progressBarGame.Value < 100)
+                    progressBarGame.Value = 100;
+                progressBarGame.Plustime = 4;
+                this.isAnimator = true;
+                if (bIsClickSubItem == false)
+                {
+                    if (this.picBoxBench_GameState != null)
+                    {
+                        this.picBoxGameVideo.Image = this.picBoxBench_GameState.Image;
+                        this.lGameVideoStatus.Text = this.labelGameStatus.Text;
+                        this.progressBarGame.Value = this.progressBarCPU.Value;
+                    }                
+                    this.NavImgSelectCPU.SelectedImage = false;
+                    this.NavImgSelectDisk.SelectedImage = false;
+                    this.NavImgSelectMemory.SelectedImage = false;
+                    this.NavImgSelectVideo.SelectedImage = true;
+                }
+            }
+            else if(this.isMemoryShow == true)
+            {
+                LoadMemoryInfo();
+                NavImgSelectMemory.BackgroundImage =ResourceImg.BenchMemory.Value;
+                NavImgSelectMemory.EnterColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectMemory.LeaveColor = Color.FromArgb(255, 255, 255);
+                NavImgSelectMemory.DownColor = Color.FromArgb(0, 177, 231);   
+                skinGroupBox1.CaptionImage =ResourceImg.BenchHistoryScore.Value;
+                panelScoreHistoryMemory.BringToFront();
+                this.picBoxBenchMemory_TotalState.Image =ResourceImg.MemoryTick1.Value;
+                this.picBoxGameMemoryIcon.Image =ResourceImg.GraphWithHDDDriver.Value;
+                this.picBoxBench_GameState.Image = ResourceImg.BenchMemory.Value;
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+                if (progressBarMemory.Value < 100)
+                    progressBarMemory.Value = 100;
+                progressBarMemory.Plustime = 4;
+                this.isAnimator = true;
+                timerProgressBarMemory.Enabled = true;
+                if (bIsClickSubItem == false)
+                {
+                    if (this.picBoxBench_GameState != null)
+                    {
+                        this.picBoxGameMemory.Image = this.picBoxBench_GameState.Image;
+                        this.lGameMemoryStatus.Text = this.labelGameStatus.Text;
+                        this.progressBarGame.Value = this.progressBarCPU.Value;
+                    }     
+                    this.NavImgSelectCPU.SelectedImage = false;
+                    this.NavImgSelectDisk.SelectedImage = false;
+                    this.NavImgSelectMemory.SelectedImage = true;
+                    this.NavImgSelectVideo.SelectedImage = false;
+                }
+            }
+            else if (this.isTotalPCShow == true)
+            {  
+                this.picBoxBench_GameState.Image =ResourceImg.GameTGT.Value;
+                skinGroupBox1.CaptionImage =ResourceImg.BenchHistoryScore.Value;
+                panelScoreHistoryGame.BringToFront();
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+            }
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void UpdateValues()
+        {
+        }
+
+        private void btStartBenchMarkDisk_Click(object sender, EventArgs e)
+        {
+            // A new disk run starts only while the disk nav image is collapsed.
+            if (this.NavImgSelectDisk.Expand == false)
+            {
+                // comboBox1 must have a selection here. Its text is passed as the drive or test
+                // type to DiskBench.
+                backgroundWorkerDisk.RunWorkerAsync(comboBox1.SelectedItem.ToString());
+                panel4.BringToFront();
+                this.picBoxBench_GameState.Image = my2and7.Properties.Resources.icon_df;
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+                if (progressBarGame.Value < 100)
+                    progressBarGame.Value = 100;
+                progressBarGame.Plustime = 4;
+                this.isAnimator = true;
+                if (bIsClickSubItem == false)
+                {
+                    this.picBoxGameDisk.Image = this.picBoxBench_GameState.Image;
+                    this.lGameDiskStatus.Text = this.labelGameStatus.Text;
+                    this.progressBarGame.Value = this.progressBarCPU.Value;
+                }
+            }
+        }
+
+        private void backgroundWorkerDisk_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            // Clean-up happens only when the run was cancelled. A normal finish leaves the button
+            // and the temp file as they are.
+            if (e.Cancelled)
+            {
+                btStartBenchMarkDisk.Enabled = true;
+                // The path comes from the same source as _workFolder. The file deleted here is the
+                // access-time test file inside that folder.
+                _workPath = ConstFileName.TempPath.Replace(@"\\", @"\").Replace(@"\", "\\");
+                File.Delete(_workPath + @"\Zugriff.tmp");
+            }
+        }
+
+        private void backgroundWorkerDisk_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            UpdateValues();
+        }
+
+        /// <summary>
+        /// Runs on a worker thread. Any exception from DiskBench is swallowed and shown as a
+        /// localized message, and a history row is still added afterwards.
+        /// </summary>
+        private void backgroundWorkerDisk_DoWork(object sender, DoWorkEventArgs e)
+        {
+            string strType = e.Argument as string;
+            try
+            {
+                DiskBench.Instance.Start(strType);
+            }
+            catch
+            {
+                MessageBox.Show(Features.LanguageContext.Instance.GetText("isfindDisk"));
+            }
+            // The disk history row is built from the CPU sub-score fields, not from any disk
+            // result.
+            AllBenchScoreHistoryData.Instance.DiskScoreHistoryDetailData.Add(new ScoreHistoryDetailData(iScore_IntSort, iScore_7zAESSingle, iScore_7zAESMulti,iScore_7zZipSingle, iScore_7zUnZipSingle,
+            iScore_7zZipMulti, iScore_7zUnZipMulti,iScore_7zZipMultiOK, iScore_7zUnZipMultiOK));
+            // This refreshes the disk history list from the worker thread.
+            LoadDiskHistoryScore();
+        }
+
+        /// <summary>
+        /// Counts down once per tick. The label shows the value before it is decremented, so it
+        /// ends on 0 and then the timer stops.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            remaining_time.Text = _counter.ToString();
+            _counter--;
+            if (_counter < 0)
+            {
+                _counter = 0;
+                timer1.Stop();
+            }
+        }
+
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            TimeSpan ts = DateTime.Now.Subtract(_testStart);
+            // This shows 2 minus the whole seconds elapsed since _testStart. After 2 seconds the
+            // result goes negative, because nothing clamps it.
+            remaining_time.Text = (2 - Math.Round(ts.TotalSeconds)).ToString();
+        }
+
+        private void btShowDiskScoreHistory_Click(object sender, EventArgs e)
+        {
+            panelScoreHistoryDisk.BringToFront();
+        }
+
+        private void btDiskHistoryClose_Click(object sender, EventArgs e)
+        {
+            panelBenchDisk.BringToFront();
+        }
+
+        /// <summary>
+        /// Loads the CPU history first, then seeds the sub-scores from EnumData and clears the
+        /// per-test flags.
+        /// </summary>
+        private void LoadCPUInfo()
+        {
+            LoadCPUHistoryScore();
+            iScore_IntSort = EnumData.nCPUSotrScore;
+            bCPUSotrValue = false;
+            iScore_7zAESSingle = EnumData.nCPUAESSingle;
+            bCPUAesValue = false;
+            iScore_7zAESMulti = EnumData.nCPUAESMulti;
+            bCPUAesValue = false;
+            iScore_7zZipSingle = EnumData.nCPUZipSingle;
+            iScore_7zUnZipSingle = EnumData.nCPUUnZipSingle;
+            bCPUZipValue = false;
+            iScore_7zZipMulti = EnumData.nCPUZipMulti;
+            iScore_7zZipMultiOK = EnumData.nCPUZipMultiOK;
+            iScore_7zUnZipMulti = EnumData.nCPUUnZipMulti;
+            iScore_7zUnZipMultiOK = EnumData.nCPUUnZipMultiOK;
+        }
+
+        /// <summary>
+        /// Runs on a worker thread. The history row is added even if CPUBench.Start returns early,
+        /// and the list refresh also runs on this thread.
+        /// </summary>
+        private void backgroundWorkerCPU_DoWork(object sender, DoWorkEventArgs e)
+        {
+            CPUBench.Instance.Start();
+            AllBenchScoreHistoryData.Instance.CPUScoreHistoryDetailData.Add(new ScoreHistoryDetailData(iScore_IntSort, iScore_7zAESSingle, iScore_7zAESMulti, iScore_7zZipSingle, iScore_7zUnZipSingle,
+                       iScore_7zZipMulti, iScore_7zUnZipMulti, iScore_7zZipMultiOK, iScore_7zUnZipMultiOK));
+            LoadCPUHistoryScore();
+        }
+
+        /// <summary>
+        /// Animates the CPU bar. Plustime is the step added per tick. Thread.Sleep runs on the UI
+        /// thread and holds up the message loop for 150 ms on each tick.
+        /// </summary>
+        private void timerProgressBarCPU_Tick(object sender, EventArgs e)
+        {
+            if (this.isAnimator==true)
+            {
+                // With the disk section shown, the timer stops at once. The isDiskShow check below
+                // is then false, so nothing else runs.
+                if (this.isDiskShow == true)
+                {
+                    timerProgressBarCPU.Enabled = false;
+                    timerProgressBarCPU.Stop();
+                }
+                else
+                    Thread.Sleep(150);
+                    if (this.isDiskShow == false)
+                    {
+                        // Bands: below 95 the bar steps by Plustime; at 96 and above only Plustime
+                        // shrinks toward 1; exactly 95 snaps to 100 and stops the timer. Starting
+                        // from 0 with step 4, the bar reaches 92 and then 96, and stays there with
+                        // the timer still running.
+                        if (progressBarCPU.Value < 95)
+                        {
+                            progressBarCPU.Value += progressBarCPU.Plustime;
+                        }
+                        else if (progressBarCPU.Value >= 96)
+                        {
+                            if (progressBarCPU.Plustime == 4)
+                                progressBarCPU.Plustime = 3;
+                            else if (progressBarCPU.Plustime == 3)
+                                progressBarCPU.Plustime = 2;
+                            else if (progressBarCPU.Plustime == 2)
+                                progressBarCPU.Plustime = 1;
+                            else if (progressBarCPU.Plustime == 1)
+                                progressBarCPU.Plustime = 1;
+                        }
+                        else
+                        {
+                            progressBarCPU.Value = 100;
+                            timerProgressBarCPU.Enabled = false;
+                            timerProgressBarCPU.Stop();
+                        }
+                    }
+                
+            }                 
+        }
+
+        /// <summary>
+        /// The bar and buttons are reset only after a cancel.
+        /// </summary>
+        private void backgroundWorkerCPU_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Cancelled)
+            {
+                btStartBenchMarkCPU.Enabled = true;
+                this.panelBenchCPU.BringToFront();
+                this.isAnimator = false;
+                if (progressBarCPU.Value == 100)
+                {
+                    // This sleep blocks the UI thread for 2 seconds, keeping a full bar visible
+                    // before it resets to 0.
+                    Thread.Sleep(2000);
+                    progressBarCPU.Value = 0;
+                    timerProgressBarCPU.Enabled = false;
+                    timerProgressBarCPU.Stop();
+                }
+                this.ControlBox = true;
+            }
+        }
+
+        private void btStartBenchMarkCPU_Click(object sender, EventArgs e)
+        {
+            // A CPU run needs the CPU nav image to be both collapsed and selected.
+            if (NavImgSelectCPU.Expand == false && NavImgSelectCPU.SelectedImage == true)
+            {
+                panelCPU.BringToFront();
+                // RunWorkerAsync throws InvalidOperationException if the worker is already busy,
+                // so a second click during a run fails here.
+                backgroundWorkerCPU.RunWorkerAsync();
+                this.picBoxBench_GameState.Image = ResourceImg.GraphWithCPU.Value;
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+                if (progressBarGame.Value < 100)
+                    progressBarGame.Value = 100;
+                progressBarGame.Plustime = 4;
+                this.isAnimator = true;
+                if (bIsClickSubItem == false)
+                {
+                    this.picBoxGameCPU.Image = this.picBoxBench_GameState.Image;
+                    this.lGameCPUStatus.Text = this.labelGameStatus.Text;
+                    this.progressBarGame.Value = this.progressBarCPU.Value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Each progress report must carry a string[] whose first item is one log line. Reports
+        /// that arrive once the worker is no longer busy are dropped.
+        /// </summary>
+        private void backgroundWorkerCPU_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            if (backgroundWorkerCPU.IsBusy == true)
+            {
+                var userState = e.UserState as string[];
+                this.richTextBoxResult.Text += userState[0] + "\r\n";
+            }
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ProcessStartInfo sInfo = new ProcessStartInfo("http://valid.canardpc.com/show_oc.php?id=3536306");
+            Process.Start(sInfo);
+            // The tooltip is set only after the first click, so it appears on later hovers.
+            this.toolTip1.SetToolTip(this.linkLabel1, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + this.lCPUName.Text);
+        }
+
+        private void btShowCPUScoreHistory_Click(object sender, EventArgs e)
+        {
+            panelScoreHistoryCPU.BringToFront();
+        }
+
+        private void btCPUHistoryClose_Click(object sender, EventArgs e)
+        {
+            panelBenchCPU.BringToFront();
+        }
+
+        /// <summary>
+        /// Seeds the best read and write bandwidth from EnumData and clears the read and write
+        /// flags.
+        /// </summary>
+        private void LoadMemoryInfo()
+        {
+            LoadMemoryHistoryScore();
+            dMemoryReadBandwidthMax = EnumData.dMemoryReadBandwidthMax;
+            bMemoryRead = false;
+            dMemoryWriteBandwidthMax = EnumData.dMemoryWriteBandwidthMax;
+            bMemoryWrite = false;
+        }
+
+        private void btStartBenchMarkMemory_Click(object sender, EventArgs e)
+        {
+            if (this.NavImgSelectMemory.Expand == false)
+            {
+                panelMemory.BringToFront();
+                backgroundWorkerMemory.RunWorkerAsync();
+                this.picBoxBench_GameState.Image = ResourceImg.BenchMemory.Value;
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+                if (progressBarGame.Value < 100)
+                    progressBarGame.Value = 100;
+                progressBarGame.Plustime = 4;
+                this.isAnimator = true;
+                if (bIsClickSubItem == false)
+                {
+                    this.picBoxGameMemory.Image = this.picBoxBench_GameState.Image;
+                    this.lGameMemoryStatus.Text = this.labelGameStatus.Text;
+                    this.progressBarGame.Value = this.progressBarCPU.Value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Classic mode without SSE2 runs the full benchmark only for the "Legacy" type. Every
+        /// other mode runs it only for "All". Any other type runs HPM instead.
+        /// </summary>
+        private void backgroundWorkerMemory_DoWork(object sender, DoWorkEventArgs e)
+        {
+            if ((FrmSettings.eBenchMarkMode == EnumBenchMarkMode.Classic) && (MemoryBench.Instance.useSSE2 == false))
+            {
+                switch (MemoryBench.Instance.BenchType)
+                {
+                    case "Legacy":
+                        MemoryBench.Instance.Start();
+                        break;
+                    default:
+                        MemoryBench.Instance.HPM();
+                        break;
+                }
+            }
+            else
+            {
+                switch (MemoryBench.Instance.BenchType)
+                {
+                    case "All":
+                        MemoryBench.Instance.Start();
+                        break;
+                    default:
+                        MemoryBench.Instance.HPM();
+                        break;
+                }
+            }
+            // This refreshes the memory history list from the worker thread.
+            LoadMemoryHistoryScore();
+        }
+
+        private void backgroundWorkerMemory_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Cancelled)
+            {
+                this.btStartBenchMarkMemory.Enabled = true;
+                label38.Visible = false;
+                this.ControlBox = true;
+                this.isAnimator = false;
+                if (progressBarMemory.Value == 100)
+                {
+                    Thread.Sleep(2000);
+                    progressBarMemory.Value = 0;
+                    timerProgressBarMemory.Enabled = false;
+                    timerProgressBarMemory.Stop();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same banding as the CPU timer, with other bounds. When isInfocCPU is false: below 98
+        /// step up, at 99 and above only shrink Plustime, exactly 98 snaps to 100 and stops. When
+        /// it is true: below 96 step up, otherwise snap to 100 and stop.
+        /// </summary>
+        private void timerProgressBarMemory_Tick(object sender, EventArgs e)
+        {
+            if (this.isAnimator == true)
+            {
+                // Blocks the UI thread for 200 ms on each tick.
+                Thread.Sleep(200);
+                if (isInfocCPU == false)
+                {
+                    if (progressBarMemory.Value < 98)
+                    {
+                        progressBarMemory.Value += progressBarMemory.Plustime;
+                    }
+                    else if (progressBarMemory.Value >= 99)
+                    {
+                        if (progressBarMemory.Plustime == 4)
+                            progressBarMemory.Plustime = 3;
+                        else if (progressBarMemory.Plustime == 3)
+                            progressBarMemory.Plustime = 2;
+                        else if (progressBarMemory.Plustime == 2)
+                            progressBarMemory.Plustime = 1;
+                        else if (progressBarMemory.Plustime == 1)
+                            progressBarMemory.Plustime = 1;
+                    }
+                    else
+                    {
+                        progressBarMemory.Value = 100;
+                        timerProgressBarMemory.Enabled = false;
+                        timerProgressBarMemory.Stop();
+                    }
+                }
+                else
+                {
+                    if (progressBarMemory.Value < 96)
+                    {
+                        progressBarMemory.Value += progressBarMemory.Plustime;
+                    }
+                    else
+                    {
+                        progressBarMemory.Value = 100;
+                        timerProgressBarMemory.Enabled = false;
+                        timerProgressBarMemory.Stop();
+                    }
+                }
+            }
+        }
+
+        private void btShowMemoryScoreHistory_Click(object sender, EventArgs e)
+        {
+            panelScoreHistoryMemory.BringToFront();
+        }
+
+        private void btMemoryHistoryClose_Click(object sender, EventArgs e)
+        {
+            panelBenchMemory.BringToFront();
+        }
+
+        private void btStartBenchMarkVideo_Click(object sender, EventArgs e)
+        {
+            if (this.NavImgSelectVideo.Expand == false)
+            {
+                panelVideo.BringToFront();
+                backgroundWorkerVideo.RunWorkerAsync();           
+                this.picBoxBench_GameState.Image = my2and7.Properties.Resources.hd_vd;
+                this.picBoxBench_GameState.BackColor = Color.Transparent;
+                if (progressBarGame.Value < 100)
+                    progressBarGame.Value = 100;
+                progressBarGame.Plustime = 4;
+                this.isAnimator = true;
+                if (bIsClickSubItem == false)
+                {
+                    this.picBoxGameVideo.Image = this.picBoxBench_GameState.Image;
+                    this.lGameVideoStatus.Text = this.labelGameStatus.Text;
+                    this.progressBarGame.Value = this.progressBarCPU.Value;
+                }
+            }
+        }
+
+        private void backgroundWorkerVideo_DoWork(object sender, DoWorkEventArgs e)
+        {
+            VideoBench.Instance.Start();              
+        }
+
+        private void backgroundWorkerVideo_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Cancelled) {
+             this.btStartBenchMarkVideo.Enabled = true;
+             label38.Visible = false;
+             this.ControlBox = true;
+             this.isAnimator = false;
+             if (progressBarVideo.Value == 100)
+             {
+                 Thread.Sleep(2000);
+                 progressBarVideo.Value = 0;
+                 timerProgressBarVideo.Enabled = false;
+                 timerProgressBarVideo.Stop();
+             }
+            }
+        }
+
+        /// <summary>
+        /// Same banding and 200 ms pause as the memory timer, applied to the video bar.
+        /// </summary>
+        private void timerProgressBarVideo_Tick(object sender, EventArgs e)
+        {
+            if (this.isAnimator == true)
+            {
+                Thread.Sleep(200);
+                if (isInfocCPU == false)
+                {
+                    if (progressBarVideo.Value < 98)
+                    {
+                        progressBarVideo.Value += progressBarVideo.Plustime;
+                    }
+                    else if (progressBarVideo.Value >= 99)
+                    {
+                        if (progressBarVideo.Plustime == 4)
+                            progressBarVideo.Plustime = 3;
+                        else if (progressBarVideo.Plustime == 3)
+                            progressBarVideo.Plustime = 2;
+                        else if (progressBarVideo.Plustime == 2)
+                            progressBarVideo.Plustime = 1;
+                        else if (progressBarVideo.Plustime == 1)
+                            progressBarVideo.Plustime = 1;
+                    }
+                    else
+                    {
+                        progressBarVideo.Value = 100;
+                        timerProgressBarVideo.Enabled = false;
+                        timerProgressBarVideo.Stop();
+                    }
+                }
+                else
+                {
+                    if (progressBarVideo.Value < 96)
+                    {
+                        progressBarVideo.Value += progressBarVideo.Plustime;
+                    }
+                    else
+                    {
+                        progressBarVideo.Value = 100;
+                        timerProgressBarVideo.Enabled = false;
+                        timerProgressBarVideo.Stop();
+                    }
+                }
+            }
+        }
+
+        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ProcessStartInfo sInfo = new ProcessStartInfo("http://www.heaven3d.com/benchmark/default.php");
+            Process.Start(sInfo);
+            this.toolTip1.SetToolTip(this.linkLabel2, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevellnfo.VideoBoardName);
+        }
+
+        private void pictureBoxULLink_Click(object sender, EventArgs e)
+        {
+            ProcessStartInfo sInfo = new ProcessStartInfo("http://www.unigine.com/press/releases/500k");
+            Process.Start(sInfo);
+            this.toolTip1.SetToolTip(this.linkLabel2, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevellnfo.VideoBoardName);
+        }
+
+        private void btShowVideoScoreHistory_Click(object sender, EventArgs e)
+        {
+            panelScoreHistoryVideo.BringToFront();
+        }
+
+        private void LoadVideoInfo()
+        {           
+
+        }
+
+        private void pictureBox11_Click(object sender, EventArgs e)
+        {
+            ProcessStartInfo sInfo = new ProcessStartInfo("http://www.unigine.com/press/releases/500k");
+            Process.Start(sInfo);
+            this.toolTip1.SetToolTip(this.pictureBox11, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevellnfo.VideoBoardName);       
+        }
+
+        /// <summary>
+        /// Builds the gaming score. Each component gets (current score / history score) × weight,
+        /// truncated to int. Example: a score of 500 against a history of 1000 with weight 30 gives
+        /// 15. Sentinels: -1 means there is no history. 0 means the weight is off, but only for CPU
+        /// and video; memory and disk use -1 in that case. The sentinels are summed into the total
+        /// together with the real values.
+        /// </summary>
+        private void btStartBenchMarkGame_Click(object sender, EventArgs e)
+        {
+            CI.BTGCpu.BTGCpu perAllBench=new CI.BTGCpu.BTGCpu();
+            CI.BTGMemory.BTGMemory mem =new CI.BTGMemory.BTGMemory();
+            // perAllBench.Run is started only when the CPU weight is non-zero. Its result is not
+            // read.
+            if (dGameCPURate != 0)
+                perAllBench.Run();
+            // The CPU part depends on the memory weight and on mem.Run returning 1, not on the CPU
+            // weight. mem.Run is called again for the memory part at 1018.
+            if ((dGameMemoryRate != 0) && (mem.Run(EnumData.dGameMemoryRate) == 1))
+            {
+                if (!string.IsNullOrEmpty(FrmSettings.strHistoryMatrixCpuScores))
+                {
+                    if (Convert.ToDouble(FrmSettings.strHistoryMatrixCpuScores) > 0)
+                       GameBench.Instance.CPUTotalRate = (int)((Convert.ToDouble(FrmSettings.strCpuScores) / Convert.ToDouble(FrmSettings.strHistoryMatrixCpuScores))*dGameCPURate);    //启用单项测试成绩后,百分比重新分配
+                  }
+                else
+                    GameBench.Instance.CPUTotalRate  = -1;
+            }
+            else
+                GameBench.Instance.CPUTotalRate = 0;
+            if (dGameVideoRate != 0)
+            {
+                if (!string.IsNullOrEmpty(FrmSettings.strHistoryVideoScores))
+                {
+                    if (Convert.ToDouble(FrmSettings.strHistoryVideoScores) > 0)
+                       GameBench.Instance.VideoTotalRate = (int)((Convert.ToDouble(FrmSettings.nVideoScore) / Convert.ToDouble(FrmSettings.strHistoryVideoScores))*dGameVideoRate);    //启用单项测试成绩后,百分比重新分配
+                }
+                else
+                    GameBench.Instance.VideoTotalRate = -1;
+            }
+            else
+                GameBench.Instance.VideoTotalRate = 0;
+            if (dGameMemoryRate != 0)
+            {
+                if ((mem.Run(EnumData.dGameMemoryRate) == 1)&&!string.IsNullOrEmpty(FrmSettings.strHistoryMemoryScores))
+                {
+                    if (Convert.ToDouble(FrmSettings.strHistoryMemoryScores) > 0)
+                       GameBench.Instance.MemoryTotalRate = (int)((Convert.ToDouble(FrmSettings.nMemoryScore) / Convert.ToDouble(FrmSettings.strHistoryMemoryScores))*dGameMemoryRate);    //启用单项测试成绩后,百分比重新分配
+                }
+                else
+                    GameBench.Instance.MemoryTotalRate = -1;
+
+            }
+            else
+                GameBench.Instance.MemoryTotalRate = -1;
+
+            if (dGameDiskRate != 0)
+            {
+                if (!string.IsNullOrEmpty(FrmSettings.strHistoryDiskScores))
+                {
+                    if (Convert.ToDouble(FrmSettings.strHistoryDiskScores) > 0)
+                       GameBench.Instance.DiskTotalRate = (int)((Convert.ToDouble(FrmSettings.nDiskScore) / Convert.ToDouble(FrmSettings.strHistoryDiskScores))*dGameDiskRate);    //启用单项测试成绩后,百分比重新分配
+                }
+                else
+                    GameBench.Instance.DiskTotalRate = -1;
+            }
+            else
+                GameBench.Instance.DiskTotalRate = -1;
+                 
+            // This sum is computed before LoadTotalGameScoreHistory rescales the parts, so the
+            // label and the stored total use the unscaled values.
+            lGameScore.Text = (GameBench.Instance.CPUTotalRate+GameBench.Instance.MemoryTotalRate+GameBench.Instance.VideoTotalRate+GameBench.Instance.DiskTotalRate).ToString();
+            // The history row reads the total back from the label text. The per-component values
+            // are stored before any rescaling.
+            AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData.Add(new TotalGameScoreHistoryDetailData(Convert.ToInt32(lGameScore.Text.ToString().Trim()),
+                GameBench.Instance.CPUTotalRate, GameBench.Instance.VideoTotalRate, GameBench.Instance.MemoryTotalRate, GameBench.Instance.DiskTotalRate));
+            // Rescales the component rates on GameBench. The displayed total and the history row
+            // just written are not updated.
+            LoadTotalGameScoreHistory();
+            this.progressBarGame.Value = progressBarCPU.Value;
+        }
+
+        /// <summary>
+        /// Rescales the four rates in GameBench. If the total spread exceeds 36.314, each rate is
+        /// scaled down proportionally so the spread equals 36.314. Each rate is then multiplied by
+        /// its per-component ratio.
+        /// </summary>
+        private void LoadTotalGameScoreHistory()
+        {
+            //如果测试的客户机硬件配置太高时,以上的配置数据就无法满足了（目前看来客户机上的最好配置为Intel i9 7980Xe,处理器隔核最高值为36.314）
+            //根据各个部件占总体分的比例,按比例再降到一百分满分（目前客户机最高硬件配置的差值为36.314）
+            if (EnumData.dTotalDiffer > 36.314)
+            {
+                // Example: a dTotalDiffer of 72.628 halves every rate, so a CPU rate of 20 becomes
+                // 20 / 72.628 × 36.314 = 10. The int cast truncates each result.
+                GameBench.Instance.CPUTotalRate = (int)((((double)GameBench.Instance.CPUTotalRate) /EnumData.dTotalDiffer) * 36.314);
+                GameBench.Instance.VideoTotalRate = (int)((((double)GameBench.Instance.VideoTotalRate) /EnumData.dTotalDiffer) * 36.314);
+                GameBench.Instance.MemoryTotalRate = (int)((((double)GameBench.Instance.MemoryTotalRate) /EnumData.dTotalDiffer) * 36.314);
+                GameBench.Instance.DiskTotalRate = (int)((((double)GameBench.Instance.DiskTotalRate) /EnumData.dTotalDiffer) * 36.314);
+            }
+            // The ratio settings are parsed as numbers. On a parse failure the catch keeps the
+            // earlier EnumData ratios, including those for any settings assigned before the
+            // failing one.
+            try
+            {
+                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorCpuName))
+                    EnumData.dCpuRatio = Convert.ToDouble(FrmSettings.QuadeDorCpuName);
+                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorMemoryName))
+                    EnumData.dMemRatio = Convert.ToDouble(FrmSettings.QuadeDorMemoryName);
+                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorDiskName))
+                    EnumData.dDdRatio = Convert.ToDouble(FrmSettings.QuadeDorDiskName);
+                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorVideoName))
+                    EnumData.dGpuRatio = Convert.ToDouble(FrmSettings.QuadeDorVideoName);
+            }
+            catch { }
+            // Each multiply truncates toward zero, so a -1 sentinel stays -1 only while its ratio
+            // is at least 1.
+            GameBench.Instance.CPUTotalRate = (int)(((double)GameBench.Instance.CPUTotalRate)*EnumData.dCpuRatio);
+            GameBench.Instance.MemoryTotalRate = (int)(((double)GameBench.Instance.MemoryTotalRate)*EnumData.dMemRatio);
+            GameBench.Instance.DiskTotalRate = (int)(((double)GameBench.Instance.DiskTotalRate)*EnumData.dDdRatio);
+            GameBench.Instance.VideoTotalRate = (int)(((double)GameBench.Instance.VideoTotalRate)* EnumData.dGpuRatio);
+        }
+        private void picBoxTotalCPU_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void picBoxTotalVideo_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void picBoxTotalMemory_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void picBoxTotalDisk_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void labelGoBackMainCPU_Click(object sender, EventArgs e)
+        {
+          // Marks the CPU bench as not coming back, then shows the main CPU panel.
+          CPUBench.EnumChoice = EnumData.EnumCPU.NoBack;
+          panelBenchCPU.BringToFront();
+        }
+
+        private void labelGoBackMainMemory_Click(object sender, EventArgs e)
+        {
+            MemoryBench.EnumChoice = EnumData.EnumMemory.NoBack;
+            panelBenchMemory.BringToFront();
+        }
+
+        private void labelGobackMainVideo_Click(object sender, EventArgs e)
+        {
+            panelBenchVideo.BringToFront();
+        }
+
+        private void labelGoBackMainDisk_Click(object sender, EventArgs e)
+        {
+            panelBenchDisk.BringToFront();
+        }
+
+        private void btGameHistoryClose_Click(object sender, EventArgs e)
+        {
+            panelBenchGame.BringToFront();
+        }
+
+        private void btShowGameScoreHistory_Click(object sender, EventArgs e)
+        {
+            panelScoreHistoryGame.BringToFront();
+        }
+
+        /// <summary>
+        /// Clears the list first, then refills it only if a CPU history string is stored. Any
+        /// exception leaves the list empty. The same pattern is used for memory, video and disk.
+        /// </summary>
+        private void LoadCPUHistoryScore()
+        {
+            try
+            {
+                objectLVCPUHistory.ClearObjects();
+                if (!string.IsNullOrEmpty(FrmSettings.strHistoryCpuScores))
+                {
+                    // UpdateObjects takes the whole shared list, so it must hold
+                    // ScoreHistoryDetailData rows to match the image getter.
+                    objectLVCPUHistory.UpdateObjects(AllBenchScoreHistoryData.Instance.CPUScoreHistoryDetailData);
+                    objectLVCPUHistory.RebuildColumns();
+                }
+            }
+            catch { }
+        }
+
+        private void LoadMemoryHistoryScore()
+        {
+            try
+            {
+                objectLVMemoryHistory.ClearObjects();
+                if (!string.IsNullOrEmpty(FrmSettings.strHistoryMemoryScores))
+                {
+                    objectLVMemoryHistory.UpdateObjects(AllBenchScoreHistoryData.Instance.MemoryScoreHistoryDetailData);
+                    objectLVMemoryHistory.RebuildColumns();
+                }
+            }
+            catch { }
+        }
+
+        private void LoadVideoHistoryScore()
+        {
+            try
+            {
+                objectLVVideoHistory.ClearObjects();
+                if (!string.IsNullOrEmpty(FrmSettings.strHistoryVideoScores))
+                {
+                        objectLVVideoHistory.UpdateObjects(AllBenchScoreHistoryData.Instance.VideoScoreHistoryDetailData);
+                        objectLVVideoHistory.RebuildColumns();
+                }
+            }
+            catch { }
+        }
+
+        private void LoadDiskHistoryScore()
+        {
+            try
+            {
+                objectLVDiskHistory.ClearObjects();
+                if (!string.IsNullOrEmpty(FrmSettings.strHistoryDiskScores))
+                {
+                    objectLVDiskHistory.UpdateObjects(AllBenchScoreHistoryData.Instance.DiskScoreHistoryDetailData);
+                    objectLVDiskHistory.RebuildColumns();
+                }
+            }
+            catch { }
+        }
+
+        private void lBench_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lCPUBench_MouseMove(object sender, MouseEventArgs e)
+        {
+            // A new Font is created on every mouse move and the previous one is never disposed.
+            // The leave handlers below do the same.
+            this.lCPUBench.Font = new Font(new FontFamily(FrmSettings.cFontName), 12.0F, System.Drawing.FontStyle.Bold);
+            lCPUBench.ForeColor = Color.FromArgb(2, 169, 218);
+        }
+
+        private void lCPUBench_MouseLeave(object sender, EventArgs e)
+        {
+            lCPUBench.Font = new Font(new FontFamily(FrmSettings.cFontName), 12.0F, FontStyle.Regular);
+            lCPUBench.ForeColor = Color.White;
+        }
+
+        private void lVideoBench_MouseMove(object sender, MouseEventArgs e)
+        {
+            this.lVideoBench.Font = new Font(new FontFamily(FrmSettings.cFontName), 12.0F, System.Drawing.FontStyle.Bold);
+            lVideoBench.ForeColor = Color.FromArgb(2, 169, 218);
+        }
+
+        private void lVideoBench_MouseLeave(object sender, EventArgs e)
+        {
+            lVideoBench.Font = new Font(new FontFamily(FrmSettings.cFontName), 12.0F, FontStyle.Regular);
+            lVideoBench.ForeColor = Color.White;
+        }
+
+        private void lMemoryBench_MouseMove(object sender, MouseEventArgs e)
+        {
+            this.lMemoryBench.Font = new Font(new FontFamily(FrmSettings.cFontName), 12.0F, System.Drawing.FontStyle.Bold);
+            lMemoryBench.ForeColor = Color.FromArgb(2, 169, 218);
+        }
+
+        private void lMemoryBench_MouseLeave(object sender, EventArgs e)
+        {
+            lMemoryBench.Font = new Font(new FontFamily(FrmSettings.cFontName), 12.0F, FontStyle.Regular);
+            lMemoryBench.ForeColor = Color.White;
+        }
+
+        private void lDiskBench_MouseMove(object sender, MouseEventArgs e)
+        {
+            this.lDiskBench.Font = new Font(new FontFamily(FrmSettings.cFontName), 12.0F, System.Drawing.FontStyle.Bold);
+            lDiskBench.ForeColor = Color.FromArgb(2, 169, 218);
+        }
+
+        private void lDiskBench_MouseLeave(object sender, EventArgs e)
+        {
+            lDiskBench.Font = new Font(new FontFamily(FrmSettings.cFontName), 12.0F, FontStyle.Regular);
+            lDiskBench.ForeColor = Color.White;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Timers and the tooltip belong to components and are disposed with it. The fonts made
+            // in the hover handlers are not.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.score_value = new System.Windows.Forms.Label();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.panelDisk = new System.Windows.Forms.Panel();
+            this.picCopyMyComputer = new System.Windows.Forms.PictureBox();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.btStartBenchMarkDisk = new SkinButton();
+            this.label2 = new System.Windows.Forms.Label();
+            this.write_score_value = new System.Windows.Forms.Label();
+            this.read_score_value = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.skinLine3 = new SkinLine();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.skinLine2 = new SkinLine();
+            this.skinLine4 = new SkinLine();
+            this.label9 = new System.Windows.Forms.Label();
+            this.skinLine6 = new SkinLine();
+            this.skinLine5 = new SkinLine();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.seq_write_label = new System.Windows.Forms.Label();
+            this.write_4k = new System.Windows.Forms.Label();
+            this.async_4k_w = new System.Windows.Forms.Label();
+            this.async_4k_r = new System.Windows.Forms.Label();
+            this.read_4k = new System.Windows.Forms.Label();
+            this.seq_read_label = new System.Windows.Forms.Label();
+            this.access_time_w = new System.Windows.Forms.Label();
+            this.access_time_r = new System.Windows.Forms.Label();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.progressBar2 = new System.Windows.Forms.ProgressBar();
+            this.label13 = new System.Windows.Forms.Label();
+            this.remaining_time = new System.Windows.Forms.Label();
+            this.backgroundWorkerDisk = new System.ComponentModel.BackgroundWorker();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.hd_firmware = new System.Windows.Forms.Label();
+            this.hd_size = new System.Windows.Forms.Label();
+            this.hd_name = new System.Windows.Forms.Label();
+            this.hd_offset = new System.Windows.Forms.Label();
+            this.hd_interface = new System.Windows.Forms.Label();
+            this._activeLabel = new System.Windows.Forms.Label();
+            this.checkZugr = new System.Windows.Forms.CheckBox();
+            this.check4KAs = new System.Windows.Forms.CheckBox();
+            this.check4K = new System.Windows.Forms.CheckBox();
+            this.checkSeq = new System.Windows.Forms.CheckBox();
+            this.skinLine1 = new SkinLine();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.pictureBox4 = new System.Windows.Forms.PictureBox();
+            this.picBoxLogo = new System.Windows.Forms.PictureBox();
+            this.lTitle = new System.Windows.Forms.Label();
+            this.panelCPU = new System.Windows.Forms.Panel();
+            this.richTextBoxResult = new System.Windows.Forms.RichTextBox();
+            this.backgroundWorkerCPU = new System.ComponentModel.BackgroundWorker();
+            this.skinLine7 = new SkinLine();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.label5 = new System.Windows.Forms.Label();
+            this.pictureBox5 = new System.Windows.Forms.PictureBox();
+            this.pictureBox6 = new System.Windows.Forms.PictureBox();
+            this.picBoxBenchCPU_TotalState = new System.Windows.Forms.PictureBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.lBenchCPUSingleScore = new System.Windows.Forms.Label();
+            this.lBenchCPUTotalScore = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.panelBenchCPU_Sort = new System.Windows.Forms.Panel();
+            this.picBoxSort = new System.Windows.Forms.PictureBox();
+            this.lBenchCPU_Sort = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.panelBenchCPU_Single = new System.Windows.Forms.Panel();
+            this.picBoxSingle = new System.Windows.Forms.PictureBox();
+            this.lBenchCPU_Single = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.panelBenchCPU_AES = new System.Windows.Forms.Panel();
+            this.picBoxAES = new System.Windows.Forms.PictureBox();
+            this.lBenchCPU_AES = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.panelBenchCPU_ZipUnZip = new System.Windows.Forms.Panel();
+            this.picBoxZipUnZip = new System.Windows.Forms.PictureBox();
+            this.lBenchCPU_ZipUnzip = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.btStartBenchMarkCPU = new SkinButton();
+            this.label4 = new System.Windows.Forms.Label();
+            this.lCPUName = new System.Windows.Forms.Label();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.panelMemory = new System.Windows.Forms.Panel();
+            this.btStartBenchMarkMemory = new SkinButton();
+            this.panelBenchMemory_Write = new System.Windows.Forms.Panel();
+            this.picBoxWrite = new System.Windows.Forms.PictureBox();
+            this.lBenchMemory_Write = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.panelBenchMemory_Read = new System.Windows.Forms.Panel();
+            this.picBoxRead = new System.Windows.Forms.PictureBox();
+            this.lBenchMemory_Read = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.lBenchMemoryTotalScore = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.picBoxBenchMemory_TotalState = new System.Windows.Forms.PictureBox();
+            this.skinLine8 = new SkinLine();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.label38 = new System.Windows.Forms.Label();
+            this.pictureBox14 = new System.Windows.Forms.PictureBox();
+            this.pictureBox15 = new System.Windows.Forms.PictureBox();
+            this.backgroundWorkerMemory = new System.ComponentModel.BackgroundWorker();
+            this.label14 = new System.Windows.Forms.Label();
+            this.lMemTotalSize = new System.Windows.Forms.Label();
+            this.lMemorySize = new System.Windows.Forms.Label();
+            this.lMemoryChannel = new System.Windows.Forms.Label();
+            this.lMemoryBrand = new System.Windows.Forms.Label();
+            this.lMemoryMHz = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.panelScoreHistoryMemory = new System.Windows.Forms.Panel();
+            this.objectLVMemoryHistory = new ObjectListView();
+            this.olvColumn1 = new OLVColumn();
+            this.olvColumn2 = new OLVColumn();
+            this.olvColumn3 = new OLVColumn();
+            this.olvColumn4 = new OLVColumn();
+            this.olvColumn5 = new OLVColumn();
+            this.olvColumn6 = new OLVColumn();
+            this.olvColumn7 = new OLVColumn();
+            this.panelBenchMemory = new System.Windows.Forms.Panel();
+            this.label16 = new System.Windows.Forms.Label();
+            this.btShowMemoryScoreHistory = new System.Windows.Forms.PictureBox();
+            this.btMemoryHistoryClose = new System.Windows.Forms.PictureBox();
+            this.panelScoreHistoryCPU = new System.Windows.Forms.Panel();
+            this.objectLVCPUHistory = new ObjectListView();
+            this.olvColumn8 = new OLVColumn();
+            this.olvColumn9 = new OLVColumn();
+            this.olvColumn10 = new OLVColumn();
+            this.olvColumn11 = new OLVColumn();
+            this.olvColumn12 = new OLVColumn();
+            this.olvColumn13 = new OLVColumn();
+            this.btCPUHistoryClose = new System.Windows.Forms.PictureBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.panelBenchCPU = new System.Windows.Forms.Panel();
+            this.btShowCPUScoreHistory = new System.Windows.Forms.PictureBox();
+            this.panelBenchDisk = new System.Windows.Forms.Panel();
+            this.panelScoreHistoryDisk = new System.Windows.Forms.Panel();
+            this.objectLVDiskHistory = new ObjectListView();
+            this.olvColumn14 = new OLVColumn();
+            this.olvColumn15 = new OLVColumn();
+            this.olvColumn16 = new OLVColumn();
+            this.olvColumn17 = new OLVColumn();
+            this.olvColumn18 = new OLVColumn();
+            this.olvColumn19 = new OLVColumn();
+            this.btDiskHistoryClose = new System.Windows.Forms.PictureBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.olvColumn20 = new OLVColumn();
+            this.btShowDiskScoreHistory = new System.Windows.Forms.PictureBox();
+            this.olvColumn21 = new OLVColumn();
+            this.headerFormatStyle1 = new HeaderFormatStyle();
+            this.olvColumn22 = new OLVColumn();
+            this.panelVideo = new System.Windows.Forms.Panel();
+            this.panelBenchVideo = new System.Windows.Forms.Panel();
+            this.picBoxBenchVideo_TotalState = new System.Windows.Forms.PictureBox();
+            this.btShowVideoScoreHistory = new System.Windows.Forms.PictureBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.lVideoModel = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.lBenchVideoTotalScore = new System.Windows.Forms.Label();
+            this.btStartBenchMarkVideo = new SkinButton();
+            this.panelBenchVideo_FPS = new System.Windows.Forms.Panel();
+            this.picBoxFPS = new System.Windows.Forms.PictureBox();
+            this.lBenchVideo_FPS = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.panelScoreHistoryVideo = new System.Windows.Forms.Panel();
+            this.objectLVVideoHistory = new ObjectListView();
+            this.olvColumn23 = new OLVColumn();
+            this.olvColumn24 = new OLVColumn();
+            this.olvColumn25 = new OLVColumn();
+            this.olvColumn26 = new OLVColumn();
+            this.olvColumn27 = new OLVColumn();
+            this.pictureBox11 = new System.Windows.Forms.PictureBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.skinLine9 = new SkinLine();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.label47 = new System.Windows.Forms.Label();
+            this.pictureBox12 = new System.Windows.Forms.PictureBox();
+            this.pictureBox13 = new System.Windows.Forms.PictureBox();
+            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.pictureBoxULLink = new System.Windows.Forms.PictureBox();
+            this.lVideoChipset = new System.Windows.Forms.Label();
+            this.olvColumn28 = new OLVColumn();
+            this.panelGame = new System.Windows.Forms.Panel();
+            this.panelBenchGame = new System.Windows.Forms.Panel();
+            this.picBoxBench_GameState = new System.Windows.Forms.PictureBox();
+            this.lGameScore = new System.Windows.Forms.Label();
+            this.btStartBenchMarkGame = new SkinButton();
+            this.skinLine10 = new SkinLine();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.label50 = new System.Windows.Forms.Label();
+            this.pictureBox18 = new System.Windows.Forms.PictureBox();
+            this.picBoxGameCPU = new System.Windows.Forms.PictureBox();
+            this.picBoxGameDisk = new System.Windows.Forms.PictureBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.picBoxGameMemory = new System.Windows.Forms.PictureBox();
+            this.picBoxGameVideo = new System.Windows.Forms.PictureBox();
+            this.lGameCPUStatus = new System.Windows.Forms.Label();
+            this.picBoxGameDiskIcon = new System.Windows.Forms.PictureBox();
+            this.picBoxGameMemoryIcon = new System.Windows.Forms.PictureBox();
+            this.picBoxGameVideoIcon = new System.Windows.Forms.PictureBox();
+            this.picBoxGameCPUIcon = new System.Windows.Forms.PictureBox();
+            this.lGameVideoStatus = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.lGameDiskStatus = new System.Windows.Forms.Label();
+            this.lGameMemoryStatus = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.panelScoreHistoryGame = new System.Windows.Forms.Panel();
+            this.objectLVGameHistory = new ObjectListView();
+            this.olvColumn35 = new OLVColumn();
+            this.olvColumn36 = new OLVColumn();
+            this.olvColumn37 = new OLVColumn();
+            this.olvColumn38 = new OLVColumn();
+            this.olvColumn39 = new OLVColumn();
+            this.olvColumn40 = new OLVColumn();
+            this.btGameHistoryClose = new System.Windows.Forms.PictureBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.olvColumn41 = new OLVColumn();
+            this.btShowGameScoreHistory = new System.Windows.Forms.PictureBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.skinGroupBox1 = new SkinGroupBox();
+            this.lDiskBench = new System.Windows.Forms.Label();
+            this.lVideoBench = new System.Windows.Forms.Label();
+            this.lMemoryBench = new System.Windows.Forms.Label();
+            this.lCPUBench = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.pictureBox8 = new System.Windows.Forms.PictureBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.progressBarMemory = new SkinProgressBar();
+            this.label39 = new System.Windows.Forms.Label();
+            this.timerProgressBarMemory = new System.Windows.Forms.Timer(this.components);
+            this.progressBarGame = new SkinProgressBar();
+            this.timerProgressBarCPU = new System.Windows.Forms.Timer(this.components);
+            this.backgroundWorkerVideo = new System.ComponentModel.BackgroundWorker();
+            this.lGameRank = new System.Windows.Forms.Label();
+            this.progressBarVideo = new SkinProgressBar();
+            this.timerProgressBarVideo = new System.Windows.Forms.Timer(this.components);
+            this.NavImgSelectCPU = new SkinAnimatorImg();
+            this.NavImgSelectDisk = new SkinAnimatorImg();
+            this.NavImgSelectVideo = new SkinAnimatorImg();
+            this.NavImgSelectMemory = new SkinAnimatorImg();
+            this.progressBarCPU = new SkinProgressBar();
+            this.labelGameStatus = new System.Windows.Forms.Label();
+            this.lVideoStatus = new System.Windows.Forms.Label();
+
+            this.objectLVMemoryHistory.AllColumns.Add(this.olvColumn1);
+            this.objectLVMemoryHistory.AllColumns.Add(this.olvColumn2);
+            this.objectLVMemoryHistory.AllColumns.Add(this.olvColumn3);
+            this.objectLVMemoryHistory.AllColumns.Add(this.olvColumn4);
+            this.objectLVMemoryHistory.AllColumns.Add(this.olvColumn5);
+            this.objectLVMemoryHistory.AllColumns.Add(this.olvColumn6);
+            this.objectLVMemoryHistory.AllColumns.Add(this.olvColumn7);
+            this.olvColumn1.ImageGetter = delegate(object row)
+            {
+                return ((ScoreHistoryDetailData)row).MemoryReadBandwidthTotalValued;
+            };
+
+            this.objectLVCPUHistory.AllColumns.Add(this.olvColumn8);
+            this.objectLVCPUHistory.AllColumns.Add(this.olvColumn9);
+            this.objectLVCPUHistory.AllColumns.Add(this.olvColumn10);
+            this.objectLVCPUHistory.AllColumns.Add(this.olvColumn11);
+            this.objectLVCPUHistory.AllColumns.Add(this.olvColumn12);
+            this.objectLVCPUHistory.AllColumns.Add(this.olvColumn13);
+            this.olvColumn8.ImageGetter = delegate(object row)
+            {
+                return ((ScoreHistoryDetailData)row).IsIntSort;
+            };
+
+            this.objectLVDiskHistory.AllColumns.Add(this.olvColumn14);
+            this.objectLVDiskHistory.AllColumns.Add(this.olvColumn15);
+            this.objectLVDiskHistory.AllColumns.Add(this.olvColumn16);
+            this.objectLVDiskHistory.AllColumns.Add(this.olvColumn17);
+            this.objectLVDiskHistory.AllColumns.Add(this.olvColumn18);
+            this.objectLVDiskHistory.AllColumns.Add(this.olvColumn19);
+            this.olvColumn14.ImageGetter = delegate(object row)
+            {
+                return ((DiskScoreHistoryDetailData)row).Score;
+            };
+
+            this.objectLVVideoHistory.AllColumns.Add(this.olvColumn23);
+            this.objectLVVideoHistory.AllColumns.Add(this.olvColumn24);
+            this.objectLVVideoHistory.AllColumns.Add(this.olvColumn25);
+            this.objectLVVideoHistory.AllColumns.Add(this.olvColumn26);
+            this.objectLVVideoHistory.AllColumns.Add(this.olvColumn27);
+            this.olvColumn23.ImageGetter = delegate(object row)
+            {
+                return ((VideoScoreHistoryDetailData)row).Score;
+            };
+
+            this.objectLVGameHistory.AllColumns.Add(this.olvColumn35);
+            this.objectLVGameHistory.AllColumns.Add(this.olvColumn36);
+            this.objectLVGameHistory.AllColumns.Add(this.olvColumn37);
+            this.objectLVGameHistory.AllColumns.Add(this.olvColumn38);
+            this.objectLVGameHistory.AllColumns.Add(this.olvColumn39);
+            this.objectLVGameHistory.AllColumns.Add(this.olvColumn40);
+            this.olvColumn35.ImageGetter = delegate(object row)
+            {
+                return ((TotalGameScoreHistoryDetailData)row).Score;
+            };
+
+            this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.btStartBenchMarkDisk.Click += new System.EventHandler(this.btStartBenchMarkDisk_Click);
+            this.backgroundWorkerDisk.WorkerReportsProgress = true;
+            this.backgroundWorkerDisk.WorkerSupportsCancellation = true;
+            this.backgroundWorkerDisk.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerDisk_DoWork);
+            this.backgroundWorkerDisk.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorkerDisk_ProgressChanged);
+            this.backgroundWorkerDisk.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerDisk_RunWorkerCompleted);
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
+            this.btShowDiskScoreHistory.Click += new System.EventHandler(this.btShowDiskScoreHistory_Click);
+            this.btDiskHistoryClose.Click += new System.EventHandler(this.btDiskHistoryClose_Click);
+            this.backgroundWorkerCPU.WorkerReportsProgress = true;
+            this.backgroundWorkerCPU.WorkerSupportsCancellation = true;
+            this.backgroundWorkerCPU.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerCPU_DoWork);
+            this.backgroundWorkerCPU.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorkerCPU_ProgressChanged);
+            this.backgroundWorkerCPU.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerCPU_RunWorkerCompleted);
+            this.timerProgressBarCPU.Tick += new System.EventHandler(this.timerProgressBarCPU_Tick);
+            this.btStartBenchMarkCPU.Click += new System.EventHandler(this.btStartBenchMarkCPU_Click);
+            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.btShowCPUScoreHistory.Click += new System.EventHandler(this.btShowCPUScoreHistory_Click);
+            this.btCPUHistoryClose.Click += new System.EventHandler(this.btCPUHistoryClose_Click);
+            this.btStartBenchMarkMemory.Click += new System.EventHandler(this.btStartBenchMarkMemory_Click);
+            this.backgroundWorkerMemory.WorkerSupportsCancellation = true;
+            this.backgroundWorkerMemory.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerMemory_DoWork);
+            this.backgroundWorkerMemory.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerMemory_RunWorkerCompleted);
+            this.timerProgressBarMemory.Tick += new System.EventHandler(this.timerProgressBarMemory_Tick);
+            this.btShowMemoryScoreHistory.Click += new System.EventHandler(this.btShowMemoryScoreHistory_Click);
+            this.btMemoryHistoryClose.Click += new System.EventHandler(this.btMemoryHistoryClose_Click);
+            this.btStartBenchMarkVideo.Click += new System.EventHandler(this.btStartBenchMarkVideo_Click);
+            this.backgroundWorkerVideo.WorkerSupportsCancellation = true;
+            this.backgroundWorkerVideo.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerVideo_DoWork);
+            this.backgroundWorkerVideo.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerVideo_RunWorkerCompleted);
+            this.timerProgressBarVideo.Tick += new System.EventHandler(this.timerProgressBarVideo_Tick);
+            this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.pictureBoxULLink.Click += new System.EventHandler(this.pictureBoxULLink_Click);
+            this.btShowVideoScoreHistory.Click += new System.EventHandler(this.btShowVideoScoreHistory_Click);
+            this.pictureBox11.Click += new System.EventHandler(this.pictureBox11_Click);
+            this.btStartBenchMarkGame.Click += new System.EventHandler(this.btStartBenchMarkGame_Click);
+            this.btGameHistoryClose.Click += new System.EventHandler(this.btGameHistoryClose_Click);
+            this.btShowGameScoreHistory.Click += new System.EventHandler(this.btShowGameScoreHistory_Click);
+            this.lCPUBench.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lCPUBench_MouseMove);
+            this.lCPUBench.MouseLeave += new System.EventHandler(this.lCPUBench_MouseLeave);
+            this.lVideoBench.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lVideoBench_MouseMove);
+            this.lVideoBench.MouseLeave += new System.EventHandler(this.lVideoBench_MouseLeave);
+            this.lMemoryBench.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lMemoryBench_MouseMove);
+            this.lMemoryBench.MouseLeave += new System.EventHandler(this.lMemoryBench_MouseLeave);
+            this.lDiskBench.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lDiskBench_MouseMove);
+            this.lDiskBench.MouseLeave += new System.EventHandler(this.lDiskBench_MouseLeave);
+
+            this.panelScoreHistoryMemory.Controls.Add(this.objectLVMemoryHistory);
+            this.panelScoreHistoryCPU.Controls.Add(this.objectLVCPUHistory);
+            this.panelScoreHistoryDisk.Controls.Add(this.objectLVDiskHistory);
+            this.panelScoreHistoryVideo.Controls.Add(this.objectLVVideoHistory);
+            this.panelScoreHistoryGame.Controls.Add(this.objectLVGameHistory);
+            this.panelCPU.Controls.Add(this.richTextBoxResult);
+
+            this.Controls.Add(this.panelDisk);
+            this.Controls.Add(this.panelCPU);
+            this.Controls.Add(this.panelMemory);
+            this.Controls.Add(this.panelVideo);
+            this.Controls.Add(this.panelGame);
+            this.Load += new System.EventHandler(this.FrmPerformance_Load);
+        }
+
+        /// <summary>
+        /// Pairs a worker with its thread number.
+        /// </summary>
+        internal class Threaddata
+        {
+            public BackgroundWorker Worker;
+            public int ThrdNum;
+        }
+    }
+}

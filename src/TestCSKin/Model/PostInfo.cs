@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Management;
+using OpenLibSys;  //驱动
+using CSkin;
+using Microsoft.Win32;
+using WinDefender;
+using System.Security.Principal;
+using System.Security.AccessControl;
+using System.Net.NetworkInformation;
+using System.Resources;
+using HDDogDeskBand;
+
+namespace TestCSKin.Model
+{
+    class PostInfo
+    {
+        public static void PostTemperature(List<string> listSensorCPU, List<string> listSensorMB, List<string> listSensorVideo, List<string> listSensorDisk)
+        {
+
+
+        }
+        public static void PostFanSpeed(List<string> listCPUFan, List<string> listVideoFan, List<string> listCaseFan)
+        {
+
+
+        }
+        public static void PostScoreInfo(string strXML, Helper.ScoreType iScoreType)
+        {
+
+        }
+    }
+}

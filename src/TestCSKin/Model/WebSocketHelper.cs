@@ -1,0 +1,13 @@
+using Fleck;
+using Newtonsoft.Json;
+using System.Web.UI.WebControls;
+
+namespace TestCSKin.Model
+{
+    class WebSocketHelper
+    {
+        
+    }
+
+
+}

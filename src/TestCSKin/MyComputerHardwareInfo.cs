@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.Management;
+using HardwareHelper;
+using static TestCSKin.WMIHelper;
+
+namespace TestCSKin
+{
+    /// <summary>
+    /// One summary row for the overview page. The last built list is also kept in the static field.
+    /// </summary>
+    class MyComputerHardwareInfo
+    {
+        private string title;
+        private string description;
+        public static List<MyComputerHardwareInfo> myComputerHardwareInfo = new List<MyComputerHardwareInfo>();
+        public string Title { get => title; set => title = value; }
+        public string Description { get => description; set => description = value; }
+        public MyComputerHardwareInfo(string title, string description)
+        {
+            this.title = title;
+            this.description = description;
+        }
+        /// <summary>
+        /// 获取我的电脑基本信息
+        /// </summary>
+        /// <returns>我的电脑基本信息集合</returns>
+        public static List<MyComputerHardwareInfo> GetMyComputerHardwareInfo()
+        {
+            List<MyComputerHardwareInfo> m_hardwareList = new List<MyComputerHardwareInfo>();
+            string cpuString = "";
+            string mainBoarString = "";
+            string memoryString = "";
+            string diskString = "";
+            string drvvoltString = "";
+
+            string vedioString = "";
+            string socketiString="";
+
+            int memeryTotal = 0;
+            int memeryFree = 0;
+
+            // All caches are filled before the try blocks, so a query failure here is not caught.
+            if (HardwareInfo.cpuInfo == null)
+            {
+                HardwareInfo.cpuInfo = HardwareHelper.HardwareInfo.GetCPUInfo();
+            }
+            if (HardwareInfo.mainBoardInfo == null)
+            {
+                HardwareInfo.mainBoardInfo = HardwareHelper.HardwareInfo.GetMainBoardInfo();
+            }
+            if (HardwareInfo.memPhysicalInfo == null)
+            {
+                HardwareInfo.memPhysicalInfo = HardwareHelper.HardwareInfo.GetMemoryPhysicalInfo();
+            }
+            if (HardwareInfo.diskDriverInfo == null)
+            {
+                HardwareInfo.diskDriverInfo = HardwareHelper.HardwareInfo.GetDiskInfo();
+            }
+            if (HardwareInfo.vedioInfo == null)
+            {
+                HardwareInfo.vedioInfo = HardwareHelper.HardwareInfo.GetVedioInfo();
+            }
+            if (HardwareInfo.socketInfo == null)
+            {
+                HardwareInfo.socketInfo = HardwareHelper.HardwareInfo.Socketlist();
+            }
+            try
+            {
+                foreach (MEMORYPHYSICALINFO items in HardwareInfo.memPhysicalInfo)
+                {
+                    string[] memorysize = items.Capacity;
+
+                    for (int i = 0; i < memorysize.Length; i++)
+                    {
+                        // Module capacities are summed as integers, and the text below labels the
+                        // total as Mb. Any value that fails to convert resets the whole total to
+                        // 0.
+                        memeryTotal += Convert.ToInt32(memorysize[i]);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+                memeryTotal = 0;
+            }
+            try
+            {
+                foreach (VEDIOINFO items in HardwareInfo.vedioInfo)
+                {
+                   
+                        // Only the last adapter's name is kept when there are several. The same
+                        // last-one-wins rule applies to the CPU, disk and mainboard loops below.
+                        vedioString =  items.Name;
+                    
+                }
+            }
+            catch (Exception e)
+            {
+                // On failure, the exception text itself becomes the displayed value.
+                vedioString = e.ToString();
+            }
+            try
+            {
+                string infostring = "";
+                foreach (SOCKETINFO items in HardwareInfo.socketInfo)
+                {
+                    
+                    socketiString = items.Designation + " " + items.AdapterName + " " + items.ProtocolName + " " + items.ServiceName;
+                    socketiString += "\r\n";
+                    // Each socket entry becomes its own line, and the joined lines form the 网卡
+                    // row.
+                    infostring += socketiString;
+                }
+                socketiString = infostring;
+            }
+            catch (Exception e)
+            {
+                socketiString = e.ToString();
+            }
+            try
+            {
+                foreach (CPUINFO items in HardwareInfo.cpuInfo)
+                {
+                    //CPU基本信息
+                    cpuString = items.Name + " " + " " + items.Description;
+
+                }
+                if (cpuString == "")
+                {
+
+                    cpuString = "未知";
+
+                }
+            }
+            catch (Exception e)
+            {
+                cpuString = e.ToString();
+            }
+            try
+            {
+
+                // memStatus is not filled in this method, so a null value ends up in the catch.
+                // Available is treated as bytes: 8589934592 becomes 8192 Mb, but Convert.ToInt32
+                // throws on values above 2147483647.
+                foreach (MEMORYSTATUS items in HardwareInfo.memStatus)
+                {
+                    memeryFree = Convert.ToInt32(items.Available);
+
+                }
+                memoryString = "共有：" + memeryTotal + "Mb物理内存,可用：" + (int)(memeryFree / 1024 / 1024) + "Mb";
+                // This check never fires, because memoryString is always non-empty at this point.
+                if (memoryString == "")
+                {
+                    memoryString = "未知";
+                }
+            }
+            catch (Exception e)
+            {
+                memoryString = e.ToString();
+
+            }
+            //获取硬盘基本信息
+            try
+            {
+                foreach (DISKINFO items in HardwareInfo.diskDriverInfo)
+                {
+                    diskString = items.Model;
+                }
+                if (diskString == "")
+                {
+
+                    diskString = "未知";
+
+                }
+            }
+            catch (Exception e)
+            {
+
+                diskString = e.ToString();
+
+            }
+            //获取主板基本信息
+            try
+            {
+                foreach (MAINBOARDINFO items in HardwareInfo.mainBoardInfo)
+                {
+                    mainBoarString = items.Manufacturer + " " + items.Product;
+                }
+                if (mainBoarString == "")
+                {
+
+                    mainBoarString = "未知";
+
+                }
+            }
+            catch (Exception e)
+            {
+                mainBoarString = e.ToString();
+            }
+            //获取屏幕基本信息
+            try
+            {
+                drvvoltString = GetMonitorDrive();
+                if (drvvoltString == "")
+                {
+
+                    drvvoltString = "未知";
+
+                }
+            }
+            catch (Exception e)
+            {
+                drvvoltString = e.ToString();
+
+            }
+            // The order of these rows is the order they are displayed in.
+            m_hardwareList.Add(new MyComputerHardwareInfo("显卡：", vedioString));
+            m_hardwareList.Add(new MyComputerHardwareInfo("网卡：", socketiString));
+            m_hardwareList.Add(new MyComputerHardwareInfo("CPU：", cpuString));
+            m_hardwareList.Add(new MyComputerHardwareInfo( "内存：", memoryString));
+            m_hardwareList.Add(new MyComputerHardwareInfo("硬盘：", diskString));
+            m_hardwareList.Add(new MyComputerHardwareInfo("主板：", mainBoarString));
+            m_hardwareList.Add(new MyComputerHardwareInfo("驱动：", drvvoltString));
+            myComputerHardwareInfo = m_hardwareList;
+            return myComputerHardwareInfo;
+        }
+
+        /// <summary>
+        /// Adds one placeholder row per processor instance. This replaces the shared static list.
+        /// </summary>
+        private static List<MyComputerHardwareInfo> initMyComputerHardwareInfo()
+        {
+            WMIHelper helper = new WMIHelper("Win32_Processor");
+            List<MyComputerHardwareInfo> cpuinfo = new List<MyComputerHardwareInfo>();
+            if (helper.PathOrQuery != null && helper.PathOrQuery.Count > 0)
+            {
+                foreach (System.Management.ManagementObject item in helper.PathOrQuery)
+                {
+                    cpuinfo.Add(new MyComputerHardwareInfo("cpu数量", ""));
+
+                }
+            }
+
+            myComputerHardwareInfo = cpuinfo;
+            return myComputerHardwareInfo;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Data;
+using System.Windows.Forms;
+using CSkin;
+using p_Sensor;
+
+namespace TestCSKin
+{
+    public class SensorSDK
+    {
+ 
+        public static DataTable dtFirstTemperature = new DataTable();
+        public static DataTable dtCPUTemperature = new DataTable();
+        public static DataTable dtTotalSensor = new DataTable(); 
+        public SensorSDK()
+        {
+
+        }
+
+        public static void CreateDataTable()
+        {
+
+        }
+        private static void SetSensorData(string strLocation, int iType, int iOrders, string strImg, double strCurrent)
+        {
+           
+        }
+        public static void RefreshSensorInfo()
+        {
+ 
+        }
+
+    }
+}
