@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CCWin;
 using CCWin.SkinControl;
-using CSkin;
 using System.Runtime.InteropServices;
 
 namespace TestCSKin

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CCWin;
 using CCWin.SkinControl;
-using CSkin;
 using System.Management.Instrumentation;
 using System.Management;
 using System.IO;

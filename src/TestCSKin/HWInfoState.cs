@@ -7,11 +7,11 @@ namespace TestCSKin
 		/// <summary>
 		/// Marks that loading of the XML hardware data has finished.
 		/// </summary>
-		public static bool HWInfXMLOverState { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public static bool HWInfXMLOverState { [MethodImpl(MethodImplOptions.NoInlining)] get { return _HWInfXMLOverState; } [MethodImpl(MethodImplOptions.NoInlining)] set { _HWInfXMLOverState = value; } }
 
-		public static int HWInfInitState { [MethodImpl(MethodImplOptions.NoInlining)] get { return default; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public static int HWInfInitState { [MethodImpl(MethodImplOptions.NoInlining)] get { return _HWInfInitState; } [MethodImpl(MethodImplOptions.NoInlining)] set { _HWInfInitState = value; } }
 
-		public static bool canStop { [MethodImpl(MethodImplOptions.NoInlining)] get { return true; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public static bool canStop { [MethodImpl(MethodImplOptions.NoInlining)] get { return _canStop; } [MethodImpl(MethodImplOptions.NoInlining)] set { _canStop = value; } }
 
 		private static int _HWInfInitState;
 

@@ -7,20 +7,11 @@ using System.Windows.Forms;
 namespace TestCSKin
 {
     /// <summary>
-    /// One display row: Name is the row label and Description the summary text. Every list builder
-    /// below returns these rows and never returns null.
+    /// The list builders of HardwareDetail (its row is in HardwareDetailRow.cs). Every list builder
+    /// returns rows and never returns null.
     /// </summary>
-    class HardwareDetail
+    partial class HardwareDetail
     {
-        string name;
-        string description;
-        public string Name { get => name; set => name = value; }
-        public string Description { get => description; set => description = value; }
-        public HardwareDetail(string name, string description)
-        {
-            this.name = name;
-            this.description = description;
-        }
         /// <summary>
         /// 获取CPU详细信息
         /// </summary>

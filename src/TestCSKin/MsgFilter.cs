@@ -14,8 +14,23 @@ namespace TestCSKin
             int currentProcessID = System.Diagnostics.Process.GetCurrentProcess().Id;
             return currentProcessID;
         }
+        /// <summary>
+        /// Shows and activates the main window on MY_MSG_OPEN or the registered message; every
+        /// other message is passed on.
+        /// </summary>
         public bool PreFilterMessage(ref Message m)
         {
+            if (m.Msg != MY_MSG_OPEN && m.Msg != (int)myMsg)
+                return false;
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form is FrmMain)
+                {
+                    form.Show();
+                    form.WindowState = FormWindowState.Normal;
+                    form.Activate();
+                }
+            }
             return true;
         }
     }

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
-using CSkin;
-using HDDogDeskBand;
 using System.Security.Principal;
 using System.Linq;
 using System.Threading;
@@ -21,7 +19,7 @@ namespace TestCSKin
         /// <param name="instance">已运行的线程</param>
         private static void HandleRunningInstance(Process instance)
         {
-           
+            MessageBox.Show("程序已经在运行。", instance.ProcessName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         #endregion
 
@@ -61,6 +59,7 @@ namespace TestCSKin
                 MyHardwareDetail.CreateDataTable();
                 Dict.LoadAllItemDict();//加载默认Key值和中文字典
 
+                Application.AddMessageFilter(new MsgFilter());
                 Application.Run(new FrmMain());
                 _shouldStop = true;
                 MyThread.Join();

@@ -1,7 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using CSkin;
-using p_Sensor;
 
 namespace TestCSKin
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;  //保证有BackgroundWorker类
 using System.Threading;
 using System.Windows.Forms;
-using CSkin;
 
 
 namespace TestCSKin

@@ -7,7 +7,7 @@ namespace TestCSKin
 		/// <summary>
 		/// Tells whether a user is logged in to the online service.
 		/// </summary>
-		public static bool UserLoginState { [MethodImpl(MethodImplOptions.NoInlining)] get { return false; } [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public static bool UserLoginState { [MethodImpl(MethodImplOptions.NoInlining)] get { return _UserLoginState; } [MethodImpl(MethodImplOptions.NoInlining)] set { _UserLoginState = value; } }
 
 		public static string UserName;
 

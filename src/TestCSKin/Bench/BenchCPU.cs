@@ -1,7 +1,6 @@
 using System.Management;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using CSkin;
 
 namespace TestCSKin.Bench
 {

@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Management;
-using OpenLibSys;  //驱动
-using CSkin;
 using Microsoft.Win32;
-using WinDefender;
 using System.Security.Principal;
 using System.Security.AccessControl;
 using System.Net.NetworkInformation;
 using System.Resources;
-using HDDogDeskBand;
 
 namespace TestCSKin.Model
 {

@@ -1,4 +1,3 @@
-using Fleck;
 using Newtonsoft.Json;
 using System.Web.UI.WebControls;
 
