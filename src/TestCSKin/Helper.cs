@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 
 namespace TestCSKin
 {
@@ -67,19 +69,23 @@ namespace TestCSKin
         }
 
         /// <summary>
-        /// Returns another running process of this program, or null. Processes are matched by
-        /// name and main module: on Windows the module is the program itself, under Mono the name
-        /// is the program's and the module is the runtime.
+        /// Returns another running process of this program, or null. On Windows the program is the
+        /// process's main module; under Mono the main module is the runtime, and the program is
+        /// the runtime's argument.
         /// </summary>
         public static Process RunningInstance()
         {
             Process current = Process.GetCurrentProcess();
-            string module = current.MainModule.FileName;
-            foreach (Process process in Process.GetProcessesByName(current.ProcessName))
+            string runtime = current.MainModule.FileName;
+            string program = Assembly.GetEntryAssembly().Location;
+            foreach (Process process in Process.GetProcessesByName(Path.GetFileNameWithoutExtension(runtime)))
             {
                 try
                 {
-                    if (process.Id != current.Id && process.MainModule.FileName == module)
+                    if (process.Id == current.Id || process.MainModule.FileName != runtime)
+                        continue;
+                    if (runtime == program || File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0')
+                            .Any(arg => Path.GetFileName(arg) == Path.GetFileName(program)))
                         return process;
                 }
                 catch

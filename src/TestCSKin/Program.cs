@@ -19,7 +19,7 @@ namespace TestCSKin
         /// <param name="instance">已运行的线程</param>
         private static void HandleRunningInstance(Process instance)
         {
-            MessageBox.Show("程序已经在运行。", instance.ProcessName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("程序已经在运行。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         #endregion
 
