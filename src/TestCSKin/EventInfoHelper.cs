@@ -59,6 +59,7 @@ namespace TestCSKin
         }
         public void Start()
         {
+            strURL = Utils.MyCommon.c_strServiceURL + "event?id=";
             // The thread is a background thread, so it does not keep the process alive on exit.
             // Each call to Start adds another thread.
             Thread thread = new Thread(new ThreadStart(threadStart));

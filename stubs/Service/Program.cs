@@ -1,0 +1,83 @@
+// Stand-in for the program maker's web service (benchmark uploads, event reports) on this machine.
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Globalization;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Web;
+
+namespace Service
+{
+    class Program
+    {
+        // Every route: its path under the prefix and how its reply is computed from the request's
+        // fields (query and form body together). Add a route here.
+        static readonly Dictionary<string, Func<string, NameValueCollection, string>> Routes =
+            new Dictionary<string, Func<string, NameValueCollection, string>>
+        {
+            { "", (route, fields) => DateTime.UtcNow.ToString("R") },
+            { "upload/disk", Upload },
+            { "upload/device", Upload },
+            { "upload/install", Upload },
+            { "upload/memory", Upload },
+            { "upload/graphic", Upload },
+            { "event", (route, fields) => Store(route, fields).ToString() },
+        };
+
+        // The stored records of each route; a record's id is its place in the list, from 1.
+        static readonly Dictionary<string, List<NameValueCollection>> Stored = new Dictionary<string, List<NameValueCollection>>();
+
+        // Argument: the listener's prefix (default: the program's ServiceURL setting).
+        static void Main(string[] args)
+        {
+            string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8090/";
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            Console.WriteLine("listening " + prefix);
+            while (true)
+            {
+                HttpListenerContext context = listener.GetContext();
+                NameValueCollection fields = HttpUtility.ParseQueryString(context.Request.Url.Query);
+                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                    fields.Add(HttpUtility.ParseQueryString(reader.ReadToEnd()));
+                string path = context.Request.Url.AbsolutePath.Trim('/');
+                Func<string, NameValueCollection, string> route;
+                string reply = Routes.TryGetValue(path, out route) ? route(path, fields) : null;
+                context.Response.StatusCode = reply != null ? 200 : 404;
+                context.Response.ContentType = "text/plain; charset=utf-8";
+                byte[] data = Encoding.UTF8.GetBytes(reply ?? "");
+                context.Response.OutputStream.Write(data, 0, data.Length);
+                context.Response.Close();
+            }
+        }
+
+        // A result without the machine's number or a positive score is refused with 0; otherwise
+        // it is stored and its id is the reply.
+        static string Upload(string route, NameValueCollection fields)
+        {
+            double score;
+            if (string.IsNullOrEmpty(fields["number"])
+                || !double.TryParse(fields["score"], NumberStyles.Float, CultureInfo.InvariantCulture, out score) || score <= 0)
+                return "0";
+            return Store(route, fields).ToString();
+        }
+
+        // Keeps the record and prints it as one line: "<route> <id> <field>=<value>&...".
+        static int Store(string route, NameValueCollection fields)
+        {
+            List<NameValueCollection> records;
+            if (!Stored.TryGetValue(route, out records))
+                Stored[route] = records = new List<NameValueCollection>();
+            records.Add(fields);
+            List<string> pairs = new List<string>();
+            foreach (string key in fields.AllKeys)
+                if (!string.IsNullOrEmpty(key))
+                    pairs.Add(key + "=" + fields[key]);
+            Console.WriteLine(route + " " + records.Count + " " + string.Join("&", pairs));
+            return records.Count;
+        }
+    }
+}
