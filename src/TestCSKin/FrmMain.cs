@@ -12,6 +12,8 @@ namespace TestCSKin
         public FrmMain()
         {
             InitializeComponent();
+            //首先显示的页也在第一次显示时创建
+            tabMain_SelectedIndexChanged(tabMain, EventArgs.Empty);
         }
 
         /// <summary>
@@ -28,6 +30,14 @@ namespace TestCSKin
 
         private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (tabMain.SelectedTab == tabNews && !ImageState.IsLoadNewsTabFrom)
+            {
+                ImageState.IsLoadNewsTabFrom = true;
+                FrmNews frmNews = new FrmNews();
+                //资讯关闭自己后（打开链接、set:exit），下次显示此页时重新创建
+                frmNews.FormClosed += (s, a) => ImageState.IsLoadNewsTabFrom = false;
+                Embed(frmNews, tabNews);
+            }
         }
 
         private System.ComponentModel.IContainer components = null;
@@ -46,11 +56,13 @@ namespace TestCSKin
         private void InitializeComponent()
         {
             this.tabMain = new System.Windows.Forms.TabControl();
+            this.tabNews = new System.Windows.Forms.TabPage();
             this.tabMain.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabMain
             // 
+            this.tabMain.Controls.Add(this.tabNews);
             this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabMain.Location = new System.Drawing.Point(0, 0);
             this.tabMain.Name = "tabMain";
@@ -58,6 +70,15 @@ namespace TestCSKin
             this.tabMain.Size = new System.Drawing.Size(663, 545);
             this.tabMain.TabIndex = 0;
             this.tabMain.SelectedIndexChanged += new System.EventHandler(this.tabMain_SelectedIndexChanged);
+            // 
+            // tabNews
+            // 
+            this.tabNews.Location = new System.Drawing.Point(4, 22);
+            this.tabNews.Name = "tabNews";
+            this.tabNews.Size = new System.Drawing.Size(655, 519);
+            this.tabNews.TabIndex = 4;
+            this.tabNews.Text = "资讯";
+            this.tabNews.UseVisualStyleBackColor = true;
             // 
             // FrmMain
             // 
@@ -76,5 +97,6 @@ namespace TestCSKin
         #endregion
 
         private System.Windows.Forms.TabControl tabMain;
+        private System.Windows.Forms.TabPage tabNews;
     }
 }

@@ -41,6 +41,7 @@ namespace TestCSKin
             this.webBrowser1.Navigate("http://www.news-portal.example/getnews.aspx?appversion="+ Application.ProductVersion +"&parameter=news");
             this.webBrowser1.IsWebBrowserContextMenuEnabled = false;
             this.webBrowser1.NewWindow += webBrowser1_NewWindow;
+            this.webBrowser1.ObjectForScripting = this;
         }
         
         /// <summary>

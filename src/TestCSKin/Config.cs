@@ -1,0 +1,15 @@
+using System;
+using System.IO;
+
+namespace TestCSKin
+{
+    /// <summary>
+    /// The program's folder, the folder of the rank pictures and the file that keeps the chosen
+    /// rank picture.
+    /// </summary>
+    public class Config
+    {
+        //程序目录（以分隔符结尾）
+        public static string AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+    }
+}
