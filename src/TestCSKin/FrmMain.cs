@@ -30,6 +30,15 @@ namespace TestCSKin
 
         private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (tabMain.SelectedTab == tabRank && !ImageState.IsLoadRankTabFrom)
+            {
+                ImageState.IsLoadRankTabFrom = true;
+                FrmRank frmRank = new FrmRank();
+                frmRank.clickMainItem += () => tabMain.SelectedTab = tabNews;
+                //开始体检后排行关闭自己，下次显示此页时重新创建
+                frmRank.FormClosed += (s, a) => ImageState.IsLoadRankTabFrom = false;
+                Embed(frmRank, tabRank);
+            }
             if (tabMain.SelectedTab == tabNews && !ImageState.IsLoadNewsTabFrom)
             {
                 ImageState.IsLoadNewsTabFrom = true;
@@ -56,12 +65,14 @@ namespace TestCSKin
         private void InitializeComponent()
         {
             this.tabMain = new System.Windows.Forms.TabControl();
+            this.tabRank = new System.Windows.Forms.TabPage();
             this.tabNews = new System.Windows.Forms.TabPage();
             this.tabMain.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabMain
             // 
+            this.tabMain.Controls.Add(this.tabRank);
             this.tabMain.Controls.Add(this.tabNews);
             this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabMain.Location = new System.Drawing.Point(0, 0);
@@ -70,6 +81,15 @@ namespace TestCSKin
             this.tabMain.Size = new System.Drawing.Size(663, 545);
             this.tabMain.TabIndex = 0;
             this.tabMain.SelectedIndexChanged += new System.EventHandler(this.tabMain_SelectedIndexChanged);
+            // 
+            // tabRank
+            // 
+            this.tabRank.Location = new System.Drawing.Point(4, 22);
+            this.tabRank.Name = "tabRank";
+            this.tabRank.Size = new System.Drawing.Size(655, 519);
+            this.tabRank.TabIndex = 3;
+            this.tabRank.Text = "排行";
+            this.tabRank.UseVisualStyleBackColor = true;
             // 
             // tabNews
             // 
@@ -97,6 +117,7 @@ namespace TestCSKin
         #endregion
 
         private System.Windows.Forms.TabControl tabMain;
+        private System.Windows.Forms.TabPage tabRank;
         private System.Windows.Forms.TabPage tabNews;
     }
 }

@@ -10,6 +10,8 @@ using System.Management;
 using System.IO;
 using System.Drawing.Imaging;
 using TestCSKin.Bench;
+using TestCSKin.Model;
+using TestCSKin.Utils;
 
 namespace TestCSKin
 {
@@ -37,6 +39,7 @@ namespace TestCSKin
         private void FrmRank_Load(object sender, EventArgs e)
         {
             LoadHardwareInfo();
+            LoadMyRank();
         }
 
         /// <summary>
@@ -56,6 +59,29 @@ namespace TestCSKin
             // The monitor name is looked up from the bus, device and function numbers stored in
             // StringTable, unlike the other labels, which copy strings directly.
             this.lMonitor.Text = MonitorInfo.GetMonitorModelName(StringTable.gBusNumber,StringTable.gDevAddr,StringTable.gFuncNumber);
+        }
+
+        /// <summary>
+        /// 本机的得分、排名和超越
+        /// </summary>
+        private void LoadMyRank()
+        {
+            string strNumber = null;
+            MyCommon.GetMachineGuid(ref strNumber);
+            try
+            {
+                MyRank.Root root = Newtonsoft.Json.JsonConvert.DeserializeObject<MyRank.Root>(Rank.GetMyRank(strNumber));
+                if (root.data != null && root.data.Count > 0)
+                {
+                    this.lScore.Text = "得分：" + root.data[0].Score;
+                    this.lRank.Text = "排名：第" + root.data[0].Rank + "名";
+                    this.lBeyond.Text = "超越了" + root.data[0].BeYond + "%的电脑";
+                }
+            }
+            catch (Exception ex)
+            {
+                HDDog.LogInstance.Error("获取排名异常Error:" + ex.Message);
+            }
         }
 
         /// <summary>
@@ -157,10 +183,10 @@ namespace TestCSKin
         /// </summary>
         private void 恢复默认图片ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The default picture is fixed at images\Rank\Rank1.jpg under the startup folder. If
+            // The default picture is fixed at images/Rank/Rank1.jpg under the startup folder. If
             // GetImage returns null, the box is cleared and the save below is attempted with no
             // image.
-            string sPath = Application.StartupPath + "\\images\\Rank\\Rank1.jpg";
+            string sPath = Application.StartupPath + "/images/Rank/Rank1.jpg";
             if (pictureBoxCaseType.Image != null)
             {
                 // The old image is disposed here regardless of whether the default picture loads.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Web;
@@ -24,6 +25,7 @@ namespace Service
             { "upload/memory", Upload },
             { "upload/graphic", Upload },
             { "event", (route, fields) => Store(route, fields).ToString() },
+            { "rank", Rank },
         };
 
         // The stored records of each route; a record's id is its place in the list, from 1.
@@ -63,6 +65,28 @@ namespace Service
                 || !double.TryParse(fields["score"], NumberStyles.Float, CultureInfo.InvariantCulture, out score) || score <= 0)
                 return "0";
             return Store(route, fields).ToString();
+        }
+
+        // The rank of the machine `number` among every machine that has uploaded: a machine's score
+        // is the sum of its latest upload on each upload route, Rank its place, BeYond the share (%)
+        // of machines below it. A machine without uploads gets code 1 and no data.
+        static string Rank(string route, NameValueCollection fields)
+        {
+            Dictionary<string, double> totals = new Dictionary<string, double>();
+            foreach (KeyValuePair<string, List<NameValueCollection>> stored in Stored.Where(s => s.Key.StartsWith("upload/")))
+            {
+                Dictionary<string, double> latest = new Dictionary<string, double>();
+                foreach (NameValueCollection record in stored.Value)
+                    latest[record["number"]] = double.Parse(record["score"], NumberStyles.Float, CultureInfo.InvariantCulture);
+                foreach (KeyValuePair<string, double> score in latest)
+                    totals[score.Key] = (totals.ContainsKey(score.Key) ? totals[score.Key] : 0) + score.Value;
+            }
+            double mine;
+            if (fields["number"] == null || !totals.TryGetValue(fields["number"], out mine))
+                return "{\"code\":1,\"msg\":\"no score\",\"data\":[]}";
+            return string.Format(CultureInfo.InvariantCulture,
+                "{{\"code\":0,\"msg\":\"ok\",\"data\":[{{\"Score\":{0},\"BeYond\":{1},\"Rank\":{2},\"ImgURL\":\"\"}}]}}",
+                (int)Math.Round(mine), totals.Values.Count(v => v < mine) * 100 / totals.Count, totals.Values.Count(v => v > mine) + 1);
         }
 
         // Keeps the record and prints it as one line: "<route> <id> <field>=<value>&...".

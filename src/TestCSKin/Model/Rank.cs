@@ -1,3 +1,7 @@
+using System;
+using System.Text;
+using TestCSKin.Utils;
+
 namespace TestCSKin.Model
 {
     class Rank
@@ -5,7 +9,8 @@ namespace TestCSKin.Model
         //我的
         public static string GetMyRank(string strUUID)
         {
-            return "0";
+            Encoding encoding;
+            return MyCommon.http(MyCommon.c_strServiceURL + "rank?number=" + Uri.EscapeDataString(strUUID), "POST", "", out encoding) ?? "0";
         }
         //通用基准分
         public static string GetMyBenchMarkScoreRank(string strUUID, string strScore)

@@ -8,6 +8,11 @@ namespace CCWin.SkinControl
     {
         public Color FillColor { get; set; } = Color.Gray;
 
+        public SkinLine()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             using (var brush = new SolidBrush(FillColor))

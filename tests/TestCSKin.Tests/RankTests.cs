@@ -1,0 +1,141 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TestCSKin.Utils;
+using Xunit;
+
+namespace TestCSKin.Tests
+{
+    [Collection("Service")]
+    public class RankTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "rank-" + Guid.NewGuid().ToString("N"));
+
+        public RankTests(ServiceFixture service)
+        {
+            Config.RankIcon = Path.Combine(dir, "RankIcon.png");
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return NewsTests.Field<T>(form, name);
+        }
+
+        private static void Call(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        private static FrmRank ShowRank()
+        {
+            FrmRank rank = new FrmRank();
+            rank.Show();
+            Application.DoEvents();
+            return rank;
+        }
+
+        [Fact]
+        public void ChangedPictureIsSavedAndLoadsNextTime()
+        {
+            Directory.CreateDirectory(dir);
+            string picked = Path.Combine(dir, "mine.png");
+            using (Bitmap red = new Bitmap(8, 8))
+            {
+                using (Graphics g = Graphics.FromImage(red))
+                    g.Clear(Color.Red);
+                red.Save(picked);
+            }
+            // Picks the file in the open dialog once it shows.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "请选择想要更换的图片");
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = picked;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            };
+            timer.Start();
+            using (FrmRank rank = ShowRank())
+                Call(rank, "pictureBoxRank_DoubleClick");
+            timer.Dispose();
+            using (FrmRank again = ShowRank())
+            {
+                Bitmap shown = (Bitmap)Field<PictureBox>(again, "pictureBoxCaseType").Image;
+                Assert.Equal(Color.Red.ToArgb(), shown.GetPixel(4, 4).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void RestorePutsTheDefaultPictureBack()
+        {
+            // The default picture is read from the starting program's folder: under the test
+            // runner that is the runner's, so the picture is put there for this test.
+            string folder = Application.StartupPath + "/images/Rank/", picture = folder + "Rank1.jpg";
+            bool put = !File.Exists(picture);
+            if (put)
+            {
+                Directory.CreateDirectory(folder);
+                File.Copy(Config.RankImagePath + "Rank1.jpg", picture);
+            }
+            try
+            {
+                using (FrmRank rank = ShowRank())
+                {
+                    Field<ToolStripMenuItem>(rank, "恢复默认图片ToolStripMenuItem").PerformClick();
+                    Assert.Equal(new Size(16, 16), Field<PictureBox>(rank, "pictureBoxCaseType").Image.Size);
+                }
+                using (Image saved = ImageHelper.ReadPicture(Config.RankIcon))
+                    Assert.Equal(new Size(16, 16), saved.Size);
+            }
+            finally
+            {
+                if (put)
+                    Directory.Delete(Application.StartupPath + "/images", true);
+            }
+        }
+
+        [Fact]
+        public void ViewInNewsShowsTheNewsPage()
+        {
+            ImageState.IsLoadRankTabFrom = ImageState.IsLoadNewsTabFrom = false;
+            using (FrmMain main = new FrmMain())
+            {
+                main.Show();
+                TabControl tabs = Field<TabControl>(main, "tabMain");
+                tabs.SelectedTab = Field<TabPage>(main, "tabRank");
+                Application.DoEvents();
+                FrmRank rank = (FrmRank)Field<TabPage>(main, "tabRank").Controls[0];
+                Call(rank, "label1_Click");
+                Application.DoEvents();
+                Assert.Same(Field<TabPage>(main, "tabNews"), tabs.SelectedTab);
+                Assert.IsType<FrmNews>(Assert.Single(tabs.SelectedTab.Controls));
+            }
+        }
+
+        [Fact]
+        public void ShowsThisMachinesRankAndScoreFromTheService()
+        {
+            string number = null;
+            MyCommon.GetMachineGuid(ref number);
+            foreach (string route in new[] { "disk", "device", "install", "memory", "graphic" })
+                MyCommon.http(MyCommon.c_strServiceURL + "upload/" + route, "POST", "number=" + number + "&score=100", "");
+            MyCommon.http(MyCommon.c_strUploadResultOfMemory, "POST", "number=rank-test-other&score=1000000", "");
+            using (FrmRank rank = ShowRank())
+            {
+                Assert.Equal("得分：500", Field<Label>(rank, "lScore").Text);
+                Assert.Equal("排名：第2名", Field<Label>(rank, "lRank").Text);
+            }
+        }
+    }
+}
