@@ -12,6 +12,26 @@ namespace TestCSKin
         public FrmMain()
         {
             InitializeComponent();
+
+            frmMyComputer = new FrmMyComputer();
+            Embed(frmMyComputer, tabPageMyComputer);
+            frmMyHardware = new FrmMyHardware();
+            frmMyHardware.clickMainItem += frmMyHardware_clickMainItem;
+            Embed(frmMyHardware, tabPageMyHardware);
+        }
+
+        private FrmMyComputer frmMyComputer;
+        private FrmMyHardware frmMyHardware;
+
+        /// <summary>
+        /// The hardware screen's 详细 button (raised with true) shows the hardware page.
+        /// </summary>
+        private void frmMyHardware_clickMainItem(object sender, bool bl)
+        {
+            if (bl)
+            {
+                tabMain.SelectedTab = tabPageMyHardware;
+            }
         }
 
         /// <summary>
@@ -46,11 +66,15 @@ namespace TestCSKin
         private void InitializeComponent()
         {
             this.tabMain = new System.Windows.Forms.TabControl();
+            this.tabPageMyComputer = new System.Windows.Forms.TabPage();
+            this.tabPageMyHardware = new System.Windows.Forms.TabPage();
             this.tabMain.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabMain
             // 
+            this.tabMain.Controls.Add(this.tabPageMyComputer);
+            this.tabMain.Controls.Add(this.tabPageMyHardware);
             this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabMain.Location = new System.Drawing.Point(0, 0);
             this.tabMain.Name = "tabMain";
@@ -58,6 +82,22 @@ namespace TestCSKin
             this.tabMain.Size = new System.Drawing.Size(663, 545);
             this.tabMain.TabIndex = 0;
             this.tabMain.SelectedIndexChanged += new System.EventHandler(this.tabMain_SelectedIndexChanged);
+            // 
+            // tabPageMyComputer
+            // 
+            this.tabPageMyComputer.Location = new System.Drawing.Point(4, 22);
+            this.tabPageMyComputer.Name = "tabPageMyComputer";
+            this.tabPageMyComputer.Size = new System.Drawing.Size(655, 519);
+            this.tabPageMyComputer.TabIndex = 0;
+            this.tabPageMyComputer.Text = "我的电脑";
+            // 
+            // tabPageMyHardware
+            // 
+            this.tabPageMyHardware.Location = new System.Drawing.Point(4, 22);
+            this.tabPageMyHardware.Name = "tabPageMyHardware";
+            this.tabPageMyHardware.Size = new System.Drawing.Size(655, 519);
+            this.tabPageMyHardware.TabIndex = 1;
+            this.tabPageMyHardware.Text = "我的硬件";
             // 
             // FrmMain
             // 
@@ -76,5 +116,7 @@ namespace TestCSKin
         #endregion
 
         private System.Windows.Forms.TabControl tabMain;
+        private System.Windows.Forms.TabPage tabPageMyComputer;
+        private System.Windows.Forms.TabPage tabPageMyHardware;
     }
 }

@@ -87,7 +87,41 @@ namespace TestCSKin
             txtTemperMainboard.Hide();         
             txtTemperVideo.Hide();
 
+            timerTemperature.Start();
+        }
 
+        /// <summary>
+        /// The first tick shows the first readings, each later tick refreshes them. Once values are
+        /// shown, the loading panels give way to the reading boxes.
+        /// </summary>
+        private void timerTemperature_Tick(object sender, EventArgs e)
+        {
+            if (iShowTimes == 0)
+            {
+                LoadFirstTemperature();
+            }
+            else
+            {
+                LoadTemperature();
+            }
+            iShowTimes++;
+
+            if (bIsLoading)
+            {
+                panelLoading1.Hide();
+                panelLoading2.Hide();
+                panelLoading3.Hide();
+                panelLoading4.Hide();
+                panelLoadingCPU.Hide();
+                panelLoadingCPUStatus.Hide();
+
+                txtTemperCPU.Show();
+                txtCPUFanSpeed.Show();
+                txtTemperDriver.Show();
+                txtTemperMainboard.Show();
+                txtTemperVideo.Show();
+                bIsLoading = false;
+            }
         }
 
 
@@ -114,10 +148,10 @@ namespace TestCSKin
             label2.Text = hdDrive.GetPCManu(true);
 
 
-            picBoxMainboard.Image = Image.FromFile(System.IO.Directory.GetCurrentDirectory() + @"\images\default.png");
-            picBoxCPU.Image = Image.FromFile(System.IO.Directory.GetCurrentDirectory() + @"\images\default.png");
-            picBoxDrive.Image = Image.FromFile(System.IO.Directory.GetCurrentDirectory() + @"\images\default.png");
-            picBoxVideo.Image = Image.FromFile(System.IO.Directory.GetCurrentDirectory() + @"\images\default.png");
+            picBoxMainboard.Image = Image.FromFile(System.IO.Directory.GetCurrentDirectory() + @"/images/default.png");
+            picBoxCPU.Image = Image.FromFile(System.IO.Directory.GetCurrentDirectory() + @"/images/default.png");
+            picBoxDrive.Image = Image.FromFile(System.IO.Directory.GetCurrentDirectory() + @"/images/default.png");
+            picBoxVideo.Image = Image.FromFile(System.IO.Directory.GetCurrentDirectory() + @"/images/default.png");
 
         
         }
@@ -603,17 +637,16 @@ namespace TestCSKin
         }
 
         /// <summary>
-        /// Copies the Value cell (SubItems[1]) of the first selected row. It reads objectListView2
-        /// even though the menu is shared with objectListView1. With no selection, nothing is
-        /// copied and no popup appears.
+        /// Copies the Value cell (SubItems[1]) of the first selected row of the list the shared menu
+        /// was opened on. With no selection, nothing is copied and no popup appears.
         /// </summary>
         private void 复制ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ListView myListView = (ListView)contextMenuCopy.SourceControl;
 
-
-            if (this.objectListView2.SelectedItems.Count > 0)
+            if (myListView.SelectedItems.Count > 0)
             {
-                String s = this.objectListView2.SelectedItems[0].SubItems[1].Text;
+                String s = myListView.SelectedItems[0].SubItems[1].Text;
                 Clipboard.SetDataObject(s);
                 PopMesssageCopy();
             }
@@ -623,7 +656,7 @@ namespace TestCSKin
         private void 复制全部ToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            Copy2Cliplboard(objectListView2);
+            Copy2Cliplboard((ListView)contextMenuCopy.SourceControl);
         }
 
 
@@ -696,7 +729,7 @@ namespace TestCSKin
             clsTimer.Elapsed += delegate(System.Object obj, System.Timers.ElapsedEventArgs eventArg)
             {
        
-                pictureBoxPopMsg.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\copy_info.png");
+                pictureBoxPopMsg.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/copy_info.png");
                 // Placed 295 px left of the form's right edge at y 113. For example, a form 800
                 // wide gives x = 505.
                 pictureBoxPopMsg.Location = new System.Drawing.Point(this.Width - 295, 113);
@@ -784,6 +817,7 @@ namespace TestCSKin
         private System.Windows.Forms.PictureBox picCopyMyHardware;
         private System.Windows.Forms.PictureBox picCopyMyComputer;
         private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Timer timerTemperature;
 
         /// <summary>
         /// Disposes the container that owns the menu and tooltip, then lets the base class dispose
@@ -869,6 +903,213 @@ namespace TestCSKin
             this.picCopyMyHardware = new System.Windows.Forms.PictureBox();
             this.picCopyMyComputer = new System.Windows.Forms.PictureBox();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.timerTemperature = new System.Windows.Forms.Timer(this.components);
+
+            // header: system, maker, device ID and the four part pictures
+            this.pictureBox1.Location = new System.Drawing.Point(20, 15);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(64, 64);
+            this.label1.Location = new System.Drawing.Point(100, 18);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(300, 20);
+            this.label2.Location = new System.Drawing.Point(100, 42);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(300, 20);
+            this.label3.Location = new System.Drawing.Point(100, 66);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(300, 20);
+            this.picBoxMainboard.Location = new System.Drawing.Point(415, 15);
+            this.picBoxMainboard.Name = "picBoxMainboard";
+            this.picBoxMainboard.Size = new System.Drawing.Size(48, 48);
+            this.picBoxMainboard.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picBoxCPU.Location = new System.Drawing.Point(470, 15);
+            this.picBoxCPU.Name = "picBoxCPU";
+            this.picBoxCPU.Size = new System.Drawing.Size(48, 48);
+            this.picBoxCPU.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picBoxDrive.Location = new System.Drawing.Point(525, 15);
+            this.picBoxDrive.Name = "picBoxDrive";
+            this.picBoxDrive.Size = new System.Drawing.Size(48, 48);
+            this.picBoxDrive.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picBoxVideo.Location = new System.Drawing.Point(580, 15);
+            this.picBoxVideo.Name = "picBoxVideo";
+            this.picBoxVideo.Size = new System.Drawing.Size(48, 48);
+            this.picBoxVideo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.label8.Location = new System.Drawing.Point(415, 66);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(48, 16);
+            this.label8.Text = "主板";
+            this.label9.Location = new System.Drawing.Point(470, 66);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(48, 16);
+            this.label9.Text = "CPU";
+            this.label10.Location = new System.Drawing.Point(525, 66);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(48, 16);
+            this.label10.Text = "硬盘";
+            this.label11.Location = new System.Drawing.Point(580, 66);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(48, 16);
+            this.label11.Text = "显卡";
+            this.panel2.BackColor = System.Drawing.Color.LightGray;
+            this.panel2.Location = new System.Drawing.Point(20, 95);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(615, 1);
+
+            // list titles, copy icons and lines
+            this.pictureBox2.Location = new System.Drawing.Point(20, 106);
+            this.pictureBox2.Name = "pictureBox2";
+            this.pictureBox2.Size = new System.Drawing.Size(16, 16);
+            this.label17.Location = new System.Drawing.Point(40, 106);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(120, 18);
+            this.label17.Text = "计算机概述";
+            this.picCopyMyComputer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.picCopyMyComputer.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picCopyMyComputer.Location = new System.Drawing.Point(300, 104);
+            this.picCopyMyComputer.Size = new System.Drawing.Size(20, 20);
+            this.toolTip1.SetToolTip(this.picCopyMyComputer, "复制");
+            this.skinLine1.Location = new System.Drawing.Point(20, 128);
+            this.skinLine1.Name = "skinLine1";
+            this.skinLine1.Size = new System.Drawing.Size(300, 1);
+            this.pictureBox7.Location = new System.Drawing.Point(335, 106);
+            this.pictureBox7.Name = "pictureBox7";
+            this.pictureBox7.Size = new System.Drawing.Size(16, 16);
+            this.label5.Location = new System.Drawing.Point(355, 106);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(120, 18);
+            this.label5.Text = "硬件概述";
+            this.picCopyMyHardware.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.picCopyMyHardware.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picCopyMyHardware.Location = new System.Drawing.Point(615, 104);
+            this.picCopyMyHardware.Size = new System.Drawing.Size(20, 20);
+            this.toolTip1.SetToolTip(this.picCopyMyHardware, "复制");
+            this.skinLine2.Location = new System.Drawing.Point(335, 128);
+            this.skinLine2.Name = "skinLine2";
+            this.skinLine2.Size = new System.Drawing.Size(300, 1);
+            this.panel3.BackColor = System.Drawing.Color.LightGray;
+            this.panel3.Location = new System.Drawing.Point(327, 106);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(1, 270);
+            this.objectListView1.Location = new System.Drawing.Point(20, 134);
+            this.objectListView1.Size = new System.Drawing.Size(300, 242);
+            this.objectListView1.TabIndex = 0;
+            this.objectListView2.Location = new System.Drawing.Point(335, 134);
+            this.objectListView2.Size = new System.Drawing.Size(300, 242);
+            this.objectListView2.TabIndex = 1;
+
+            // readings: caption, loading panel and reading box in one place, status label, status panel
+            this.panel4.BackColor = System.Drawing.Color.LightGray;
+            this.panel4.Location = new System.Drawing.Point(20, 386);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(615, 1);
+            this.label4.Location = new System.Drawing.Point(20, 392);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(120, 18);
+            this.label4.Text = "温度和风扇";
+            this.label16.Location = new System.Drawing.Point(20, 418);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(70, 20);
+            this.label16.Text = "CPU温度";
+            this.txtTemperCPU.Location = new System.Drawing.Point(95, 415);
+            this.txtTemperCPU.Name = "txtTemperCPU";
+            this.txtTemperCPU.ReadOnly = true;
+            this.txtTemperCPU.Size = new System.Drawing.Size(90, 21);
+            this.panelLoadingCPU.Location = new System.Drawing.Point(95, 415);
+            this.panelLoadingCPU.Name = "panelLoadingCPU";
+            this.panelLoadingCPU.Size = new System.Drawing.Size(90, 21);
+            this.lTemperStatusCPU.Location = new System.Drawing.Point(190, 418);
+            this.lTemperStatusCPU.Name = "lTemperStatusCPU";
+            this.lTemperStatusCPU.Size = new System.Drawing.Size(60, 20);
+            this.flowLayoutPanel1.Location = new System.Drawing.Point(255, 418);
+            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
+            this.flowLayoutPanel1.Size = new System.Drawing.Size(16, 16);
+            this.label18.Location = new System.Drawing.Point(20, 448);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(70, 20);
+            this.label18.Text = "CPU风扇";
+            this.txtCPUFanSpeed.Location = new System.Drawing.Point(95, 445);
+            this.txtCPUFanSpeed.Name = "txtCPUFanSpeed";
+            this.txtCPUFanSpeed.ReadOnly = true;
+            this.txtCPUFanSpeed.Size = new System.Drawing.Size(90, 21);
+            this.panelLoadingCPUStatus.Location = new System.Drawing.Point(95, 445);
+            this.panelLoadingCPUStatus.Name = "panelLoadingCPUStatus";
+            this.panelLoadingCPUStatus.Size = new System.Drawing.Size(90, 21);
+            this.lSpeedStatusCPU.Location = new System.Drawing.Point(190, 448);
+            this.lSpeedStatusCPU.Name = "lSpeedStatusCPU";
+            this.lSpeedStatusCPU.Size = new System.Drawing.Size(60, 20);
+            this.panelCPUFans.Location = new System.Drawing.Point(255, 448);
+            this.panelCPUFans.Name = "panelCPUFans";
+            this.panelCPUFans.Size = new System.Drawing.Size(16, 16);
+            this.label19.Location = new System.Drawing.Point(20, 478);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(70, 20);
+            this.label19.Text = "主板温度";
+            this.txtTemperMainboard.Location = new System.Drawing.Point(95, 475);
+            this.txtTemperMainboard.Name = "txtTemperMainboard";
+            this.txtTemperMainboard.ReadOnly = true;
+            this.txtTemperMainboard.Size = new System.Drawing.Size(90, 21);
+            this.panelLoading1.Location = new System.Drawing.Point(95, 475);
+            this.panelLoading1.Name = "panelLoading1";
+            this.panelLoading1.Size = new System.Drawing.Size(90, 21);
+            this.lTemperStatusMainboard.Location = new System.Drawing.Point(190, 478);
+            this.lTemperStatusMainboard.Name = "lTemperStatusMainboard";
+            this.lTemperStatusMainboard.Size = new System.Drawing.Size(60, 20);
+            this.panelMainboardTemp.Location = new System.Drawing.Point(255, 478);
+            this.panelMainboardTemp.Name = "panelMainboardTemp";
+            this.panelMainboardTemp.Size = new System.Drawing.Size(16, 16);
+            this.label20.Location = new System.Drawing.Point(335, 418);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(70, 20);
+            this.label20.Text = "硬盘温度";
+            this.txtTemperDriver.Location = new System.Drawing.Point(410, 415);
+            this.txtTemperDriver.Name = "txtTemperDriver";
+            this.txtTemperDriver.ReadOnly = true;
+            this.txtTemperDriver.Size = new System.Drawing.Size(90, 21);
+            this.panelLoading2.Location = new System.Drawing.Point(410, 415);
+            this.panelLoading2.Name = "panelLoading2";
+            this.panelLoading2.Size = new System.Drawing.Size(90, 21);
+            this.lTemperStatusDriver.Location = new System.Drawing.Point(505, 418);
+            this.lTemperStatusDriver.Name = "lTemperStatusDriver";
+            this.lTemperStatusDriver.Size = new System.Drawing.Size(60, 20);
+            this.panelDriveTemp.Location = new System.Drawing.Point(570, 418);
+            this.panelDriveTemp.Name = "panelDriveTemp";
+            this.panelDriveTemp.Size = new System.Drawing.Size(16, 16);
+            this.label21.Location = new System.Drawing.Point(335, 448);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(70, 20);
+            this.label21.Text = "显卡温度";
+            this.txtTemperVideo.Location = new System.Drawing.Point(410, 445);
+            this.txtTemperVideo.Name = "txtTemperVideo";
+            this.txtTemperVideo.ReadOnly = true;
+            this.txtTemperVideo.Size = new System.Drawing.Size(90, 21);
+            this.panelLoading3.Location = new System.Drawing.Point(410, 445);
+            this.panelLoading3.Name = "panelLoading3";
+            this.panelLoading3.Size = new System.Drawing.Size(90, 21);
+            this.lTemperStatusVideo.Location = new System.Drawing.Point(505, 448);
+            this.lTemperStatusVideo.Name = "lTemperStatusVideo";
+            this.lTemperStatusVideo.Size = new System.Drawing.Size(60, 20);
+            this.panelVideoTemp.Location = new System.Drawing.Point(570, 448);
+            this.panelVideoTemp.Name = "panelVideoTemp";
+            this.panelVideoTemp.Size = new System.Drawing.Size(16, 16);
+            this.panelLoading4.Location = new System.Drawing.Point(410, 475);
+            this.panelLoading4.Name = "panelLoading4";
+            this.panelLoading4.Size = new System.Drawing.Size(90, 21);
+            this.label6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label6.Text = "加载中...";
+            this.label7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label7.Text = "加载中...";
+            this.label12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label12.Text = "加载中...";
+            this.label13.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label13.Text = "加载中...";
+            this.label14.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label14.Text = "加载中...";
+            this.label15.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.label15.Text = "加载中...";
+
+            // timerTemperature
+            this.timerTemperature.Interval = 1000;
+            this.timerTemperature.Tick += new System.EventHandler(this.timerTemperature_Tick);
 
             // objectListView1
             this.objectListView1.Name = "objectListView1";
@@ -936,7 +1177,9 @@ namespace TestCSKin
                 this.panelLoadingCPU, this.panelLoadingCPUStatus, this.panelDriveTemp,
                 this.flowLayoutPanel1, this.panelVideoTemp, this.panelMainboardTemp, this.panelLoading4,
                 this.picCopyMyHardware, this.picCopyMyComputer});
+            this.ClientSize = new System.Drawing.Size(655, 515);
             this.Name = "FrmMyComputer";
+            this.Text = "我的电脑";
             this.Load += new System.EventHandler(this.FrmMyComputer_Load);
         }
 

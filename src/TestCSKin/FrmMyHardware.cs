@@ -106,6 +106,21 @@ namespace TestCSKin
         }
 
         /// <summary>
+        /// 点击硬件类别按钮：按钮的文字就是类别，显示类别图标和品牌标志，定时刷新列表
+        /// </summary>
+        private void btHardware_Click(object sender, EventArgs e)
+        {
+            strType = ((CCWin.SkinControl.SkinButton) sender).Text;
+            ShowMyHardStatus = strType;
+            lTitle.Text = strType;
+
+            ShowBrandLogo(0);
+            ShowBrandLogo(1);
+
+            timer1.Start();
+        }
+
+        /// <summary>
         /// 获取详细的硬件信息
         /// </summary>
         /// <param name="s"></param>
@@ -355,10 +370,10 @@ namespace TestCSKin
                 {
                         //只有硬件中CPU、存储器、硬盘驱动器、显示器等显示Logo信息
                    case "主机":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\Computer.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/Computer.png");
                         break;
                     case "监视器":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\Monitor.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/Monitor.png");
                         break;
                     // picBoxLogo is cleared so the category icon does not stay beside the brand
                     // logo. CPU and battery share picBoxBrandLogo1, so whichever was set last is
@@ -366,71 +381,71 @@ namespace TestCSKin
                     case "CPU":  //picBoxBrandLogo1
                         //内存和硬盘驱动器和电池打开对话框之后会自动打开，需要关掉picBoxLogo的品牌图片
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\CPU.png");
+                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/CPU.png");
                         break;
 
                     case "CPU1":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\Lenovo.png");
+                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/Lenovo.png");
                         break;
                     case "CPU2":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\Intel.png");
+                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/Intel.png");
                         break;
 
 
                     case "存储器": //picBoxBrandLogo2
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo2.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\Memory.png");
+                        picBoxBrandLogo2.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/Memory.png");
                         break;
                     case "存储器1":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo2.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\LenovoMemory.png");
+                        picBoxBrandLogo2.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/LenovoMemory.png");
                         break;
                     case "存储器2":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo2.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\HPMemory.png");
+                        picBoxBrandLogo2.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/HPMemory.png");
                         break;
 
                     case "磁盘驱动器":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo3.Image  = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\HardDisk.png");
+                        picBoxBrandLogo3.Image  = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/HardDisk.png");
                         break;
                     case "磁盘驱动器1":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo3.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\LenovoHardDisk.png");
+                        picBoxBrandLogo3.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/LenovoHardDisk.png");
                         break;
                     case "磁盘驱动器2":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo3.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\HPHardDisk.png");
+                        picBoxBrandLogo3.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/HPHardDisk.png");
                         break;
 
 
                     case "显示器": //picBoxBrandLogo4
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo4.Image  = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\Graphics.png");
+                        picBoxBrandLogo4.Image  = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/Graphics.png");
                         break;
                     case "显示器1":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo4.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\AMD.png");
+                        picBoxBrandLogo4.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/AMD.png");
                         break;
                     case "显示器2":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo4.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\NVIDIA.png");
+                        picBoxBrandLogo4.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/NVIDIA.png");
                         break;
 
 
                     case "电池" :
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\Battery.png");
+                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/Battery.png");
                         break;
                     case "电池1":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\Chicony.png");
+                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/Chicony.png");
                         break;
                     case "电池2":
                         picBoxLogo.Image = null;
-                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\PANASONIC.png");
+                        picBoxBrandLogo1.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/PANASONIC.png");
                         break;
 
 
@@ -443,34 +458,34 @@ namespace TestCSKin
                 switch(showMyHardStatus)
                 {
                     case "主板":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\Mainboard.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/Mainboard.png");
                         break;
                     case "音频设备":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\Sound.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/Sound.png");
                         break;
                     case "CPU":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\CPU.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/CPU.png");
                         break;
                     case "光驱":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\CDROM.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/CDROM.png");
                         break;
                     case "视频设备":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\DisplayCard.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/DisplayCard.png");
                         break;
                     case "网络设备":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\Network.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/Network.png");
                         break;
                     case "鼠标和其他指针设备":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\Mouse.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/Mouse.png");
                         break;
                     case "串行端口":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\SerialPort.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/SerialPort.png");
                         break;
                     case "键盘":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\Keyborad.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/Keyborad.png");
                         break;
                     case "通用串行总线(USB)控制器":
-                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\images\brand\USB.png");
+                        picBoxLogo.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/images/brand/USB.png");
                         break;
 
                 }                
@@ -626,7 +641,7 @@ namespace TestCSKin
             {
 
 
-                pictureBoxPopMsg.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"\copy_info.png");
+                pictureBoxPopMsg.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/copy_info.png");
                 // Placed 295 px left of the form's right edge at y 113. For example, a form 900
                 // wide gives x = 605.
                 pictureBoxPopMsg.Location = new System.Drawing.Point(this.Width - 295, 113);
@@ -730,39 +745,98 @@ namespace TestCSKin
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
 
             // device buttons
+            this.btCPU.Location = new System.Drawing.Point(0, 0);
             this.btCPU.Name = "btCPU";
             this.btCPU.Text = "CPU";
+            this.btCPU.Size = new System.Drawing.Size(150, 32);
+            this.btCPU.TabIndex = 0;
+            this.btCPU.Click += new System.EventHandler(this.btHardware_Click);
+            this.btMemory.Location = new System.Drawing.Point(0, 38);
             this.btMemory.Name = "btMemory";
             this.btMemory.Text = "存储器";
+            this.btMemory.Size = new System.Drawing.Size(150, 32);
+            this.btMemory.TabIndex = 1;
+            this.btMemory.Click += new System.EventHandler(this.btHardware_Click);
+            this.btMonitor.Location = new System.Drawing.Point(0, 76);
             this.btMonitor.Name = "btMonitor";
             this.btMonitor.Text = "显示器";
+            this.btMonitor.Size = new System.Drawing.Size(150, 32);
+            this.btMonitor.TabIndex = 2;
+            this.btMonitor.Click += new System.EventHandler(this.btHardware_Click);
+            this.btMainborad.Location = new System.Drawing.Point(0, 114);
             this.btMainborad.Name = "btMainborad";
             this.btMainborad.Text = "主板";
+            this.btMainborad.Size = new System.Drawing.Size(150, 32);
+            this.btMainborad.TabIndex = 3;
+            this.btMainborad.Click += new System.EventHandler(this.btHardware_Click);
+            this.btVideo.Location = new System.Drawing.Point(0, 152);
             this.btVideo.Name = "btVideo";
             this.btVideo.Text = "视频设备";
+            this.btVideo.Size = new System.Drawing.Size(150, 32);
+            this.btVideo.TabIndex = 4;
+            this.btVideo.Click += new System.EventHandler(this.btHardware_Click);
+            this.btNetwork.Location = new System.Drawing.Point(0, 190);
             this.btNetwork.Name = "btNetwork";
             this.btNetwork.Text = "网络设备";
+            this.btNetwork.Size = new System.Drawing.Size(150, 32);
+            this.btNetwork.TabIndex = 5;
+            this.btNetwork.Click += new System.EventHandler(this.btHardware_Click);
+            this.btDrive.Location = new System.Drawing.Point(0, 228);
             this.btDrive.Name = "btDrive";
             this.btDrive.Text = "磁盘驱动器";
+            this.btDrive.Size = new System.Drawing.Size(150, 32);
+            this.btDrive.TabIndex = 6;
+            this.btDrive.Click += new System.EventHandler(this.btHardware_Click);
+            this.btSound.Location = new System.Drawing.Point(0, 266);
             this.btSound.Name = "btSound";
             this.btSound.Text = "音频设备";
+            this.btSound.Size = new System.Drawing.Size(150, 32);
+            this.btSound.TabIndex = 7;
+            this.btSound.Click += new System.EventHandler(this.btHardware_Click);
+            this.btBattery.Location = new System.Drawing.Point(0, 304);
             this.btBattery.Name = "btBattery";
             this.btBattery.Text = "电池";
+            this.btBattery.Size = new System.Drawing.Size(150, 32);
+            this.btBattery.TabIndex = 8;
+            this.btBattery.Click += new System.EventHandler(this.btHardware_Click);
+            this.btMouse.Location = new System.Drawing.Point(0, 342);
             this.btMouse.Name = "btMouse";
             this.btMouse.Text = "鼠标和其他指针设备";
+            this.btMouse.Size = new System.Drawing.Size(150, 32);
+            this.btMouse.TabIndex = 9;
+            this.btMouse.Click += new System.EventHandler(this.btHardware_Click);
+            this.btCDROM.Location = new System.Drawing.Point(0, 380);
             this.btCDROM.Name = "btCDROM";
             this.btCDROM.Text = "光驱";
+            this.btCDROM.Size = new System.Drawing.Size(150, 32);
+            this.btCDROM.TabIndex = 10;
+            this.btCDROM.Click += new System.EventHandler(this.btHardware_Click);
+            this.btOthers.Location = new System.Drawing.Point(0, 418);
             this.btOthers.Name = "btOthers";
+            this.btOthers.Size = new System.Drawing.Size(150, 32);
+            this.btOthers.TabIndex = 11;
+            this.panel1.Location = new System.Drawing.Point(10, 10);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(150, 495);
             this.panel1.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.btCPU, this.btMemory, this.btMonitor, this.btMainborad, this.btVideo,
                 this.btNetwork, this.btDrive, this.btSound, this.btBattery, this.btMouse,
                 this.btCDROM, this.btOthers});
 
             // btOverview / btDetail
+            this.btOverview.Location = new System.Drawing.Point(0, 0);
             this.btOverview.Name = "btOverview";
+            this.btOverview.Size = new System.Drawing.Size(80, 28);
+            this.btOverview.Text = "概述";
             this.btOverview.Click += new System.EventHandler(this.button_Click);
+            this.btDetail.Location = new System.Drawing.Point(90, 0);
             this.btDetail.Name = "btDetail";
+            this.btDetail.Size = new System.Drawing.Size(80, 28);
+            this.btDetail.Text = "详细";
             this.btDetail.Click += new System.EventHandler(this.button_Click);
+            this.panel3.Location = new System.Drawing.Point(175, 80);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(170, 28);
             this.panel3.Controls.Add(this.btOverview);
             this.panel3.Controls.Add(this.btDetail);
 
@@ -771,6 +845,7 @@ namespace TestCSKin
             this.olvColumn2.AspectName = "Value";
             this.objectListView2.Name = "objectListView2";
             this.objectListView2.View = System.Windows.Forms.View.Details;
+            this.objectListView2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.objectListView2.FullRowSelect = true;
             this.objectListView2.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
                 this.olvColumn1,
@@ -779,6 +854,41 @@ namespace TestCSKin
             this.objectListView2.FormatRow += new System.EventHandler<BrightIdeasSoftware.FormatRowEventArgs>(this.objectListView2_FormatRow);
             this.objectListView2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.objectListView2_MouseDown);
             this.panel2.Controls.Add(this.objectListView2);
+            this.panel2.Location = new System.Drawing.Point(175, 120);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(460, 385);
+            this.panel4.Location = new System.Drawing.Point(175, 120);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(460, 385);
+
+            // title, category icon, brand logos and line
+            this.picBoxLogo.Location = new System.Drawing.Point(175, 10);
+            this.picBoxLogo.Name = "picBoxLogo";
+            this.picBoxLogo.Size = new System.Drawing.Size(64, 64);
+            this.picBoxLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.lTitle.Font = new System.Drawing.Font("SimSun", 12F, System.Drawing.FontStyle.Bold);
+            this.lTitle.Location = new System.Drawing.Point(250, 30);
+            this.lTitle.Name = "lTitle";
+            this.lTitle.Size = new System.Drawing.Size(150, 24);
+            this.picBoxBrandLogo1.Location = new System.Drawing.Point(405, 10);
+            this.picBoxBrandLogo1.Name = "picBoxBrandLogo1";
+            this.picBoxBrandLogo1.Size = new System.Drawing.Size(52, 52);
+            this.picBoxBrandLogo1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picBoxBrandLogo2.Location = new System.Drawing.Point(463, 10);
+            this.picBoxBrandLogo2.Name = "picBoxBrandLogo2";
+            this.picBoxBrandLogo2.Size = new System.Drawing.Size(52, 52);
+            this.picBoxBrandLogo2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picBoxBrandLogo3.Location = new System.Drawing.Point(521, 10);
+            this.picBoxBrandLogo3.Name = "picBoxBrandLogo3";
+            this.picBoxBrandLogo3.Size = new System.Drawing.Size(52, 52);
+            this.picBoxBrandLogo3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picBoxBrandLogo4.Location = new System.Drawing.Point(579, 10);
+            this.picBoxBrandLogo4.Name = "picBoxBrandLogo4";
+            this.picBoxBrandLogo4.Size = new System.Drawing.Size(52, 52);
+            this.picBoxBrandLogo4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.skinLine1.Location = new System.Drawing.Point(175, 114);
+            this.skinLine1.Name = "skinLine1";
+            this.skinLine1.Size = new System.Drawing.Size(460, 1);
 
             // contextMenuCopy
             this.contextMenuCopy.Name = "contextMenuCopy";
@@ -793,10 +903,16 @@ namespace TestCSKin
             this.复制全部ToolStripMenuItem.Click += new System.EventHandler(this.复制全部ToolStripMenuItem_Click);
 
             // picCopy
+            this.picCopy.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.picCopy.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.picCopy.Location = new System.Drawing.Point(615, 84);
             this.picCopy.Name = "picCopy";
+            this.picCopy.Size = new System.Drawing.Size(20, 20);
+            this.toolTip1.SetToolTip(this.picCopy, "复制全部");
             this.picCopy.Click += new System.EventHandler(this.picCopy_Click);
 
             // timer1
+            this.timer1.Interval = 1000;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
 
             // FrmMyHardware
@@ -804,7 +920,9 @@ namespace TestCSKin
                 this.panel1, this.panel2, this.skinLine1, this.picBoxBrandLogo1, this.picBoxLogo,
                 this.lTitle, this.picBoxBrandLogo3, this.picBoxBrandLogo2, this.picBoxBrandLogo4,
                 this.panel3, this.panel4, this.picCopy, this.pictureBox4});
+            this.ClientSize = new System.Drawing.Size(655, 515);
             this.Name = "FrmMyHardware";
+            this.Text = "我的硬件";
             this.Load += new System.EventHandler(this.FrmMyHardware_Load);
         }
 
