@@ -12,8 +12,26 @@ namespace TestCSKin
         public FrmMain()
         {
             InitializeComponent();
-            //首先显示的页也在第一次显示时创建
-            tabMain_SelectedIndexChanged(tabMain, EventArgs.Empty);
+
+            frmMyComputer = new FrmMyComputer();
+            Embed(frmMyComputer, tabPageMyComputer);
+            frmMyHardware = new FrmMyHardware();
+            frmMyHardware.clickMainItem += frmMyHardware_clickMainItem;
+            Embed(frmMyHardware, tabPageMyHardware);
+        }
+
+        private FrmMyComputer frmMyComputer;
+        private FrmMyHardware frmMyHardware;
+
+        /// <summary>
+        /// The hardware screen's 详细 button (raised with true) shows the hardware page.
+        /// </summary>
+        private void frmMyHardware_clickMainItem(object sender, bool bl)
+        {
+            if (bl)
+            {
+                tabMain.SelectedTab = tabPageMyHardware;
+            }
         }
 
         /// <summary>
@@ -30,22 +48,22 @@ namespace TestCSKin
 
         private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (tabMain.SelectedTab == tabRank && !ImageState.IsLoadRankTabFrom)
+            if (tabMain.SelectedTab == tabPageRank && !ImageState.IsLoadRankTabFrom)
             {
                 ImageState.IsLoadRankTabFrom = true;
                 FrmRank frmRank = new FrmRank();
-                frmRank.clickMainItem += () => tabMain.SelectedTab = tabNews;
+                frmRank.clickMainItem += () => tabMain.SelectedTab = tabPageNews;
                 //开始体检后排行关闭自己，下次显示此页时重新创建
                 frmRank.FormClosed += (s, a) => ImageState.IsLoadRankTabFrom = false;
-                Embed(frmRank, tabRank);
+                Embed(frmRank, tabPageRank);
             }
-            if (tabMain.SelectedTab == tabNews && !ImageState.IsLoadNewsTabFrom)
+            if (tabMain.SelectedTab == tabPageNews && !ImageState.IsLoadNewsTabFrom)
             {
                 ImageState.IsLoadNewsTabFrom = true;
                 FrmNews frmNews = new FrmNews();
                 //资讯关闭自己后（打开链接、set:exit），下次显示此页时重新创建
                 frmNews.FormClosed += (s, a) => ImageState.IsLoadNewsTabFrom = false;
-                Embed(frmNews, tabNews);
+                Embed(frmNews, tabPageNews);
             }
         }
 
@@ -65,15 +83,19 @@ namespace TestCSKin
         private void InitializeComponent()
         {
             this.tabMain = new System.Windows.Forms.TabControl();
-            this.tabRank = new System.Windows.Forms.TabPage();
-            this.tabNews = new System.Windows.Forms.TabPage();
+            this.tabPageMyComputer = new System.Windows.Forms.TabPage();
+            this.tabPageMyHardware = new System.Windows.Forms.TabPage();
+            this.tabPageRank = new System.Windows.Forms.TabPage();
+            this.tabPageNews = new System.Windows.Forms.TabPage();
             this.tabMain.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabMain
             // 
-            this.tabMain.Controls.Add(this.tabRank);
-            this.tabMain.Controls.Add(this.tabNews);
+            this.tabMain.Controls.Add(this.tabPageMyComputer);
+            this.tabMain.Controls.Add(this.tabPageMyHardware);
+            this.tabMain.Controls.Add(this.tabPageRank);
+            this.tabMain.Controls.Add(this.tabPageNews);
             this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabMain.Location = new System.Drawing.Point(0, 0);
             this.tabMain.Name = "tabMain";
@@ -82,23 +104,39 @@ namespace TestCSKin
             this.tabMain.TabIndex = 0;
             this.tabMain.SelectedIndexChanged += new System.EventHandler(this.tabMain_SelectedIndexChanged);
             // 
-            // tabRank
+            // tabPageMyComputer
             // 
-            this.tabRank.Location = new System.Drawing.Point(4, 22);
-            this.tabRank.Name = "tabRank";
-            this.tabRank.Size = new System.Drawing.Size(655, 519);
-            this.tabRank.TabIndex = 3;
-            this.tabRank.Text = "排行";
-            this.tabRank.UseVisualStyleBackColor = true;
+            this.tabPageMyComputer.Location = new System.Drawing.Point(4, 22);
+            this.tabPageMyComputer.Name = "tabPageMyComputer";
+            this.tabPageMyComputer.Size = new System.Drawing.Size(655, 519);
+            this.tabPageMyComputer.TabIndex = 0;
+            this.tabPageMyComputer.Text = "我的电脑";
             // 
-            // tabNews
+            // tabPageMyHardware
             // 
-            this.tabNews.Location = new System.Drawing.Point(4, 22);
-            this.tabNews.Name = "tabNews";
-            this.tabNews.Size = new System.Drawing.Size(655, 519);
-            this.tabNews.TabIndex = 4;
-            this.tabNews.Text = "资讯";
-            this.tabNews.UseVisualStyleBackColor = true;
+            this.tabPageMyHardware.Location = new System.Drawing.Point(4, 22);
+            this.tabPageMyHardware.Name = "tabPageMyHardware";
+            this.tabPageMyHardware.Size = new System.Drawing.Size(655, 519);
+            this.tabPageMyHardware.TabIndex = 1;
+            this.tabPageMyHardware.Text = "我的硬件";
+            // 
+            // tabPageRank
+            // 
+            this.tabPageRank.Location = new System.Drawing.Point(4, 22);
+            this.tabPageRank.Name = "tabPageRank";
+            this.tabPageRank.Size = new System.Drawing.Size(655, 519);
+            this.tabPageRank.TabIndex = 3;
+            this.tabPageRank.Text = "排行";
+            this.tabPageRank.UseVisualStyleBackColor = true;
+            // 
+            // tabPageNews
+            // 
+            this.tabPageNews.Location = new System.Drawing.Point(4, 22);
+            this.tabPageNews.Name = "tabPageNews";
+            this.tabPageNews.Size = new System.Drawing.Size(655, 519);
+            this.tabPageNews.TabIndex = 4;
+            this.tabPageNews.Text = "资讯";
+            this.tabPageNews.UseVisualStyleBackColor = true;
             // 
             // FrmMain
             // 
@@ -117,7 +155,9 @@ namespace TestCSKin
         #endregion
 
         private System.Windows.Forms.TabControl tabMain;
-        private System.Windows.Forms.TabPage tabRank;
-        private System.Windows.Forms.TabPage tabNews;
+        private System.Windows.Forms.TabPage tabPageMyComputer;
+        private System.Windows.Forms.TabPage tabPageMyHardware;
+        private System.Windows.Forms.TabPage tabPageRank;
+        private System.Windows.Forms.TabPage tabPageNews;
     }
 }

@@ -79,7 +79,7 @@ namespace TestCSKin.Tests
             using (FrmMain main = new FrmMain())
             {
                 main.Show();
-                TabPage page = Field<TabPage>(main, "tabNews");
+                TabPage page = Field<TabPage>(main, "tabPageNews");
                 Field<TabControl>(main, "tabMain").SelectedTab = page;
                 Application.DoEvents();
                 Assert.IsType<FrmNews>(Assert.Single(page.Controls));

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SystemInfoDLL.MyDevMgmtDLL;
 using TestCSKin.Utils;
 using Xunit;
 
@@ -41,6 +42,20 @@ namespace TestCSKin.Tests
             rank.Show();
             Application.DoEvents();
             return rank;
+        }
+
+        [Fact]
+        public void ShowsThisMachinesPartNames()
+        {
+            using (FrmRank rank = ShowRank())
+            {
+                Assert.Equal(new CentreProcessUnit().GetFrontCPU(), Field<Label>(rank, "lCPU").Text);
+                Assert.Equal(new Memory().GetFrontMemVolume(), Field<Label>(rank, "lMemory").Text);
+                Assert.Equal(new HardDrive().GetFrontHardDiskTotal(), Field<Label>(rank, "lHDD").Text);
+                Assert.Equal(new BaseBoard().Manufacturer, Field<Label>(rank, "lMainbord").Text);
+                Assert.Equal(new Monitor().GetFrontGPU(), Field<Label>(rank, "lVideo").Text);
+                Assert.NotEqual("", Field<Label>(rank, "lMonitor").Text);
+            }
         }
 
         [Fact]
@@ -113,12 +128,12 @@ namespace TestCSKin.Tests
             {
                 main.Show();
                 TabControl tabs = Field<TabControl>(main, "tabMain");
-                tabs.SelectedTab = Field<TabPage>(main, "tabRank");
+                tabs.SelectedTab = Field<TabPage>(main, "tabPageRank");
                 Application.DoEvents();
-                FrmRank rank = (FrmRank)Field<TabPage>(main, "tabRank").Controls[0];
+                FrmRank rank = (FrmRank)Field<TabPage>(main, "tabPageRank").Controls[0];
                 Call(rank, "label1_Click");
                 Application.DoEvents();
-                Assert.Same(Field<TabPage>(main, "tabNews"), tabs.SelectedTab);
+                Assert.Same(Field<TabPage>(main, "tabPageNews"), tabs.SelectedTab);
                 Assert.IsType<FrmNews>(Assert.Single(tabs.SelectedTab.Controls));
             }
         }
