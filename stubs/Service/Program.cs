@@ -23,6 +23,7 @@ namespace Service
             { "upload/install", Upload },
             { "upload/memory", Upload },
             { "upload/graphic", Upload },
+            { "upload/cpu", Upload },
             { "event", (route, fields) => Store(route, fields).ToString() },
         };
 

@@ -21,6 +21,7 @@ namespace TestCSKin.Utils
         public static string c_strUploadResultOfInstall => c_strServiceURL + "upload/install";
         public static string c_strUploadResultOfMemory => c_strServiceURL + "upload/memory";
         public static string c_strUploadResultOfGraphic => c_strServiceURL + "upload/graphic";
+        public static string c_strUploadResultOfCPU => c_strServiceURL + "upload/cpu";
         public static string c_strCheckUpdateURL => c_strServiceURL + "update";
         public static string c_strGetTestHistoryURL => c_strServiceURL + "history";
 

@@ -1,0 +1,88 @@
+using System;
+using System.Collections;
+
+namespace TestCSKin
+{
+    /// <summary>
+    /// 本次运行的各项测试历史成绩
+    /// </summary>
+    public class AllBenchScoreHistoryData
+    {
+        public static readonly AllBenchScoreHistoryData Instance = new AllBenchScoreHistoryData();
+
+        public ArrayList CPUScoreHistoryDetailData = new ArrayList();
+        public ArrayList MemoryScoreHistoryDetailData = new ArrayList();
+        public ArrayList VideoScoreHistoryDetailData = new ArrayList();
+        public ArrayList DiskScoreHistoryDetailData = new ArrayList();
+        public ArrayList TotalGameScoreHistoryDetailData = new ArrayList();
+    }
+
+    /// <summary>
+    /// 一次CPU测试的各项分数
+    /// </summary>
+    public class ScoreHistoryDetailData
+    {
+        public ScoreHistoryDetailData(int iScore_IntSort, int iScore_7zAESSingle, int iScore_7zAESMulti,
+            int iScore_7zZipSingle, int iScore_7zUnZipSingle, int iScore_7zZipMulti, int iScore_7zUnZipMulti,
+            int iScore_7zZipMultiOK, int iScore_7zUnZipMultiOK)
+        {
+            TestTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            IntSort = iScore_IntSort;
+            AESSingle = iScore_7zAESSingle;
+            AESMulti = iScore_7zAESMulti;
+            ZipSingle = iScore_7zZipSingle;
+            UnZipSingle = iScore_7zUnZipSingle;
+            ZipMulti = iScore_7zZipMulti;
+            UnZipMulti = iScore_7zUnZipMulti;
+            ZipMultiOK = iScore_7zZipMultiOK;
+            UnZipMultiOK = iScore_7zUnZipMultiOK;
+        }
+
+        public string TestTime { get; set; }
+        public int IntSort { get; set; }
+        public int AESSingle { get; set; }
+        public int AESMulti { get; set; }
+        public int ZipSingle { get; set; }
+        public int UnZipSingle { get; set; }
+        public int ZipMulti { get; set; }
+        public int UnZipMulti { get; set; }
+        public int ZipMultiOK { get; set; }
+        public int UnZipMultiOK { get; set; }
+        //排序测试有成绩
+        public bool IsIntSort { get { return IntSort > 0; } }
+        public double MemoryReadBandwidthTotalValued { get; set; }
+    }
+
+    public class DiskScoreHistoryDetailData
+    {
+        public int Score { get; set; }
+    }
+
+    public class VideoScoreHistoryDetailData
+    {
+        public int Score { get; set; }
+    }
+
+    /// <summary>
+    /// 一次游戏性能测试的总分和各部件分数
+    /// </summary>
+    public class TotalGameScoreHistoryDetailData
+    {
+        public TotalGameScoreHistoryDetailData(int iScore, int iCPUScore, int iVideoScore, int iMemoryScore, int iDiskScore)
+        {
+            TestTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            Score = iScore;
+            CPUScore = iCPUScore;
+            VideoScore = iVideoScore;
+            MemoryScore = iMemoryScore;
+            DiskScore = iDiskScore;
+        }
+
+        public string TestTime { get; set; }
+        public int Score { get; set; }
+        public int CPUScore { get; set; }
+        public int VideoScore { get; set; }
+        public int MemoryScore { get; set; }
+        public int DiskScore { get; set; }
+    }
+}

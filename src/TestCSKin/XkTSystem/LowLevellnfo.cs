@@ -1,0 +1,14 @@
+namespace XkTSystem
+{
+    /// <summary>
+    /// 本机的底层信息（SystemInfoDLL）
+    /// </summary>
+    public class LowLevellnfo
+    {
+        //第一块显卡的名称
+        public static string VideoBoardName
+        {
+            get { return new SystemInfoDLL.MyDevMgmtDLL.Monitor().GetFrontGPU(); }
+        }
+    }
+}
