@@ -72,8 +72,8 @@ namespace TestCSKin
         private System.Windows.Forms.Timer spenden_timer;
         private string showMyPerStatus;
         /// <summary>
-        /// These nine CPU sub-scores are copied from EnumData in LoadCPUInfo, then saved unchanged
-        /// as a history row after each CPU or disk run.
+        /// These nine CPU sub-scores are copied from EnumData in LoadCPUInfo, again after each CPU
+        /// run, and saved as a history row after each CPU or disk run.
         /// </summary>
         private int iScore_IntSort = 0, iScore_7zAESSingle = 0, iScore_7zAESMulti = 0,
                    iScore_7zZipSingle = 0, iScore_7zUnZipSingle = 0,
@@ -416,7 +416,8 @@ namespace TestCSKin
                 this.picBoxGameCPUIcon.Image = ResourceImg.BenchCPUTick.Value;
                 this.picBoxBench_GameState.BackColor = Color.Transparent;
                 // The bar starts at 100 with Plustime 4. In the CPU timer this value falls into
-                // the ">= 96" branch, which only lowers Plustime and leaves the bar where it is.
+                // the ">= 96" branch, which lowers Plustime, then stops the timer, and leaves the
+                // bar where it is.
                 if (progressBarCPU.Value < 100)
                     progressBarCPU.Value = 100;
                 progressBarCPU.Plustime = 4;
@@ -682,15 +683,18 @@ namespace TestCSKin
         }
 
         /// <summary>
-        /// Runs on a worker thread. The history row is added even if CPUBench.Start returns early,
-        /// and the list refresh also runs on this thread.
+        /// Runs on a worker thread. The runner reports its log lines through this worker; the
+        /// sub-scores of the run are read back before the history row is added, and the list is
+        /// refreshed on the screen's thread.
         /// </summary>
         private void backgroundWorkerCPU_DoWork(object sender, DoWorkEventArgs e)
         {
+            CPUBench.Instance.Worker = backgroundWorkerCPU;
             CPUBench.Instance.Start();
+            Invoke((MethodInvoker)LoadCPUInfo);
             AllBenchScoreHistoryData.Instance.CPUScoreHistoryDetailData.Add(new ScoreHistoryDetailData(iScore_IntSort, iScore_7zAESSingle, iScore_7zAESMulti, iScore_7zZipSingle, iScore_7zUnZipSingle,
                        iScore_7zZipMulti, iScore_7zUnZipMulti, iScore_7zZipMultiOK, iScore_7zUnZipMultiOK));
-            LoadCPUHistoryScore();
+            Invoke((MethodInvoker)LoadCPUHistoryScore);
         }
 
         /// <summary>
@@ -712,10 +716,9 @@ namespace TestCSKin
                     Thread.Sleep(150);
                     if (this.isDiskShow == false)
                     {
-                        // Bands: below 95 the bar steps by Plustime; at 96 and above only Plustime
-                        // shrinks toward 1; exactly 95 snaps to 100 and stops the timer. Starting
-                        // from 0 with step 4, the bar reaches 92 and then 96, and stays there with
-                        // the timer still running.
+                        // Bands: below 95 the bar steps by Plustime; at 96 and above Plustime
+                        // shrinks toward 1, then the timer stops; exactly 95 snaps to 100 and stops
+                        // the timer. Starting from 0 with step 4, the bar reaches 92 and then 96.
                         if (progressBarCPU.Value < 95)
                         {
                             progressBarCPU.Value += progressBarCPU.Plustime;
@@ -729,7 +732,7 @@ namespace TestCSKin
                             else if (progressBarCPU.Plustime == 2)
                                 progressBarCPU.Plustime = 1;
                             else if (progressBarCPU.Plustime == 1)
-                                progressBarCPU.Plustime = 1;
+                                timerProgressBarCPU.Stop();
                         }
                         else
                         {
@@ -743,7 +746,7 @@ namespace TestCSKin
         }
 
         /// <summary>
-        /// The bar and buttons are reset only after a cancel.
+        /// The bar and buttons are reset only after a cancel; a finished run shows its scores.
         /// </summary>
         private void backgroundWorkerCPU_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -762,6 +765,14 @@ namespace TestCSKin
                     timerProgressBarCPU.Stop();
                 }
                 this.ControlBox = true;
+            }
+            else
+            {
+                lBenchCPU_Sort.Text = iScore_IntSort.ToString();
+                lBenchCPU_Single.Text = lBenchCPUSingleScore.Text = CPUBench.Instance.SingleScore.ToString();
+                lBenchCPU_AES.Text = iScore_7zAESMulti.ToString();
+                lBenchCPU_ZipUnzip.Text = iScore_7zZipMulti + " / " + iScore_7zUnZipMulti;
+                lBenchCPUTotalScore.Text = FrmSettings.strCpuScores;
             }
         }
 
@@ -908,8 +919,8 @@ namespace TestCSKin
 
         /// <summary>
         /// Same banding as the CPU timer, with other bounds. When isInfocCPU is false: below 98
-        /// step up, at 99 and above only shrink Plustime, exactly 98 snaps to 100 and stops. When
-        /// it is true: below 96 step up, otherwise snap to 100 and stop.
+        /// step up, at 99 and above shrink Plustime, then stop, exactly 98 snaps to 100 and stops.
+        /// When it is true: below 96 step up, otherwise snap to 100 and stop.
         /// </summary>
         private void timerProgressBarMemory_Tick(object sender, EventArgs e)
         {
@@ -932,7 +943,7 @@ namespace TestCSKin
                         else if (progressBarMemory.Plustime == 2)
                             progressBarMemory.Plustime = 1;
                         else if (progressBarMemory.Plustime == 1)
-                            progressBarMemory.Plustime = 1;
+                            timerProgressBarMemory.Stop();
                     }
                     else
                     {
@@ -1033,7 +1044,7 @@ namespace TestCSKin
                         else if (progressBarVideo.Plustime == 2)
                             progressBarVideo.Plustime = 1;
                         else if (progressBarVideo.Plustime == 1)
-                            progressBarVideo.Plustime = 1;
+                            timerProgressBarVideo.Stop();
                     }
                     else
                     {
@@ -1321,9 +1332,19 @@ namespace TestCSKin
             catch { }
         }
 
+        /// <summary>
+        /// A navigation label opens its section: its flag alone is set, LoadLocalHWInfo prepares
+        /// it and its panel comes to the front.
+        /// </summary>
         private void lBench_Click(object sender, EventArgs e)
         {
-
+            isCPUShow = sender == lCPUBench;
+            isDiskShow = sender == lDiskBench;
+            isMemoryShow = sender == lMemoryBench;
+            isVideoShow = sender == lVideoBench;
+            isTotalPCShow = sender == label34;
+            LoadLocalHWInfo();
+            (isCPUShow ? panelCPU : isDiskShow ? panelDisk : isMemoryShow ? panelMemory : isVideoShow ? panelVideo : panelGame).BringToFront();
         }
 
         private void lCPUBench_MouseMove(object sender, MouseEventArgs e)
@@ -1706,6 +1727,853 @@ namespace TestCSKin
                 return ((TotalGameScoreHistoryDetailData)row).Score;
             };
 
+            // 
+            // navigation: one picture and label per section, the gaming total last
+            // 
+            this.Controls.Add(this.NavImgSelectCPU);
+            this.NavImgSelectCPU.Location = new System.Drawing.Point(5, 10);
+            this.NavImgSelectCPU.Name = "NavImgSelectCPU";
+            this.NavImgSelectCPU.Size = new System.Drawing.Size(100, 60);
+            this.Controls.Add(this.lCPUBench);
+            this.lCPUBench.BackColor = System.Drawing.Color.FromArgb(40, 56, 74);
+            this.lCPUBench.Font = new System.Drawing.Font("Microsoft YaHei", 12F);
+            this.lCPUBench.ForeColor = System.Drawing.Color.White;
+            this.lCPUBench.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lCPUBench.Location = new System.Drawing.Point(5, 70);
+            this.lCPUBench.Name = "lCPUBench";
+            this.lCPUBench.Size = new System.Drawing.Size(100, 28);
+            this.lCPUBench.Text = "CPU性能";
+            this.Controls.Add(this.NavImgSelectDisk);
+            this.NavImgSelectDisk.Location = new System.Drawing.Point(5, 105);
+            this.NavImgSelectDisk.Name = "NavImgSelectDisk";
+            this.NavImgSelectDisk.Size = new System.Drawing.Size(100, 60);
+            this.Controls.Add(this.lDiskBench);
+            this.lDiskBench.BackColor = System.Drawing.Color.FromArgb(40, 56, 74);
+            this.lDiskBench.Font = new System.Drawing.Font("Microsoft YaHei", 12F);
+            this.lDiskBench.ForeColor = System.Drawing.Color.White;
+            this.lDiskBench.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lDiskBench.Location = new System.Drawing.Point(5, 165);
+            this.lDiskBench.Name = "lDiskBench";
+            this.lDiskBench.Size = new System.Drawing.Size(100, 28);
+            this.lDiskBench.Text = "硬盘性能";
+            this.Controls.Add(this.NavImgSelectMemory);
+            this.NavImgSelectMemory.Location = new System.Drawing.Point(5, 200);
+            this.NavImgSelectMemory.Name = "NavImgSelectMemory";
+            this.NavImgSelectMemory.Size = new System.Drawing.Size(100, 60);
+            this.Controls.Add(this.lMemoryBench);
+            this.lMemoryBench.BackColor = System.Drawing.Color.FromArgb(40, 56, 74);
+            this.lMemoryBench.Font = new System.Drawing.Font("Microsoft YaHei", 12F);
+            this.lMemoryBench.ForeColor = System.Drawing.Color.White;
+            this.lMemoryBench.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lMemoryBench.Location = new System.Drawing.Point(5, 260);
+            this.lMemoryBench.Name = "lMemoryBench";
+            this.lMemoryBench.Size = new System.Drawing.Size(100, 28);
+            this.lMemoryBench.Text = "内存性能";
+            this.Controls.Add(this.NavImgSelectVideo);
+            this.NavImgSelectVideo.Location = new System.Drawing.Point(5, 295);
+            this.NavImgSelectVideo.Name = "NavImgSelectVideo";
+            this.NavImgSelectVideo.Size = new System.Drawing.Size(100, 60);
+            this.Controls.Add(this.lVideoBench);
+            this.lVideoBench.BackColor = System.Drawing.Color.FromArgb(40, 56, 74);
+            this.lVideoBench.Font = new System.Drawing.Font("Microsoft YaHei", 12F);
+            this.lVideoBench.ForeColor = System.Drawing.Color.White;
+            this.lVideoBench.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lVideoBench.Location = new System.Drawing.Point(5, 355);
+            this.lVideoBench.Name = "lVideoBench";
+            this.lVideoBench.Size = new System.Drawing.Size(100, 28);
+            this.lVideoBench.Text = "显卡性能";
+            this.Controls.Add(this.label34);
+            this.label34.BackColor = System.Drawing.Color.FromArgb(40, 56, 74);
+            this.label34.Font = new System.Drawing.Font("Microsoft YaHei", 12F);
+            this.label34.ForeColor = System.Drawing.Color.White;
+            this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label34.Location = new System.Drawing.Point(5, 400);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(100, 28);
+            this.label34.Text = "游戏性能";
+            this.panelCPU.Location = new System.Drawing.Point(115, 0);
+            this.panelCPU.Name = "panelCPU";
+            this.panelCPU.Size = new System.Drawing.Size(540, 519);
+            this.panelDisk.Location = new System.Drawing.Point(115, 0);
+            this.panelDisk.Name = "panelDisk";
+            this.panelDisk.Size = new System.Drawing.Size(540, 519);
+            this.panelMemory.Location = new System.Drawing.Point(115, 0);
+            this.panelMemory.Name = "panelMemory";
+            this.panelMemory.Size = new System.Drawing.Size(540, 519);
+            this.panelVideo.Location = new System.Drawing.Point(115, 0);
+            this.panelVideo.Name = "panelVideo";
+            this.panelVideo.Size = new System.Drawing.Size(540, 519);
+            this.panelGame.Location = new System.Drawing.Point(115, 0);
+            this.panelGame.Name = "panelGame";
+            this.panelGame.Size = new System.Drawing.Size(540, 519);
+            // 
+            // CPU section: name, scores, start, progress and the four tests; history over the tests; log below
+            // 
+            this.panelCPU.Controls.Add(this.panelBenchCPU);
+            this.panelBenchCPU.Location = new System.Drawing.Point(0, 0);
+            this.panelBenchCPU.Name = "panelBenchCPU";
+            this.panelBenchCPU.Size = new System.Drawing.Size(540, 300);
+            this.panelBenchCPU.Controls.Add(this.label4);
+            this.label4.Location = new System.Drawing.Point(15, 12);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(60, 20);
+            this.label4.Text = "处理器：";
+            this.panelBenchCPU.Controls.Add(this.lCPUName);
+            this.lCPUName.Location = new System.Drawing.Point(75, 12);
+            this.lCPUName.Name = "lCPUName";
+            this.lCPUName.Size = new System.Drawing.Size(310, 20);
+            this.panelBenchCPU.Controls.Add(this.linkLabel1);
+            this.linkLabel1.Location = new System.Drawing.Point(15, 36);
+            this.linkLabel1.Name = "linkLabel1";
+            this.linkLabel1.Size = new System.Drawing.Size(370, 20);
+            this.panelBenchCPU.Controls.Add(this.picBoxBenchCPU_TotalState);
+            this.picBoxBenchCPU_TotalState.Location = new System.Drawing.Point(15, 62);
+            this.picBoxBenchCPU_TotalState.Name = "picBoxBenchCPU_TotalState";
+            this.picBoxBenchCPU_TotalState.Size = new System.Drawing.Size(64, 64);
+            this.panelBenchCPU.Controls.Add(this.label15);
+            this.label15.Location = new System.Drawing.Point(90, 68);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(60, 20);
+            this.label15.Text = "总分：";
+            this.panelBenchCPU.Controls.Add(this.lBenchCPUTotalScore);
+            this.lBenchCPUTotalScore.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchCPUTotalScore.Location = new System.Drawing.Point(150, 66);
+            this.lBenchCPUTotalScore.Name = "lBenchCPUTotalScore";
+            this.lBenchCPUTotalScore.Size = new System.Drawing.Size(120, 22);
+            this.lBenchCPUTotalScore.Text = "0";
+            this.panelBenchCPU.Controls.Add(this.label12);
+            this.label12.Location = new System.Drawing.Point(90, 98);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(60, 20);
+            this.label12.Text = "单线程：";
+            this.panelBenchCPU.Controls.Add(this.lBenchCPUSingleScore);
+            this.lBenchCPUSingleScore.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchCPUSingleScore.Location = new System.Drawing.Point(150, 96);
+            this.lBenchCPUSingleScore.Name = "lBenchCPUSingleScore";
+            this.lBenchCPUSingleScore.Size = new System.Drawing.Size(120, 22);
+            this.lBenchCPUSingleScore.Text = "0";
+            this.panelBenchCPU.Controls.Add(this.btStartBenchMarkCPU);
+            this.btStartBenchMarkCPU.Location = new System.Drawing.Point(400, 10);
+            this.btStartBenchMarkCPU.Name = "btStartBenchMarkCPU";
+            this.btStartBenchMarkCPU.Size = new System.Drawing.Size(120, 36);
+            this.btStartBenchMarkCPU.Text = "开始测试";
+            this.panelBenchCPU.Controls.Add(this.btShowCPUScoreHistory);
+            this.btShowCPUScoreHistory.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btShowCPUScoreHistory.Location = new System.Drawing.Point(400, 104);
+            this.btShowCPUScoreHistory.Name = "btShowCPUScoreHistory";
+            this.btShowCPUScoreHistory.Size = new System.Drawing.Size(120, 22);
+            this.panelBenchCPU.Controls.Add(this.progressBarCPU);
+            this.progressBarCPU.Location = new System.Drawing.Point(15, 136);
+            this.progressBarCPU.Name = "progressBarCPU";
+            this.progressBarCPU.Size = new System.Drawing.Size(505, 10);
+            this.panelBenchCPU.Controls.Add(this.panelBenchCPU_Sort);
+            this.panelBenchCPU_Sort.Location = new System.Drawing.Point(15, 156);
+            this.panelBenchCPU_Sort.Name = "panelBenchCPU_Sort";
+            this.panelBenchCPU_Sort.Size = new System.Drawing.Size(120, 130);
+            this.panelBenchCPU_Sort.Controls.Add(this.picBoxSort);
+            this.picBoxSort.Location = new System.Drawing.Point(44, 8);
+            this.picBoxSort.Name = "picBoxSort";
+            this.picBoxSort.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchCPU_Sort.Controls.Add(this.label20);
+            this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label20.Location = new System.Drawing.Point(0, 48);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(120, 20);
+            this.label20.Text = "整数排序";
+            this.panelBenchCPU_Sort.Controls.Add(this.lBenchCPU_Sort);
+            this.lBenchCPU_Sort.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchCPU_Sort.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lBenchCPU_Sort.Location = new System.Drawing.Point(0, 72);
+            this.lBenchCPU_Sort.Name = "lBenchCPU_Sort";
+            this.lBenchCPU_Sort.Size = new System.Drawing.Size(120, 30);
+            this.lBenchCPU_Sort.Text = "0";
+            this.panelBenchCPU.Controls.Add(this.panelBenchCPU_Single);
+            this.panelBenchCPU_Single.Location = new System.Drawing.Point(143, 156);
+            this.panelBenchCPU_Single.Name = "panelBenchCPU_Single";
+            this.panelBenchCPU_Single.Size = new System.Drawing.Size(120, 130);
+            this.panelBenchCPU_Single.Controls.Add(this.picBoxSingle);
+            this.picBoxSingle.Location = new System.Drawing.Point(44, 8);
+            this.picBoxSingle.Name = "picBoxSingle";
+            this.picBoxSingle.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchCPU_Single.Controls.Add(this.label30);
+            this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label30.Location = new System.Drawing.Point(0, 48);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(120, 20);
+            this.label30.Text = "单线程";
+            this.panelBenchCPU_Single.Controls.Add(this.lBenchCPU_Single);
+            this.lBenchCPU_Single.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchCPU_Single.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lBenchCPU_Single.Location = new System.Drawing.Point(0, 72);
+            this.lBenchCPU_Single.Name = "lBenchCPU_Single";
+            this.lBenchCPU_Single.Size = new System.Drawing.Size(120, 30);
+            this.lBenchCPU_Single.Text = "0";
+            this.panelBenchCPU.Controls.Add(this.panelBenchCPU_AES);
+            this.panelBenchCPU_AES.Location = new System.Drawing.Point(271, 156);
+            this.panelBenchCPU_AES.Name = "panelBenchCPU_AES";
+            this.panelBenchCPU_AES.Size = new System.Drawing.Size(120, 130);
+            this.panelBenchCPU_AES.Controls.Add(this.picBoxAES);
+            this.picBoxAES.Location = new System.Drawing.Point(44, 8);
+            this.picBoxAES.Name = "picBoxAES";
+            this.picBoxAES.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchCPU_AES.Controls.Add(this.label28);
+            this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label28.Location = new System.Drawing.Point(0, 48);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(120, 20);
+            this.label28.Text = "压缩+AES-256";
+            this.panelBenchCPU_AES.Controls.Add(this.lBenchCPU_AES);
+            this.lBenchCPU_AES.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchCPU_AES.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lBenchCPU_AES.Location = new System.Drawing.Point(0, 72);
+            this.lBenchCPU_AES.Name = "lBenchCPU_AES";
+            this.lBenchCPU_AES.Size = new System.Drawing.Size(120, 30);
+            this.lBenchCPU_AES.Text = "0";
+            this.panelBenchCPU.Controls.Add(this.panelBenchCPU_ZipUnZip);
+            this.panelBenchCPU_ZipUnZip.Location = new System.Drawing.Point(399, 156);
+            this.panelBenchCPU_ZipUnZip.Name = "panelBenchCPU_ZipUnZip";
+            this.panelBenchCPU_ZipUnZip.Size = new System.Drawing.Size(120, 130);
+            this.panelBenchCPU_ZipUnZip.Controls.Add(this.picBoxZipUnZip);
+            this.picBoxZipUnZip.Location = new System.Drawing.Point(44, 8);
+            this.picBoxZipUnZip.Name = "picBoxZipUnZip";
+            this.picBoxZipUnZip.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchCPU_ZipUnZip.Controls.Add(this.label26);
+            this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label26.Location = new System.Drawing.Point(0, 48);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(120, 20);
+            this.label26.Text = "压缩/解压";
+            this.panelBenchCPU_ZipUnZip.Controls.Add(this.lBenchCPU_ZipUnzip);
+            this.lBenchCPU_ZipUnzip.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchCPU_ZipUnzip.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lBenchCPU_ZipUnzip.Location = new System.Drawing.Point(0, 72);
+            this.lBenchCPU_ZipUnzip.Name = "lBenchCPU_ZipUnzip";
+            this.lBenchCPU_ZipUnzip.Size = new System.Drawing.Size(120, 30);
+            this.lBenchCPU_ZipUnzip.Text = "0";
+            this.panelCPU.Controls.Add(this.panelScoreHistoryCPU);
+            this.panelScoreHistoryCPU.Location = new System.Drawing.Point(0, 150);
+            this.panelScoreHistoryCPU.Name = "panelScoreHistoryCPU";
+            this.panelScoreHistoryCPU.Size = new System.Drawing.Size(540, 150);
+            this.panelScoreHistoryCPU.Controls.Add(this.label17);
+            this.label17.Location = new System.Drawing.Point(15, 5);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(200, 20);
+            this.label17.Text = "CPU历史成绩";
+            this.panelScoreHistoryCPU.Controls.Add(this.btCPUHistoryClose);
+            this.btCPUHistoryClose.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btCPUHistoryClose.Location = new System.Drawing.Point(505, 4);
+            this.btCPUHistoryClose.Name = "btCPUHistoryClose";
+            this.btCPUHistoryClose.Size = new System.Drawing.Size(20, 20);
+            this.panelScoreHistoryCPU.Controls.Add(this.objectLVCPUHistory);
+            this.objectLVCPUHistory.FullRowSelect = true;
+            this.objectLVCPUHistory.Location = new System.Drawing.Point(15, 28);
+            this.objectLVCPUHistory.Name = "objectLVCPUHistory";
+            this.objectLVCPUHistory.Size = new System.Drawing.Size(510, 118);
+            this.richTextBoxResult.ReadOnly = true;
+            this.richTextBoxResult.Location = new System.Drawing.Point(15, 305);
+            this.richTextBoxResult.Name = "richTextBoxResult";
+            this.richTextBoxResult.Size = new System.Drawing.Size(510, 205);
+            // 
+            // disk section: drive, start, scores, the four tests and the drive's facts; history over the facts
+            // 
+            this.panelDisk.Controls.Add(this.panelBenchDisk);
+            this.panelBenchDisk.Location = new System.Drawing.Point(0, 0);
+            this.panelBenchDisk.Name = "panelBenchDisk";
+            this.panelBenchDisk.Size = new System.Drawing.Size(540, 519);
+            this.panelBenchDisk.Controls.Add(this.comboBox1);
+            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox1.Location = new System.Drawing.Point(15, 12);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new System.Drawing.Size(250, 20);
+            this.panelBenchDisk.Controls.Add(this.btStartBenchMarkDisk);
+            this.btStartBenchMarkDisk.Location = new System.Drawing.Point(400, 10);
+            this.btStartBenchMarkDisk.Name = "btStartBenchMarkDisk";
+            this.btStartBenchMarkDisk.Size = new System.Drawing.Size(120, 36);
+            this.btStartBenchMarkDisk.Text = "开始测试";
+            this.panelBenchDisk.Controls.Add(this.btShowDiskScoreHistory);
+            this.btShowDiskScoreHistory.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btShowDiskScoreHistory.Location = new System.Drawing.Point(400, 52);
+            this.btShowDiskScoreHistory.Name = "btShowDiskScoreHistory";
+            this.btShowDiskScoreHistory.Size = new System.Drawing.Size(120, 22);
+            this.panelBenchDisk.Controls.Add(this.label2);
+            this.label2.Location = new System.Drawing.Point(15, 45);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(60, 20);
+            this.label2.Text = "总分：";
+            this.panelBenchDisk.Controls.Add(this.score_value);
+            this.score_value.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.score_value.Location = new System.Drawing.Point(75, 43);
+            this.score_value.Name = "score_value";
+            this.score_value.Size = new System.Drawing.Size(120, 22);
+            this.score_value.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.label3);
+            this.label3.Location = new System.Drawing.Point(15, 72);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(60, 20);
+            this.label3.Text = "读取：";
+            this.panelBenchDisk.Controls.Add(this.read_score_value);
+            this.read_score_value.Location = new System.Drawing.Point(75, 72);
+            this.read_score_value.Name = "read_score_value";
+            this.read_score_value.Size = new System.Drawing.Size(100, 20);
+            this.read_score_value.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.label6);
+            this.label6.Location = new System.Drawing.Point(200, 72);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(60, 20);
+            this.label6.Text = "写入：";
+            this.panelBenchDisk.Controls.Add(this.write_score_value);
+            this.write_score_value.Location = new System.Drawing.Point(260, 72);
+            this.write_score_value.Name = "write_score_value";
+            this.write_score_value.Size = new System.Drawing.Size(100, 20);
+            this.write_score_value.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.label13);
+            this.label13.Location = new System.Drawing.Point(15, 97);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(80, 20);
+            this.label13.Text = "剩余时间：";
+            this.panelBenchDisk.Controls.Add(this.remaining_time);
+            this.remaining_time.Location = new System.Drawing.Point(95, 97);
+            this.remaining_time.Name = "remaining_time";
+            this.remaining_time.Size = new System.Drawing.Size(100, 20);
+            this.panelBenchDisk.Controls.Add(this.progressBar1);
+            this.progressBar1.Location = new System.Drawing.Point(15, 122);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(505, 10);
+            this.panelBenchDisk.Controls.Add(this.label8);
+            this.label8.Location = new System.Drawing.Point(160, 155);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(140, 20);
+            this.label8.Text = "读取 (MB/s)";
+            this.panelBenchDisk.Controls.Add(this.label9);
+            this.label9.ForeColor = System.Drawing.Color.White;
+            this.label9.Location = new System.Drawing.Point(310, 155);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(140, 20);
+            this.label9.Text = "写入 (MB/s)";
+            this.panelBenchDisk.Controls.Add(this.checkSeq);
+            this.checkSeq.Checked = true;
+            this.checkSeq.Location = new System.Drawing.Point(15, 180);
+            this.checkSeq.Name = "checkSeq";
+            this.checkSeq.Size = new System.Drawing.Size(140, 20);
+            this.checkSeq.Text = "顺序读写";
+            this.panelBenchDisk.Controls.Add(this.seq_read_label);
+            this.seq_read_label.Location = new System.Drawing.Point(160, 180);
+            this.seq_read_label.Name = "seq_read_label";
+            this.seq_read_label.Size = new System.Drawing.Size(140, 20);
+            this.seq_read_label.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.seq_write_label);
+            this.seq_write_label.Location = new System.Drawing.Point(310, 180);
+            this.seq_write_label.Name = "seq_write_label";
+            this.seq_write_label.Size = new System.Drawing.Size(140, 20);
+            this.seq_write_label.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.check4K);
+            this.check4K.Checked = true;
+            this.check4K.Location = new System.Drawing.Point(15, 205);
+            this.check4K.Name = "check4K";
+            this.check4K.Size = new System.Drawing.Size(140, 20);
+            this.check4K.Text = "4K随机读写";
+            this.panelBenchDisk.Controls.Add(this.read_4k);
+            this.read_4k.Location = new System.Drawing.Point(160, 205);
+            this.read_4k.Name = "read_4k";
+            this.read_4k.Size = new System.Drawing.Size(140, 20);
+            this.read_4k.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.write_4k);
+            this.write_4k.Location = new System.Drawing.Point(310, 205);
+            this.write_4k.Name = "write_4k";
+            this.write_4k.Size = new System.Drawing.Size(140, 20);
+            this.write_4k.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.check4KAs);
+            this.check4KAs.Checked = true;
+            this.check4KAs.Location = new System.Drawing.Point(15, 230);
+            this.check4KAs.Name = "check4KAs";
+            this.check4KAs.Size = new System.Drawing.Size(140, 20);
+            this.check4KAs.Text = "4K 64线程";
+            this.panelBenchDisk.Controls.Add(this.async_4k_r);
+            this.async_4k_r.Location = new System.Drawing.Point(160, 230);
+            this.async_4k_r.Name = "async_4k_r";
+            this.async_4k_r.Size = new System.Drawing.Size(140, 20);
+            this.async_4k_r.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.async_4k_w);
+            this.async_4k_w.Location = new System.Drawing.Point(310, 230);
+            this.async_4k_w.Name = "async_4k_w";
+            this.async_4k_w.Size = new System.Drawing.Size(140, 20);
+            this.async_4k_w.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.checkZugr);
+            this.checkZugr.Checked = true;
+            this.checkZugr.Location = new System.Drawing.Point(15, 255);
+            this.checkZugr.Name = "checkZugr";
+            this.checkZugr.Size = new System.Drawing.Size(140, 20);
+            this.checkZugr.Text = "访问时间 (ms)";
+            this.panelBenchDisk.Controls.Add(this.access_time_r);
+            this.access_time_r.Location = new System.Drawing.Point(160, 255);
+            this.access_time_r.Name = "access_time_r";
+            this.access_time_r.Size = new System.Drawing.Size(140, 20);
+            this.access_time_r.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.access_time_w);
+            this.access_time_w.Location = new System.Drawing.Point(310, 255);
+            this.access_time_w.Name = "access_time_w";
+            this.access_time_w.Size = new System.Drawing.Size(140, 20);
+            this.access_time_w.Text = "0";
+            this.panelBenchDisk.Controls.Add(this.groupBox1);
+            this.groupBox1.Location = new System.Drawing.Point(15, 290);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(505, 135);
+            this.groupBox1.Text = "硬盘信息";
+            this.groupBox1.Controls.Add(this.hd_name);
+            this.hd_name.Location = new System.Drawing.Point(10, 20);
+            this.hd_name.Name = "hd_name";
+            this.hd_name.Size = new System.Drawing.Size(480, 20);
+            this.groupBox1.Controls.Add(this.hd_size);
+            this.hd_size.Location = new System.Drawing.Point(10, 42);
+            this.hd_size.Name = "hd_size";
+            this.hd_size.Size = new System.Drawing.Size(480, 20);
+            this.groupBox1.Controls.Add(this.hd_interface);
+            this.hd_interface.Location = new System.Drawing.Point(10, 64);
+            this.hd_interface.Name = "hd_interface";
+            this.hd_interface.Size = new System.Drawing.Size(480, 20);
+            this.groupBox1.Controls.Add(this.hd_firmware);
+            this.hd_firmware.Location = new System.Drawing.Point(10, 86);
+            this.hd_firmware.Name = "hd_firmware";
+            this.hd_firmware.Size = new System.Drawing.Size(480, 20);
+            this.groupBox1.Controls.Add(this.hd_offset);
+            this.hd_offset.Location = new System.Drawing.Point(10, 108);
+            this.hd_offset.Name = "hd_offset";
+            this.hd_offset.Size = new System.Drawing.Size(480, 20);
+            this.panelDisk.Controls.Add(this.panelScoreHistoryDisk);
+            this.panelScoreHistoryDisk.Location = new System.Drawing.Point(0, 290);
+            this.panelScoreHistoryDisk.Name = "panelScoreHistoryDisk";
+            this.panelScoreHistoryDisk.Size = new System.Drawing.Size(540, 229);
+            this.panelScoreHistoryDisk.Controls.Add(this.label21);
+            this.label21.Location = new System.Drawing.Point(15, 5);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(200, 20);
+            this.label21.Text = "硬盘历史成绩";
+            this.panelScoreHistoryDisk.Controls.Add(this.btDiskHistoryClose);
+            this.btDiskHistoryClose.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btDiskHistoryClose.Location = new System.Drawing.Point(505, 4);
+            this.btDiskHistoryClose.Name = "btDiskHistoryClose";
+            this.btDiskHistoryClose.Size = new System.Drawing.Size(20, 20);
+            this.panelScoreHistoryDisk.Controls.Add(this.objectLVDiskHistory);
+            this.objectLVDiskHistory.FullRowSelect = true;
+            this.objectLVDiskHistory.Location = new System.Drawing.Point(15, 28);
+            this.objectLVDiskHistory.Name = "objectLVDiskHistory";
+            this.objectLVDiskHistory.Size = new System.Drawing.Size(510, 190);
+            // 
+            // memory section: the modules, start, score, progress, read and write; history below
+            // 
+            this.panelMemory.Controls.Add(this.panelBenchMemory);
+            this.panelBenchMemory.Location = new System.Drawing.Point(0, 0);
+            this.panelBenchMemory.Name = "panelBenchMemory";
+            this.panelBenchMemory.Size = new System.Drawing.Size(540, 519);
+            this.panelBenchMemory.Controls.Add(this.groupBox2);
+            this.groupBox2.Location = new System.Drawing.Point(15, 5);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(370, 115);
+            this.groupBox2.Text = "内存信息";
+            this.groupBox2.Controls.Add(this.lMemorySize);
+            this.lMemorySize.Location = new System.Drawing.Point(10, 20);
+            this.lMemorySize.Name = "lMemorySize";
+            this.lMemorySize.Size = new System.Drawing.Size(60, 20);
+            this.lMemorySize.Text = "容量：";
+            this.groupBox2.Controls.Add(this.lMemTotalSize);
+            this.lMemTotalSize.Location = new System.Drawing.Point(70, 20);
+            this.lMemTotalSize.Name = "lMemTotalSize";
+            this.lMemTotalSize.Size = new System.Drawing.Size(290, 20);
+            this.groupBox2.Controls.Add(this.label14);
+            this.label14.Location = new System.Drawing.Point(10, 42);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(60, 20);
+            this.label14.Text = "频率：";
+            this.groupBox2.Controls.Add(this.lMemoryMHz);
+            this.lMemoryMHz.Location = new System.Drawing.Point(70, 42);
+            this.lMemoryMHz.Name = "lMemoryMHz";
+            this.lMemoryMHz.Size = new System.Drawing.Size(290, 20);
+            this.groupBox2.Controls.Add(this.label18);
+            this.label18.Location = new System.Drawing.Point(10, 64);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(60, 20);
+            this.label18.Text = "品牌：";
+            this.groupBox2.Controls.Add(this.lMemoryBrand);
+            this.lMemoryBrand.Location = new System.Drawing.Point(70, 64);
+            this.lMemoryBrand.Name = "lMemoryBrand";
+            this.lMemoryBrand.Size = new System.Drawing.Size(290, 20);
+            this.groupBox2.Controls.Add(this.label19);
+            this.label19.Location = new System.Drawing.Point(10, 86);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(60, 20);
+            this.label19.Text = "通道：";
+            this.groupBox2.Controls.Add(this.lMemoryChannel);
+            this.lMemoryChannel.Location = new System.Drawing.Point(70, 86);
+            this.lMemoryChannel.Name = "lMemoryChannel";
+            this.lMemoryChannel.Size = new System.Drawing.Size(290, 20);
+            this.panelBenchMemory.Controls.Add(this.btStartBenchMarkMemory);
+            this.btStartBenchMarkMemory.Location = new System.Drawing.Point(400, 10);
+            this.btStartBenchMarkMemory.Name = "btStartBenchMarkMemory";
+            this.btStartBenchMarkMemory.Size = new System.Drawing.Size(120, 36);
+            this.btStartBenchMarkMemory.Text = "开始测试";
+            this.panelBenchMemory.Controls.Add(this.btShowMemoryScoreHistory);
+            this.btShowMemoryScoreHistory.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btShowMemoryScoreHistory.Location = new System.Drawing.Point(400, 52);
+            this.btShowMemoryScoreHistory.Name = "btShowMemoryScoreHistory";
+            this.btShowMemoryScoreHistory.Size = new System.Drawing.Size(120, 22);
+            this.panelBenchMemory.Controls.Add(this.picBoxBenchMemory_TotalState);
+            this.picBoxBenchMemory_TotalState.Location = new System.Drawing.Point(15, 130);
+            this.picBoxBenchMemory_TotalState.Name = "picBoxBenchMemory_TotalState";
+            this.picBoxBenchMemory_TotalState.Size = new System.Drawing.Size(64, 64);
+            this.panelBenchMemory.Controls.Add(this.label37);
+            this.label37.Location = new System.Drawing.Point(90, 140);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(60, 20);
+            this.label37.Text = "总分：";
+            this.panelBenchMemory.Controls.Add(this.lBenchMemoryTotalScore);
+            this.lBenchMemoryTotalScore.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchMemoryTotalScore.Location = new System.Drawing.Point(150, 138);
+            this.lBenchMemoryTotalScore.Name = "lBenchMemoryTotalScore";
+            this.lBenchMemoryTotalScore.Size = new System.Drawing.Size(120, 22);
+            this.lBenchMemoryTotalScore.Text = "0";
+            this.panelBenchMemory.Controls.Add(this.progressBarMemory);
+            this.progressBarMemory.Location = new System.Drawing.Point(15, 205);
+            this.progressBarMemory.Name = "progressBarMemory";
+            this.progressBarMemory.Size = new System.Drawing.Size(505, 10);
+            this.panelBenchMemory.Controls.Add(this.panelBenchMemory_Read);
+            this.panelBenchMemory_Read.Location = new System.Drawing.Point(15, 225);
+            this.panelBenchMemory_Read.Name = "panelBenchMemory_Read";
+            this.panelBenchMemory_Read.Size = new System.Drawing.Size(250, 90);
+            this.panelBenchMemory_Read.Controls.Add(this.picBoxRead);
+            this.picBoxRead.Location = new System.Drawing.Point(10, 10);
+            this.picBoxRead.Name = "picBoxRead";
+            this.picBoxRead.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchMemory_Read.Controls.Add(this.label33);
+            this.label33.Location = new System.Drawing.Point(50, 10);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(190, 20);
+            this.label33.Text = "读取带宽 (MB/s)";
+            this.panelBenchMemory_Read.Controls.Add(this.lBenchMemory_Read);
+            this.lBenchMemory_Read.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchMemory_Read.Location = new System.Drawing.Point(50, 38);
+            this.lBenchMemory_Read.Name = "lBenchMemory_Read";
+            this.lBenchMemory_Read.Size = new System.Drawing.Size(120, 22);
+            this.lBenchMemory_Read.Text = "0";
+            this.panelBenchMemory.Controls.Add(this.panelBenchMemory_Write);
+            this.panelBenchMemory_Write.Location = new System.Drawing.Point(275, 225);
+            this.panelBenchMemory_Write.Name = "panelBenchMemory_Write";
+            this.panelBenchMemory_Write.Size = new System.Drawing.Size(250, 90);
+            this.panelBenchMemory_Write.Controls.Add(this.picBoxWrite);
+            this.picBoxWrite.Location = new System.Drawing.Point(10, 10);
+            this.picBoxWrite.Name = "picBoxWrite";
+            this.picBoxWrite.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchMemory_Write.Controls.Add(this.label31);
+            this.label31.Location = new System.Drawing.Point(50, 10);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(190, 20);
+            this.label31.Text = "写入带宽 (MB/s)";
+            this.panelBenchMemory_Write.Controls.Add(this.lBenchMemory_Write);
+            this.lBenchMemory_Write.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchMemory_Write.Location = new System.Drawing.Point(50, 38);
+            this.lBenchMemory_Write.Name = "lBenchMemory_Write";
+            this.lBenchMemory_Write.Size = new System.Drawing.Size(120, 22);
+            this.lBenchMemory_Write.Text = "0";
+            this.panelMemory.Controls.Add(this.panelScoreHistoryMemory);
+            this.panelScoreHistoryMemory.Location = new System.Drawing.Point(0, 325);
+            this.panelScoreHistoryMemory.Name = "panelScoreHistoryMemory";
+            this.panelScoreHistoryMemory.Size = new System.Drawing.Size(540, 194);
+            this.panelScoreHistoryMemory.Controls.Add(this.label16);
+            this.label16.Location = new System.Drawing.Point(15, 5);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(200, 20);
+            this.label16.Text = "内存历史成绩";
+            this.panelScoreHistoryMemory.Controls.Add(this.btMemoryHistoryClose);
+            this.btMemoryHistoryClose.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btMemoryHistoryClose.Location = new System.Drawing.Point(505, 4);
+            this.btMemoryHistoryClose.Name = "btMemoryHistoryClose";
+            this.btMemoryHistoryClose.Size = new System.Drawing.Size(20, 20);
+            this.panelScoreHistoryMemory.Controls.Add(this.objectLVMemoryHistory);
+            this.objectLVMemoryHistory.FullRowSelect = true;
+            this.objectLVMemoryHistory.Location = new System.Drawing.Point(15, 28);
+            this.objectLVMemoryHistory.Name = "objectLVMemoryHistory";
+            this.objectLVMemoryHistory.Size = new System.Drawing.Size(510, 160);
+            // 
+            // video section: the adapter, start, score, progress, FPS and the links; history below
+            // 
+            this.panelVideo.Controls.Add(this.panelBenchVideo);
+            this.panelBenchVideo.Location = new System.Drawing.Point(0, 0);
+            this.panelBenchVideo.Name = "panelBenchVideo";
+            this.panelBenchVideo.Size = new System.Drawing.Size(540, 519);
+            this.panelBenchVideo.Controls.Add(this.groupBox3);
+            this.groupBox3.Location = new System.Drawing.Point(15, 5);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(370, 75);
+            this.groupBox3.Text = "显卡信息";
+            this.groupBox3.Controls.Add(this.label25);
+            this.label25.Location = new System.Drawing.Point(10, 20);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(60, 20);
+            this.label25.Text = "型号：";
+            this.groupBox3.Controls.Add(this.lVideoModel);
+            this.lVideoModel.Location = new System.Drawing.Point(70, 20);
+            this.lVideoModel.Name = "lVideoModel";
+            this.lVideoModel.Size = new System.Drawing.Size(290, 20);
+            this.groupBox3.Controls.Add(this.label27);
+            this.label27.Location = new System.Drawing.Point(10, 44);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(60, 20);
+            this.label27.Text = "芯片：";
+            this.groupBox3.Controls.Add(this.lVideoChipset);
+            this.lVideoChipset.Location = new System.Drawing.Point(70, 44);
+            this.lVideoChipset.Name = "lVideoChipset";
+            this.lVideoChipset.Size = new System.Drawing.Size(290, 20);
+            this.panelBenchVideo.Controls.Add(this.btStartBenchMarkVideo);
+            this.btStartBenchMarkVideo.Location = new System.Drawing.Point(400, 10);
+            this.btStartBenchMarkVideo.Name = "btStartBenchMarkVideo";
+            this.btStartBenchMarkVideo.Size = new System.Drawing.Size(120, 36);
+            this.btStartBenchMarkVideo.Text = "开始测试";
+            this.panelBenchVideo.Controls.Add(this.btShowVideoScoreHistory);
+            this.btShowVideoScoreHistory.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btShowVideoScoreHistory.Location = new System.Drawing.Point(400, 52);
+            this.btShowVideoScoreHistory.Name = "btShowVideoScoreHistory";
+            this.btShowVideoScoreHistory.Size = new System.Drawing.Size(120, 22);
+            this.panelBenchVideo.Controls.Add(this.picBoxBenchVideo_TotalState);
+            this.picBoxBenchVideo_TotalState.Location = new System.Drawing.Point(15, 90);
+            this.picBoxBenchVideo_TotalState.Name = "picBoxBenchVideo_TotalState";
+            this.picBoxBenchVideo_TotalState.Size = new System.Drawing.Size(64, 64);
+            this.panelBenchVideo.Controls.Add(this.label36);
+            this.label36.Location = new System.Drawing.Point(90, 100);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(60, 20);
+            this.label36.Text = "总分：";
+            this.panelBenchVideo.Controls.Add(this.lBenchVideoTotalScore);
+            this.lBenchVideoTotalScore.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchVideoTotalScore.Location = new System.Drawing.Point(150, 98);
+            this.lBenchVideoTotalScore.Name = "lBenchVideoTotalScore";
+            this.lBenchVideoTotalScore.Size = new System.Drawing.Size(120, 22);
+            this.lBenchVideoTotalScore.Text = "0";
+            this.panelBenchVideo.Controls.Add(this.lVideoStatus);
+            this.lVideoStatus.Location = new System.Drawing.Point(90, 128);
+            this.lVideoStatus.Name = "lVideoStatus";
+            this.lVideoStatus.Size = new System.Drawing.Size(300, 20);
+            this.panelBenchVideo.Controls.Add(this.progressBarVideo);
+            this.progressBarVideo.Location = new System.Drawing.Point(15, 165);
+            this.progressBarVideo.Name = "progressBarVideo";
+            this.progressBarVideo.Size = new System.Drawing.Size(505, 10);
+            this.panelBenchVideo.Controls.Add(this.panelBenchVideo_FPS);
+            this.panelBenchVideo_FPS.Location = new System.Drawing.Point(15, 185);
+            this.panelBenchVideo_FPS.Name = "panelBenchVideo_FPS";
+            this.panelBenchVideo_FPS.Size = new System.Drawing.Size(250, 90);
+            this.panelBenchVideo_FPS.Controls.Add(this.picBoxFPS);
+            this.picBoxFPS.Location = new System.Drawing.Point(10, 10);
+            this.picBoxFPS.Name = "picBoxFPS";
+            this.picBoxFPS.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchVideo_FPS.Controls.Add(this.label43);
+            this.label43.Location = new System.Drawing.Point(50, 10);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(190, 20);
+            this.label43.Text = "帧数 (FPS)";
+            this.panelBenchVideo_FPS.Controls.Add(this.lBenchVideo_FPS);
+            this.lBenchVideo_FPS.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lBenchVideo_FPS.Location = new System.Drawing.Point(50, 38);
+            this.lBenchVideo_FPS.Name = "lBenchVideo_FPS";
+            this.lBenchVideo_FPS.Size = new System.Drawing.Size(120, 22);
+            this.lBenchVideo_FPS.Text = "0";
+            this.panelBenchVideo.Controls.Add(this.linkLabel2);
+            this.linkLabel2.Location = new System.Drawing.Point(280, 190);
+            this.linkLabel2.Name = "linkLabel2";
+            this.linkLabel2.Size = new System.Drawing.Size(240, 20);
+            this.linkLabel2.Text = "Heaven 3D 测试";
+            this.panelBenchVideo.Controls.Add(this.pictureBoxULLink);
+            this.pictureBoxULLink.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBoxULLink.Location = new System.Drawing.Point(280, 215);
+            this.pictureBoxULLink.Name = "pictureBoxULLink";
+            this.pictureBoxULLink.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchVideo.Controls.Add(this.pictureBox11);
+            this.pictureBox11.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBox11.Location = new System.Drawing.Point(320, 215);
+            this.pictureBox11.Name = "pictureBox11";
+            this.pictureBox11.Size = new System.Drawing.Size(32, 32);
+            this.panelVideo.Controls.Add(this.panelScoreHistoryVideo);
+            this.panelScoreHistoryVideo.Location = new System.Drawing.Point(0, 285);
+            this.panelScoreHistoryVideo.Name = "panelScoreHistoryVideo";
+            this.panelScoreHistoryVideo.Size = new System.Drawing.Size(540, 234);
+            this.panelScoreHistoryVideo.Controls.Add(this.label46);
+            this.label46.Location = new System.Drawing.Point(15, 5);
+            this.label46.Name = "label46";
+            this.label46.Size = new System.Drawing.Size(200, 20);
+            this.label46.Text = "显卡历史成绩";
+            this.panelScoreHistoryVideo.Controls.Add(this.objectLVVideoHistory);
+            this.objectLVVideoHistory.FullRowSelect = true;
+            this.objectLVVideoHistory.Location = new System.Drawing.Point(15, 28);
+            this.objectLVVideoHistory.Name = "objectLVVideoHistory";
+            this.objectLVVideoHistory.Size = new System.Drawing.Size(510, 200);
+            // 
+            // gaming section: state, total, start, progress and the four parts; history below
+            // 
+            this.panelGame.Controls.Add(this.panelBenchGame);
+            this.panelBenchGame.Location = new System.Drawing.Point(0, 0);
+            this.panelBenchGame.Name = "panelBenchGame";
+            this.panelBenchGame.Size = new System.Drawing.Size(540, 519);
+            this.panelBenchGame.Controls.Add(this.picBoxBench_GameState);
+            this.picBoxBench_GameState.Location = new System.Drawing.Point(15, 10);
+            this.picBoxBench_GameState.Name = "picBoxBench_GameState";
+            this.picBoxBench_GameState.Size = new System.Drawing.Size(64, 64);
+            this.panelBenchGame.Controls.Add(this.label32);
+            this.label32.Location = new System.Drawing.Point(90, 14);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(110, 20);
+            this.label32.Text = "游戏性能总分：";
+            this.panelBenchGame.Controls.Add(this.lGameScore);
+            this.lGameScore.ForeColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.lGameScore.Location = new System.Drawing.Point(200, 12);
+            this.lGameScore.Name = "lGameScore";
+            this.lGameScore.Size = new System.Drawing.Size(120, 22);
+            this.lGameScore.Text = "0";
+            this.panelBenchGame.Controls.Add(this.labelGameStatus);
+            this.labelGameStatus.Location = new System.Drawing.Point(90, 40);
+            this.labelGameStatus.Name = "labelGameStatus";
+            this.labelGameStatus.Size = new System.Drawing.Size(300, 20);
+            this.panelBenchGame.Controls.Add(this.lGameRank);
+            this.lGameRank.Location = new System.Drawing.Point(90, 62);
+            this.lGameRank.Name = "lGameRank";
+            this.lGameRank.Size = new System.Drawing.Size(300, 20);
+            this.panelBenchGame.Controls.Add(this.btStartBenchMarkGame);
+            this.btStartBenchMarkGame.Location = new System.Drawing.Point(400, 10);
+            this.btStartBenchMarkGame.Name = "btStartBenchMarkGame";
+            this.btStartBenchMarkGame.Size = new System.Drawing.Size(120, 36);
+            this.btStartBenchMarkGame.Text = "开始测试";
+            this.panelBenchGame.Controls.Add(this.btShowGameScoreHistory);
+            this.btShowGameScoreHistory.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btShowGameScoreHistory.Location = new System.Drawing.Point(400, 52);
+            this.btShowGameScoreHistory.Name = "btShowGameScoreHistory";
+            this.btShowGameScoreHistory.Size = new System.Drawing.Size(120, 22);
+            this.panelBenchGame.Controls.Add(this.progressBarGame);
+            this.progressBarGame.Location = new System.Drawing.Point(15, 90);
+            this.progressBarGame.Name = "progressBarGame";
+            this.progressBarGame.Size = new System.Drawing.Size(505, 10);
+            this.panelBenchGame.Controls.Add(this.picBoxGameCPUIcon);
+            this.picBoxGameCPUIcon.Location = new System.Drawing.Point(15, 112);
+            this.picBoxGameCPUIcon.Name = "picBoxGameCPUIcon";
+            this.picBoxGameCPUIcon.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchGame.Controls.Add(this.label41);
+            this.label41.Location = new System.Drawing.Point(55, 118);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(80, 20);
+            this.label41.Text = "CPU";
+            this.panelBenchGame.Controls.Add(this.picBoxGameCPU);
+            this.picBoxGameCPU.Location = new System.Drawing.Point(140, 112);
+            this.picBoxGameCPU.Name = "picBoxGameCPU";
+            this.picBoxGameCPU.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchGame.Controls.Add(this.lGameCPUStatus);
+            this.lGameCPUStatus.Location = new System.Drawing.Point(180, 118);
+            this.lGameCPUStatus.Name = "lGameCPUStatus";
+            this.lGameCPUStatus.Size = new System.Drawing.Size(340, 20);
+            this.panelBenchGame.Controls.Add(this.picBoxGameVideoIcon);
+            this.picBoxGameVideoIcon.Location = new System.Drawing.Point(15, 152);
+            this.picBoxGameVideoIcon.Name = "picBoxGameVideoIcon";
+            this.picBoxGameVideoIcon.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchGame.Controls.Add(this.label35);
+            this.label35.Location = new System.Drawing.Point(55, 158);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(80, 20);
+            this.label35.Text = "显卡";
+            this.panelBenchGame.Controls.Add(this.picBoxGameVideo);
+            this.picBoxGameVideo.Location = new System.Drawing.Point(140, 152);
+            this.picBoxGameVideo.Name = "picBoxGameVideo";
+            this.picBoxGameVideo.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchGame.Controls.Add(this.lGameVideoStatus);
+            this.lGameVideoStatus.Location = new System.Drawing.Point(180, 158);
+            this.lGameVideoStatus.Name = "lGameVideoStatus";
+            this.lGameVideoStatus.Size = new System.Drawing.Size(340, 20);
+            this.panelBenchGame.Controls.Add(this.picBoxGameMemoryIcon);
+            this.picBoxGameMemoryIcon.Location = new System.Drawing.Point(15, 192);
+            this.picBoxGameMemoryIcon.Name = "picBoxGameMemoryIcon";
+            this.picBoxGameMemoryIcon.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchGame.Controls.Add(this.label54);
+            this.label54.Location = new System.Drawing.Point(55, 198);
+            this.label54.Name = "label54";
+            this.label54.Size = new System.Drawing.Size(80, 20);
+            this.label54.Text = "内存";
+            this.panelBenchGame.Controls.Add(this.picBoxGameMemory);
+            this.picBoxGameMemory.Location = new System.Drawing.Point(140, 192);
+            this.picBoxGameMemory.Name = "picBoxGameMemory";
+            this.picBoxGameMemory.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchGame.Controls.Add(this.lGameMemoryStatus);
+            this.lGameMemoryStatus.Location = new System.Drawing.Point(180, 198);
+            this.lGameMemoryStatus.Name = "lGameMemoryStatus";
+            this.lGameMemoryStatus.Size = new System.Drawing.Size(340, 20);
+            this.panelBenchGame.Controls.Add(this.picBoxGameDiskIcon);
+            this.picBoxGameDiskIcon.Location = new System.Drawing.Point(15, 232);
+            this.picBoxGameDiskIcon.Name = "picBoxGameDiskIcon";
+            this.picBoxGameDiskIcon.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchGame.Controls.Add(this.label52);
+            this.label52.Location = new System.Drawing.Point(55, 238);
+            this.label52.Name = "label52";
+            this.label52.Size = new System.Drawing.Size(80, 20);
+            this.label52.Text = "硬盘";
+            this.panelBenchGame.Controls.Add(this.picBoxGameDisk);
+            this.picBoxGameDisk.Location = new System.Drawing.Point(140, 232);
+            this.picBoxGameDisk.Name = "picBoxGameDisk";
+            this.picBoxGameDisk.Size = new System.Drawing.Size(32, 32);
+            this.panelBenchGame.Controls.Add(this.lGameDiskStatus);
+            this.lGameDiskStatus.Location = new System.Drawing.Point(180, 238);
+            this.lGameDiskStatus.Name = "lGameDiskStatus";
+            this.lGameDiskStatus.Size = new System.Drawing.Size(340, 20);
+            this.panelGame.Controls.Add(this.panelScoreHistoryGame);
+            this.panelScoreHistoryGame.Location = new System.Drawing.Point(0, 280);
+            this.panelScoreHistoryGame.Name = "panelScoreHistoryGame";
+            this.panelScoreHistoryGame.Size = new System.Drawing.Size(540, 239);
+            this.panelScoreHistoryGame.Controls.Add(this.label24);
+            this.label24.Location = new System.Drawing.Point(15, 5);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(200, 20);
+            this.label24.Text = "游戏性能历史成绩";
+            this.panelScoreHistoryGame.Controls.Add(this.btGameHistoryClose);
+            this.btGameHistoryClose.BackColor = System.Drawing.Color.FromArgb(0, 177, 231);
+            this.btGameHistoryClose.Location = new System.Drawing.Point(505, 4);
+            this.btGameHistoryClose.Name = "btGameHistoryClose";
+            this.btGameHistoryClose.Size = new System.Drawing.Size(20, 20);
+            this.panelScoreHistoryGame.Controls.Add(this.objectLVGameHistory);
+            this.objectLVGameHistory.FullRowSelect = true;
+            this.objectLVGameHistory.Location = new System.Drawing.Point(15, 28);
+            this.objectLVGameHistory.Name = "objectLVGameHistory";
+            this.objectLVGameHistory.Size = new System.Drawing.Size(510, 205);
+            // 
+            // history columns
+            // 
+            this.olvColumn8.AspectName = "TestTime";
+            this.olvColumn8.Text = "测试时间";
+            this.olvColumn8.Width = 120;
+            this.olvColumn9.AspectName = "IntSort";
+            this.olvColumn9.Text = "整数排序";
+            this.olvColumn9.Width = 75;
+            this.olvColumn10.AspectName = "AESSingle";
+            this.olvColumn10.Text = "AES单线程";
+            this.olvColumn10.Width = 75;
+            this.olvColumn11.AspectName = "AESMulti";
+            this.olvColumn11.Text = "AES多线程";
+            this.olvColumn11.Width = 75;
+            this.olvColumn12.AspectName = "ZipMulti";
+            this.olvColumn12.Text = "压缩多线程";
+            this.olvColumn12.Width = 75;
+            this.olvColumn13.AspectName = "UnZipMulti";
+            this.olvColumn13.Text = "解压多线程";
+            this.olvColumn13.Width = 75;
+            this.olvColumn35.AspectName = "TestTime";
+            this.olvColumn35.Text = "测试时间";
+            this.olvColumn35.Width = 120;
+            this.olvColumn36.AspectName = "Score";
+            this.olvColumn36.Text = "总分";
+            this.olvColumn36.Width = 75;
+            this.olvColumn37.AspectName = "CPUScore";
+            this.olvColumn37.Text = "CPU";
+            this.olvColumn37.Width = 75;
+            this.olvColumn38.AspectName = "VideoScore";
+            this.olvColumn38.Text = "显卡";
+            this.olvColumn38.Width = 75;
+            this.olvColumn39.AspectName = "MemoryScore";
+            this.olvColumn39.Text = "内存";
+            this.olvColumn39.Width = 75;
+            this.olvColumn40.AspectName = "DiskScore";
+            this.olvColumn40.Text = "硬盘";
+            this.olvColumn40.Width = 75;
+
             this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             this.btStartBenchMarkDisk.Click += new System.EventHandler(this.btStartBenchMarkDisk_Click);
             this.backgroundWorkerDisk.WorkerReportsProgress = true;
@@ -1754,6 +2622,11 @@ namespace TestCSKin
             this.lMemoryBench.MouseLeave += new System.EventHandler(this.lMemoryBench_MouseLeave);
             this.lDiskBench.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lDiskBench_MouseMove);
             this.lDiskBench.MouseLeave += new System.EventHandler(this.lDiskBench_MouseLeave);
+            this.lCPUBench.Click += new System.EventHandler(this.lBench_Click);
+            this.lDiskBench.Click += new System.EventHandler(this.lBench_Click);
+            this.lMemoryBench.Click += new System.EventHandler(this.lBench_Click);
+            this.lVideoBench.Click += new System.EventHandler(this.lBench_Click);
+            this.label34.Click += new System.EventHandler(this.lBench_Click);
 
             this.panelScoreHistoryMemory.Controls.Add(this.objectLVMemoryHistory);
             this.panelScoreHistoryCPU.Controls.Add(this.objectLVCPUHistory);
@@ -1767,6 +2640,9 @@ namespace TestCSKin
             this.Controls.Add(this.panelMemory);
             this.Controls.Add(this.panelVideo);
             this.Controls.Add(this.panelGame);
+            this.ClientSize = new System.Drawing.Size(655, 519);
+            this.Name = "FrmPerformance";
+            this.Text = "性能测试";
             this.Load += new System.EventHandler(this.FrmPerformance_Load);
         }
 

@@ -1,0 +1,105 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using CCWin.SkinControl;
+using SystemInfoDLL.MyDevMgmtDLL;
+using Xunit;
+
+namespace TestCSKin.Tests
+{
+    [Collection("Service")]
+    public class PerformanceTests
+    {
+        readonly ServiceFixture service;
+
+        public PerformanceTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        static FrmPerformance OpenCPU()
+        {
+            var form = new FrmPerformance();
+            form.Show();
+            Click(Get<Label>(form, "lCPUBench"));
+            return form;
+        }
+
+        [Fact]
+        public void CPULabelOpensAndPreparesTheCPUSection()
+        {
+            using (var form = OpenCPU())
+            {
+                Assert.True(form.isCPUShow && !form.isDiskShow);
+                Assert.True(Get<SkinAnimatorImg>(form, "NavImgSelectCPU").SelectedImage);
+                Assert.Equal(new CentreProcessUnit().GetCPUMode(), Get<Label>(form, "lCPUName").Text);
+                Assert.Equal(0, form.Controls.GetChildIndex(Get<Panel>(form, "panelCPU")));
+            }
+        }
+
+        [Fact]
+        public void CPURunShowsScoresLogAndHistoryAndUploads()
+        {
+            var history = AllBenchScoreHistoryData.Instance.CPUScoreHistoryDetailData;
+            int rows = history.Count;
+            using (var form = OpenCPU())
+            {
+                Get<SkinButton>(form, "btStartBenchMarkCPU").PerformClick();
+                var worker = Get<BackgroundWorker>(form, "backgroundWorkerCPU");
+                for (var sw = Stopwatch.StartNew(); (worker.IsBusy || sw.ElapsedMilliseconds < 500) && sw.Elapsed.TotalSeconds < 120; )
+                    Application.DoEvents();
+
+                string total = Get<Label>(form, "lBenchCPUTotalScore").Text;
+                Assert.True(int.Parse(total) > 0);
+                Assert.True(int.Parse(Get<Label>(form, "lBenchCPUSingleScore").Text) > 0);
+                Assert.Contains("整数排序：" + EnumData.nCPUSotrScore, Get<RichTextBox>(form, "richTextBoxResult").Text);
+                Assert.Equal(rows + 1, history.Count);
+                var row = (ScoreHistoryDetailData)history[rows];
+                Assert.Equal(new[] { EnumData.nCPUSotrScore, EnumData.nCPUAESMulti, EnumData.nCPUZipMultiOK },
+                             new[] { row.IntSort, row.AESMulti, row.ZipMultiOK });
+                Assert.Equal(history.Count, Get<ObjectListView>(form, "objectLVCPUHistory").Items.Count);
+                Assert.StartsWith("upload/cpu ", service.WaitFor(" score=" + total + "&"));
+            }
+        }
+
+        [Fact]
+        public void CPUHistoryStaysEmptyUntilAFirstCPUScore()
+        {
+            string best = FrmSettings.strHistoryCpuScores;
+            var history = AllBenchScoreHistoryData.Instance.CPUScoreHistoryDetailData;
+            var row = new ScoreHistoryDetailData(1, 1, 1, 1, 1, 1, 1, 1, 1);
+            history.Add(row);
+            try
+            {
+                FrmSettings.strHistoryCpuScores = "";
+                using (var form = OpenCPU())
+                {
+                    var list = Get<ObjectListView>(form, "objectLVCPUHistory");
+                    Assert.Equal(0, list.Items.Count);
+                    FrmSettings.strHistoryCpuScores = "9";
+                    Click(Get<Label>(form, "lCPUBench"));
+                    Assert.Equal(history.Count, list.Items.Count);
+                }
+            }
+            finally
+            {
+                history.Remove(row);
+                FrmSettings.strHistoryCpuScores = best;
+            }
+        }
+    }
+}
