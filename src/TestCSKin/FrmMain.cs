@@ -18,10 +18,13 @@ namespace TestCSKin
             frmMyHardware = new FrmMyHardware();
             frmMyHardware.clickMainItem += frmMyHardware_clickMainItem;
             Embed(frmMyHardware, tabPageMyHardware);
+            frmPerformance = new FrmPerformance();
+            Embed(frmPerformance, tabPagePerformance);
         }
 
         private FrmMyComputer frmMyComputer;
         private FrmMyHardware frmMyHardware;
+        private FrmPerformance frmPerformance;
 
         /// <summary>
         /// The hardware screen's 详细 button (raised with true) shows the hardware page.
@@ -68,6 +71,7 @@ namespace TestCSKin
             this.tabMain = new System.Windows.Forms.TabControl();
             this.tabPageMyComputer = new System.Windows.Forms.TabPage();
             this.tabPageMyHardware = new System.Windows.Forms.TabPage();
+            this.tabPagePerformance = new System.Windows.Forms.TabPage();
             this.tabMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -75,6 +79,7 @@ namespace TestCSKin
             // 
             this.tabMain.Controls.Add(this.tabPageMyComputer);
             this.tabMain.Controls.Add(this.tabPageMyHardware);
+            this.tabMain.Controls.Add(this.tabPagePerformance);
             this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabMain.Location = new System.Drawing.Point(0, 0);
             this.tabMain.Name = "tabMain";
@@ -99,6 +104,14 @@ namespace TestCSKin
             this.tabPageMyHardware.TabIndex = 1;
             this.tabPageMyHardware.Text = "我的硬件";
             // 
+            // tabPagePerformance
+            // 
+            this.tabPagePerformance.Location = new System.Drawing.Point(4, 22);
+            this.tabPagePerformance.Name = "tabPagePerformance";
+            this.tabPagePerformance.Size = new System.Drawing.Size(655, 519);
+            this.tabPagePerformance.TabIndex = 2;
+            this.tabPagePerformance.Text = "性能测试";
+            // 
             // FrmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -118,5 +131,6 @@ namespace TestCSKin
         private System.Windows.Forms.TabControl tabMain;
         private System.Windows.Forms.TabPage tabPageMyComputer;
         private System.Windows.Forms.TabPage tabPageMyHardware;
+        private System.Windows.Forms.TabPage tabPagePerformance;
     }
 }
