@@ -1,10 +1,11 @@
 #!/bin/sh
 # Builds everything and runs the tests under Mono (in a virtual X screen when none is set).
+# Arguments go to the xunit runner, e.g. -class TestCSKin.Tests.PerformanceTests.
 set -e
 cd "$(dirname "$0")/.."
 dotnet build TestCSKin.sln -v q -nologo
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-run="mono $runner tests/TestCSKin.Tests/bin/Debug/net48/TestCSKin.Tests.dll -parallel none -noshadow"
+run="mono $runner tests/TestCSKin.Tests/bin/Debug/net48/TestCSKin.Tests.dll -parallel none -noshadow $*"
 export MONO_IOMAP=all
 status=0
 if [ -n "$DISPLAY" ]; then $run > tests/last-run.log 2>&1 || status=$?
