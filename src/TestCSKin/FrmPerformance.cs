@@ -832,12 +832,19 @@ namespace TestCSKin
         }
 
         /// <summary>
-        /// Seeds the best read and write bandwidth from EnumData and clears the read and write
-        /// flags.
+        /// Shows the modules' size, speed, maker and channels, seeds the best read and write
+        /// bandwidth from EnumData and clears the read and write flags.
         /// </summary>
         private void LoadMemoryInfo()
         {
             LoadMemoryHistoryScore();
+            string strTotalMemory, strMemoryModuleManuf, strChannelCount;
+            double dMemoryHz;
+            Bench.BenchMemory.LoadMemoryInfo(out strTotalMemory, out dMemoryHz, out strMemoryModuleManuf, out strChannelCount);
+            lMemTotalSize.Text = strTotalMemory + " GB";
+            lMemoryMHz.Text = dMemoryHz == 0 ? "未知" : dMemoryHz + " MHz";
+            lMemoryBrand.Text = strMemoryModuleManuf;
+            lMemoryChannel.Text = strChannelCount;
             dMemoryReadBandwidthMax = EnumData.dMemoryReadBandwidthMax;
             bMemoryRead = false;
             dMemoryWriteBandwidthMax = EnumData.dMemoryWriteBandwidthMax;
@@ -895,8 +902,7 @@ namespace TestCSKin
                         break;
                 }
             }
-            // This refreshes the memory history list from the worker thread.
-            LoadMemoryHistoryScore();
+            Invoke((MethodInvoker)LoadMemoryHistoryScore);
         }
 
         private void backgroundWorkerMemory_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -914,6 +920,13 @@ namespace TestCSKin
                     timerProgressBarMemory.Enabled = false;
                     timerProgressBarMemory.Stop();
                 }
+            }
+            else
+            {
+                LoadMemoryInfo();
+                lBenchMemory_Read.Text = dMemoryReadBandwidthMax.ToString();
+                lBenchMemory_Write.Text = dMemoryWriteBandwidthMax.ToString();
+                lBenchMemoryTotalScore.Text = FrmSettings.nMemoryScore.ToString();
             }
         }
 
@@ -2292,6 +2305,27 @@ namespace TestCSKin
             this.objectLVMemoryHistory.Location = new System.Drawing.Point(15, 28);
             this.objectLVMemoryHistory.Name = "objectLVMemoryHistory";
             this.objectLVMemoryHistory.Size = new System.Drawing.Size(510, 160);
+            this.olvColumn1.AspectName = "TestTime";
+            this.olvColumn1.Text = "测试时间";
+            this.olvColumn1.Width = 120;
+            this.olvColumn2.AspectName = "MemoryScore";
+            this.olvColumn2.Text = "总分";
+            this.olvColumn2.Width = 60;
+            this.olvColumn3.AspectName = "MemoryReadBandwidthTotalValued";
+            this.olvColumn3.Text = "读取带宽";
+            this.olvColumn3.Width = 70;
+            this.olvColumn4.AspectName = "MemoryWriteBandwidthTotalValued";
+            this.olvColumn4.Text = "写入带宽";
+            this.olvColumn4.Width = 70;
+            this.olvColumn5.AspectName = "MemoryTotalSize";
+            this.olvColumn5.Text = "容量";
+            this.olvColumn5.Width = 50;
+            this.olvColumn6.AspectName = "MemoryMHz";
+            this.olvColumn6.Text = "频率";
+            this.olvColumn6.Width = 50;
+            this.olvColumn7.AspectName = "MemoryBrand";
+            this.olvColumn7.Text = "品牌";
+            this.olvColumn7.Width = 80;
             // 
             // video section: the adapter, start, score, progress, FPS and the links; history below
             // 

@@ -87,5 +87,20 @@ namespace TestCSKin
 		public static DataTable dtHardwarePic = new DataTable();
 
 		public FrmMyHardware frmMyHardware;
+
+		/// <summary>
+		/// The latest memory benchmark: test time, score, and the modules' size, speed, maker and channels.
+		/// </summary>
+		public static string strMemoryTestTime = "";
+		public static MemoryTestResultEntity myMemoryTestResultEntity = new MemoryTestResultEntity();
+		public static string strMemoryTotalSize = "";
+		public static string strMemoryMHz = "";
+		public static string strMemoryBrand = "";
+		public static string strMemoryChannel = "";
+	}
+
+	public class MemoryTestResultEntity
+	{
+		public string QWSTestScore = "";
 	}
 }

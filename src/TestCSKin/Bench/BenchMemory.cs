@@ -23,7 +23,7 @@ namespace TestCSKin.Bench
             }          
             Random rnd = new Random();
             int[] ia = new int[256];
-            for (int i = 0; i < 2048 * 1024; i++)
+            for (int i = 0; i < a.Length / 1024; i++)
             {
                 for (int j = 0; j < ia.GetLength(0); j++)
                 {
@@ -58,7 +58,7 @@ namespace TestCSKin.Bench
             }
             Random rnd = new Random();
             int[] ia = new int[256];
-            for (int i = 0; i < 2048 * 1024; i++)
+            for (int i = 0; i < a.Length / 1024; i++)
             {
                 for (int j = 0; j < ia.GetLength(0); j++)
                 {

@@ -51,6 +51,12 @@ namespace TestCSKin
         //排序测试有成绩
         public bool IsIntSort { get { return IntSort > 0; } }
         public double MemoryReadBandwidthTotalValued { get; set; }
+        //内存测试：写入带宽、总分和内存信息
+        public double MemoryWriteBandwidthTotalValued { get; set; }
+        public int MemoryScore { get; set; }
+        public string MemoryTotalSize { get; set; }
+        public string MemoryMHz { get; set; }
+        public string MemoryBrand { get; set; }
     }
 
     public class DiskScoreHistoryDetailData

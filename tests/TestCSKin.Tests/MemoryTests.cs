@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using CCWin.SkinControl;
+using Xunit;
+
+namespace TestCSKin.Tests
+{
+    [Collection("Service")]
+    public class MemoryTests
+    {
+        readonly ServiceFixture service;
+
+        public MemoryTests(ServiceFixture service)
+        {
+            this.service = service;
+        }
+
+        static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static FrmPerformance OpenMemory()
+        {
+            var form = new FrmPerformance();
+            form.Show();
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(form, "lMemoryBench"), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void MemoryRunShowsBandwidthsScoreHistoryResultsAndUploads()
+        {
+            var history = AllBenchScoreHistoryData.Instance.MemoryScoreHistoryDetailData;
+            int rows = history.Count;
+            using (var form = OpenMemory())
+            {
+                Get<SkinButton>(form, "btStartBenchMarkMemory").PerformClick();
+                var worker = Get<BackgroundWorker>(form, "backgroundWorkerMemory");
+                for (var sw = Stopwatch.StartNew(); (worker.IsBusy || sw.ElapsedMilliseconds < 500) && sw.Elapsed.TotalSeconds < 180; )
+                    Application.DoEvents();
+
+                double read = double.Parse(Get<Label>(form, "lBenchMemory_Read").Text);
+                Assert.True(read > 0 && double.Parse(Get<Label>(form, "lBenchMemory_Write").Text) > 0);
+                string score = Get<Label>(form, "lBenchMemoryTotalScore").Text;
+                Assert.True(int.Parse(score) > 0);
+                Assert.Equal(rows + 1, history.Count);
+                Assert.Equal(read, ((ScoreHistoryDetailData)history[rows]).MemoryReadBandwidthTotalValued);
+                Assert.Equal(history.Count, Get<ObjectListView>(form, "objectLVMemoryHistory").Items.Count);
+                var result = MyScoreMemoryHistory.GetMyScoreHistoyInfo()[0];
+                Assert.Equal(new[] { score, Get<Label>(form, "lMemoryBrand").Text }, new[] { result.TotalScore, result.MemoryBrand });
+                Assert.StartsWith("upload/memory ", service.WaitFor(" score=" + score + "&t1=" + read + "&"));
+            }
+        }
+
+        [Fact]
+        public void MemorySectionShowsThisMachinesTotalMemory()
+        {
+            string line = File.ReadAllLines("/proc/meminfo").First(l => l.StartsWith("MemTotal:"));
+            double gb = long.Parse(line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[1]) / (1024.0 * 1024);
+            using (var form = OpenMemory())
+                Assert.Equal(string.Format("{0:0.0} GB", gb), Get<Label>(form, "lMemTotalSize").Text);
+        }
+    }
+}
