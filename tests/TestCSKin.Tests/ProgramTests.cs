@@ -15,7 +15,8 @@ namespace TestCSKin.Tests
 
         private static Process Start(string args = "")
         {
-            var psi = new ProcessStartInfo("mono", "\"" + Exe + "\" " + args) { UseShellExecute = false };
+            // Started in its own folder, as the screens load their pictures from the current one.
+            var psi = new ProcessStartInfo("mono", "\"" + Exe + "\" " + args) { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(Exe) };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             return Process.Start(psi);
         }
@@ -87,6 +88,8 @@ namespace TestCSKin.Tests
             Message mouseMove = Message.Create(IntPtr.Zero, 0x0200, IntPtr.Zero, IntPtr.Zero);
             Assert.False(filter.PreFilterMessage(ref mouseMove));
 
+            // FrmMain's screens load their pictures from the current folder, the program's own.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             using (var main = new FrmMain())
             {
                 main.Show();
@@ -95,6 +98,7 @@ namespace TestCSKin.Tests
                 Assert.True(filter.PreFilterMessage(ref open));
                 Assert.True(main.Visible);
             }
+            Application.DoEvents(); // lets Mono take the disposed window off the screen
         }
     }
 }
