@@ -918,6 +918,10 @@ namespace TestCSKin
             this.label3.Location = new System.Drawing.Point(100, 66);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(300, 20);
+            this.panel1.BackColor = System.Drawing.Color.LightGray;
+            this.panel1.Location = new System.Drawing.Point(405, 15);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1, 70);
             this.picBoxMainboard.Location = new System.Drawing.Point(415, 15);
             this.picBoxMainboard.Name = "picBoxMainboard";
             this.picBoxMainboard.Size = new System.Drawing.Size(48, 48);
