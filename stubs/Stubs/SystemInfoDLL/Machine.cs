@@ -87,6 +87,42 @@ namespace SystemInfoDLL
             return 0;
         }
 
+        /// <summary>
+        /// The memory modules of the SMBIOS table (type 17, /sys/firmware/dmi/tables/DMI, readable
+        /// by root only): maker, part number, size and speed; empty when the table can't be read.
+        /// </summary>
+        internal static List<string> MemoryModules()
+        {
+            var modules = new List<string>();
+            byte[] t;
+            try { t = File.ReadAllBytes("/sys/firmware/dmi/tables/DMI"); } catch { return modules; }
+            for (int i = 0; i + 4 <= t.Length && t[i] != 127;)
+            {
+                int len = t[i + 1], j = i + len;
+                var strings = new List<string>();
+                while (j < t.Length && t[j] != 0)
+                {
+                    int k = Array.IndexOf(t, (byte)0, j);
+                    if (k < 0) k = t.Length;
+                    strings.Add(System.Text.Encoding.ASCII.GetString(t, j, k - j).Trim());
+                    j = k + 1;
+                }
+                j += strings.Count == 0 ? 2 : 1;
+                Func<int, string> str = at => at < len && t[i + at] > 0 && t[i + at] <= strings.Count ? strings[t[i + at] - 1] : null;
+                int size = t[i] == 17 && len > 0x0D ? BitConverter.ToUInt16(t, i + 0x0C) : 0;
+                if (size != 0 && size != 0xFFFF)
+                {
+                    double mb = size == 0x7FFF && len >= 0x20 ? BitConverter.ToUInt32(t, i + 0x1C)
+                        : (size & 0x8000) != 0 ? (size & 0x7FFF) / 1024.0 : size;
+                    int speed = len > 0x16 ? BitConverter.ToUInt16(t, i + 0x15) : 0;
+                    modules.Add(string.Join(" ", new[] { str(0x17), str(0x1A), Gb(mb * 1024 * 1024), speed > 0 ? speed + " MHz" : null }
+                        .Where(s => !string.IsNullOrEmpty(s))));
+                }
+                i = j;
+            }
+            return modules;
+        }
+
         internal static string Gb(double bytes)
         {
             return (bytes / (1024.0 * 1024 * 1024)).ToString("0.0", CultureInfo.InvariantCulture) + " GB";

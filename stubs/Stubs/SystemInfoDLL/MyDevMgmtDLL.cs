@@ -66,9 +66,14 @@ namespace SystemInfoDLL.MyDevMgmtDLL
             return kb == 0 ? Machine.Unknown : Machine.Gb(kb * 1024.0);
         }
 
-        /// <summary>The memory as the system sees it: total and available, one text each.</summary>
+        /// <summary>
+        /// One text per memory module (maker, part number, size, speed); where the modules can't be
+        /// read, the memory as the system sees it: total and available.
+        /// </summary>
         public string[] GetAverageMemory()
         {
+            var modules = Machine.MemoryModules();
+            if (modules.Count > 0) return modules.ToArray();
             long total = Machine.MemInfoKb("MemTotal"), available = Machine.MemInfoKb("MemAvailable");
             return total == 0 ? new string[0] : new[] { "物理内存 " + Machine.Gb(total * 1024.0), "可用 " + Machine.Gb(available * 1024.0) };
         }
