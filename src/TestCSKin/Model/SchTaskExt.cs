@@ -1,4 +1,3 @@
-using Microsoft.Win32.TaskScheduler;
 using System.Security.Principal;
 
 namespace TestCSKin.Model

@@ -1,4 +1,3 @@
-using Microsoft.Win32.TaskScheduler;
 using System.Windows.Forms;
 
 namespace TestCSKin.Model

@@ -1,4 +1,3 @@
-using System.ServiceProcess;
 using System.Management;
 using Microsoft.Win32;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Management;
 using Microsoft.Win32;
-using System.Speech.Synthesis;
 using System.Net.NetworkInformation;
 
 namespace TestCSKin.Model

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using System.Web.UI.WebControls;
 
 namespace TestCSKin.Model
 {
