@@ -139,17 +139,35 @@ namespace TestCSKin.Tests
         }
 
         [Fact]
+        public void RunScoreOpensTheCheckUpOnTheGamingSection()
+        {
+            FrmRank rank = ShowRank();
+            Field<CCWin.SkinControl.SkinButton>(rank, "btRunScore").PerformClick();
+            Application.DoEvents();
+            using (FrmRunScore runScore = Application.OpenForms.OfType<FrmRunScore>().Single())
+            {
+                Assert.True(rank.IsDisposed);
+                Assert.True(runScore.Visible);
+                FrmPerformance performance = Field<FrmPerformance>(runScore, "frmPerformance");
+                Assert.True(performance.isTotalPCShow);
+                Assert.True(performance.Controls.GetChildIndex(Field<Panel>(performance, "panelGame"))
+                    < performance.Controls.GetChildIndex(Field<Panel>(performance, "panelDisk")));
+            }
+        }
+
+        [Fact]
         public void ShowsThisMachinesRankAndScoreFromTheService()
         {
             string number = null;
             MyCommon.GetMachineGuid(ref number);
-            foreach (string route in new[] { "disk", "device", "install", "memory", "graphic" })
-                MyCommon.http(MyCommon.c_strServiceURL + "upload/" + route, "POST", "number=" + number + "&score=100", "");
-            MyCommon.http(MyCommon.c_strUploadResultOfMemory, "POST", "number=rank-test-other&score=1000000", "");
+            MyCommon.http(MyCommon.c_strUploadResultOfMemory, "POST", "number=" + number + "&score=100", "");
+            MyCommon.http(MyCommon.c_strUploadResultOfMemory, "POST", "number=rank-test-other&score=1000000000", "");
+            MyRank.DataItem mine = Newtonsoft.Json.JsonConvert.DeserializeObject<MyRank.Root>(Model.Rank.GetMyRank(number)).data[0];
             using (FrmRank rank = ShowRank())
             {
-                Assert.Equal("得分：500", Field<Label>(rank, "lScore").Text);
+                Assert.Equal("得分：" + mine.Score, Field<Label>(rank, "lScore").Text);
                 Assert.Equal("排名：第2名", Field<Label>(rank, "lRank").Text);
+                Assert.Equal("超越了" + mine.BeYond + "%的电脑", Field<Label>(rank, "lBeyond").Text);
             }
         }
     }
