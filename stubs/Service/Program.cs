@@ -1,9 +1,10 @@
-// Stand-in for the program maker's web service (benchmark uploads, event reports) on this machine.
+// Stand-in for the program maker's web service (benchmark uploads, event reports, the 3DMark update check and download) on this machine.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
 using System.Net;
 using System.Text;
 using System.Web;
@@ -25,7 +26,13 @@ namespace Service
             { "upload/graphic", Upload },
             { "upload/cpu", Upload },
             { "event", (route, fields) => Store(route, fields).ToString() },
+            { "update", Update },
         };
+
+        // The listener's prefix, and the 3DMark package served under it (files/3DMark.zip beside
+        // this program, packed by the build from stubs/3DMark).
+        static string Prefix;
+        const string PackagePath = "files/3DMark.zip";
 
         // The stored records of each route; a record's id is its place in the list, from 1.
         static readonly Dictionary<string, List<NameValueCollection>> Stored = new Dictionary<string, List<NameValueCollection>>();
@@ -33,7 +40,7 @@ namespace Service
         // Argument: the listener's prefix (default: the program's ServiceURL setting).
         static void Main(string[] args)
         {
-            string prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8090/";
+            string prefix = Prefix = args.Length > 0 ? args[0] : "http://127.0.0.1:8090/";
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(prefix);
             listener.Start();
@@ -45,6 +52,15 @@ namespace Service
                 using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                     fields.Add(HttpUtility.ParseQueryString(reader.ReadToEnd()));
                 string path = context.Request.Url.AbsolutePath.Trim('/');
+                if (path == PackagePath && File.Exists(Package()))
+                {
+                    byte[] file = File.ReadAllBytes(Package());
+                    context.Response.ContentType = "application/zip";
+                    context.Response.ContentLength64 = file.Length;
+                    context.Response.OutputStream.Write(file, 0, file.Length);
+                    context.Response.Close();
+                    continue;
+                }
                 Func<string, NameValueCollection, string> route;
                 string reply = Routes.TryGetValue(path, out route) ? route(path, fields) : null;
                 context.Response.StatusCode = reply != null ? 200 : 404;
@@ -64,6 +80,24 @@ namespace Service
                 || !double.TryParse(fields["score"], NumberStyles.Float, CultureInfo.InvariantCulture, out score) || score <= 0)
                 return "0";
             return Store(route, fields).ToString();
+        }
+
+        static string Package()
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, PackagePath);
+        }
+
+        // The 3DMark update check (op=Bench3DMarkDownload): the package's version (its version.txt)
+        // and address as {"version","file_url"}, encrypted the way the program decrypts it.
+        static string Update(string route, NameValueCollection fields)
+        {
+            if (fields["op"] != "Bench3DMarkDownload" || !File.Exists(Package()))
+                return null;
+            string version;
+            using (ZipArchive zip = ZipFile.OpenRead(Package()))
+            using (StreamReader reader = new StreamReader(zip.GetEntry("version.txt").Open()))
+                version = reader.ReadToEnd().Trim();
+            return TestCSKin.HelperEncrypt.AESEncrypt("{\"version\":\"" + version + "\",\"file_url\":\"" + Prefix + PackagePath + "\"}");
         }
 
         // Keeps the record and prints it as one line: "<route> <id> <field>=<value>&...".
