@@ -479,8 +479,8 @@ namespace TestCSKin
             }
             else if (this.isVideoShow == true)
             {            
-                // The video total shows the score stored in FrmSettings, not the result of a run
-                // made from this screen.
+                LoadVideoInfo();
+                // The video total shows the score stored in FrmSettings by the latest run.
                 this.lBenchVideoTotalScore.Text = FrmSettings.nVideoScore.ToString();
                 NavImgSelectVideo.BackgroundImage = my2and7.Properties.Resources.hd_tube;
                 NavImgSelectVideo.EnterColor = Color.FromArgb(0, 177, 231);
@@ -1019,6 +1019,12 @@ namespace TestCSKin
                  timerProgressBarVideo.Stop();
              }
             }
+            else
+            {
+                lBenchVideo_FPS.Text = VideoBench.Instance.FPS.ToString("0.0");
+                lBenchVideoTotalScore.Text = FrmSettings.nVideoScore.ToString();
+                LoadVideoHistoryScore();
+            }
         }
 
         /// <summary>
@@ -1090,7 +1096,11 @@ namespace TestCSKin
 
         private void LoadVideoInfo()
         {           
-
+            LoadVideoHistoryScore();
+            string strVideoModel, strVideoChipset;
+            Bench.BenchVideo.LoadVideoInfo(out strVideoModel, out strVideoChipset);
+            lVideoModel.Text = strVideoModel;
+            lVideoChipset.Text = strVideoChipset;
         }
 
         private void pictureBox11_Click(object sender, EventArgs e)
@@ -2403,6 +2413,21 @@ namespace TestCSKin
             this.objectLVVideoHistory.Location = new System.Drawing.Point(15, 28);
             this.objectLVVideoHistory.Name = "objectLVVideoHistory";
             this.objectLVVideoHistory.Size = new System.Drawing.Size(510, 200);
+            this.olvColumn23.AspectName = "TestTime";
+            this.olvColumn23.Text = "测试时间";
+            this.olvColumn23.Width = 120;
+            this.olvColumn24.AspectName = "Score";
+            this.olvColumn24.Text = "总分";
+            this.olvColumn24.Width = 60;
+            this.olvColumn25.AspectName = "FPS";
+            this.olvColumn25.Text = "帧数";
+            this.olvColumn25.Width = 60;
+            this.olvColumn26.AspectName = "VideoModel";
+            this.olvColumn26.Text = "型号";
+            this.olvColumn26.Width = 135;
+            this.olvColumn27.AspectName = "VideoChipset";
+            this.olvColumn27.Text = "芯片";
+            this.olvColumn27.Width = 135;
             // 
             // gaming section: state, total, start, progress and the four parts; history below
             // 

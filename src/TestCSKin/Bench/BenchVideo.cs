@@ -13,6 +13,7 @@ namespace TestCSKin.Bench
         public static void RunBench3DMark()
         {
             FrmVideo3DMarkDownload frmVideo3DMarkDownload = new FrmVideo3DMarkDownload();
+            frmVideo3DMarkDownload.ReadStdOutput += VideoBench.Instance.ReadStdOutput;
             frmVideo3DMarkDownload.CheckIsPopVideo3DMarkFrm();
 
         }

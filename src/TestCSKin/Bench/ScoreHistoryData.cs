@@ -61,6 +61,10 @@ namespace TestCSKin
     public class VideoScoreHistoryDetailData
     {
         public int Score { get; set; }
+        public string TestTime { get; set; } = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+        public double FPS { get; set; }
+        public string VideoModel { get; set; }
+        public string VideoChipset { get; set; }
     }
 
     /// <summary>
