@@ -36,7 +36,10 @@ namespace TestCSKin.Tests
             for (var sw = Stopwatch.StartNew(); (worker.IsBusy || sw.ElapsedMilliseconds < 500) && sw.Elapsed.TotalSeconds < 120; )
             {
                 Application.DoEvents();
-                var download = Application.OpenForms.OfType<FrmVideo3DMarkDownload>().FirstOrDefault(f => f.Visible);
+                // The worker thread opens the window, so the list may change while it is read.
+                FrmVideo3DMarkDownload download = null;
+                try { download = Application.OpenForms.OfType<FrmVideo3DMarkDownload>().FirstOrDefault(f => f.Visible); }
+                catch (InvalidOperationException) { }
                 if (download != null && !shown)
                 {
                     shown = true;
