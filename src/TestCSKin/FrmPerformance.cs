@@ -73,7 +73,7 @@ namespace TestCSKin
         private string showMyPerStatus;
         /// <summary>
         /// These nine CPU sub-scores are copied from EnumData in LoadCPUInfo, again after each CPU
-        /// run, and saved as a history row after each CPU or disk run.
+        /// run, and saved as a history row after each CPU run.
         /// </summary>
         private int iScore_IntSort = 0, iScore_7zAESSingle = 0, iScore_7zAESMulti = 0,
                    iScore_7zZipSingle = 0, iScore_7zUnZipSingle = 0,
@@ -443,6 +443,7 @@ namespace TestCSKin
             }
             else if (this.isDiskShow == true)
             {
+                LoadDiskInfo();
                 NavImgSelectDisk.BackgroundImage =ResourceImg.BenchDisk.Value;
                 NavImgSelectDisk.EnterColor = Color.FromArgb(0, 177, 231);
                 NavImgSelectDisk.LeaveColor = Color.FromArgb(255, 255, 255);
@@ -557,8 +558,44 @@ namespace TestCSKin
         {
         }
 
+        /// <summary>
+        /// Shows the disk run's values measured so far: speeds in MB/s, access times in ms.
+        /// </summary>
         private void UpdateValues()
         {
+            DiskBench bench = DiskBench.Instance;
+            _t1 = bench.SeqRead;
+            _t2 = bench.SeqWrite;
+            _t3 = bench.Read4K;
+            _t4 = bench.Write4K;
+            _t5 = bench.Read4K64;
+            _t6 = bench.Write4K64;
+            _t7 = bench.AccessRead;
+            _t8 = bench.AccessWrite;
+            seq_read_label.Text = string.Format("{0:0.00}", _t1);
+            seq_write_label.Text = string.Format("{0:0.00}", _t2);
+            read_4k.Text = string.Format("{0:0.00}", _t3);
+            write_4k.Text = string.Format("{0:0.00}", _t4);
+            async_4k_r.Text = string.Format("{0:0.00}", _t5);
+            async_4k_w.Text = string.Format("{0:0.00}", _t6);
+            access_time_r.Text = string.Format("{0:0.000} ms", _t7);
+            access_time_w.Text = string.Format("{0:0.000} ms", _t8);
+            read_score_value.Text = bench.ReadScore.ToString();
+            write_score_value.Text = bench.WriteScore.ToString();
+            score_value.Text = bench.TotalScore.ToString();
+        }
+
+        /// <summary>
+        /// Lists the machine's drives in comboBox1 with the first selected, and the disk history.
+        /// </summary>
+        private void LoadDiskInfo()
+        {
+            LoadDiskHistoryScore();
+            comboBox1.Items.Clear();
+            foreach (TestCSKin.Model.LogicalDisk disk in TestCSKin.Bench.BenchDisk.LoadDiskInfo())
+                comboBox1.Items.Add(disk.DriveLetter);
+            if (comboBox1.Items.Count > 0)
+                comboBox1.SelectedIndex = 0;
         }
 
         private void btStartBenchMarkDisk_Click(object sender, EventArgs e)
@@ -606,25 +643,25 @@ namespace TestCSKin
 
         /// <summary>
         /// Runs on a worker thread. Any exception from DiskBench is swallowed and shown as a
-        /// localized message, and a history row is still added afterwards.
+        /// localized message, and a history row is still added afterwards; the list is refreshed
+        /// on the screen's thread.
         /// </summary>
         private void backgroundWorkerDisk_DoWork(object sender, DoWorkEventArgs e)
         {
             string strType = e.Argument as string;
             try
             {
+                DiskBench.Instance.Worker = backgroundWorkerDisk;
                 DiskBench.Instance.Start(strType);
             }
             catch
             {
                 MessageBox.Show(Features.LanguageContext.Instance.GetText("isfindDisk"));
             }
-            // The disk history row is built from the CPU sub-score fields, not from any disk
-            // result.
-            AllBenchScoreHistoryData.Instance.DiskScoreHistoryDetailData.Add(new ScoreHistoryDetailData(iScore_IntSort, iScore_7zAESSingle, iScore_7zAESMulti,iScore_7zZipSingle, iScore_7zUnZipSingle,
-            iScore_7zZipMulti, iScore_7zUnZipMulti,iScore_7zZipMultiOK, iScore_7zUnZipMultiOK));
-            // This refreshes the disk history list from the worker thread.
-            LoadDiskHistoryScore();
+            DiskBench bench = DiskBench.Instance;
+            AllBenchScoreHistoryData.Instance.DiskScoreHistoryDetailData.Add(new DiskScoreHistoryDetailData(bench.TotalScore, string.Format("{0:0.00}/{1:0.00}", bench.SeqRead, bench.SeqWrite),
+            string.Format("{0:0.00}/{1:0.00}", bench.Read4K, bench.Write4K), string.Format("{0:0.00}/{1:0.00}", bench.Read4K64, bench.Write4K64), strType));
+            Invoke((MethodInvoker)LoadDiskHistoryScore);
         }
 
         /// <summary>
@@ -2158,6 +2195,24 @@ namespace TestCSKin
             this.objectLVDiskHistory.Location = new System.Drawing.Point(15, 28);
             this.objectLVDiskHistory.Name = "objectLVDiskHistory";
             this.objectLVDiskHistory.Size = new System.Drawing.Size(510, 190);
+            this.olvColumn14.AspectName = "TestTime";
+            this.olvColumn14.Text = "测试时间";
+            this.olvColumn14.Width = 120;
+            this.olvColumn15.AspectName = "Score";
+            this.olvColumn15.Text = "总分";
+            this.olvColumn15.Width = 60;
+            this.olvColumn16.AspectName = "SeqReadWriteSpeed";
+            this.olvColumn16.Text = "顺序读/写";
+            this.olvColumn16.Width = 90;
+            this.olvColumn17.AspectName = "RandomRead4kWriteSpeed";
+            this.olvColumn17.Text = "4K读/写";
+            this.olvColumn17.Width = 80;
+            this.olvColumn18.AspectName = "RandomRead4k64WriteSpeed";
+            this.olvColumn18.Text = "4K-64线程读/写";
+            this.olvColumn18.Width = 100;
+            this.olvColumn19.AspectName = "DiskName";
+            this.olvColumn19.Text = "硬盘";
+            this.olvColumn19.Width = 50;
             // 
             // memory section: the modules, start, score, progress, read and write; history below
             // 

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Collections;
+using System.IO;
 using TestCSKin.Model;
 using TestCSKin.Utils;
 using System.Runtime.CompilerServices;
@@ -131,7 +132,7 @@ namespace TestCSKin.Bench
             FileStorage file_t = new FileStorage(path, "", 1024, iEnd);
             long io = file_t.rnd_write_4K(Testsize, _tempWatch,worker);
             file_t.close();
-            double iops = Convert.ToDouble((io * 1024000 / _tempWatch.ElapsedMilliseconds)/1024000);
+            double iops = Convert.ToDouble((io * 1024000 / _tempWatch.Elapsed.TotalMilliseconds)/1024000);
             return iops;
         }
 
@@ -153,7 +154,7 @@ namespace TestCSKin.Bench
             long io = file_t.rnd_write_4K(Testsize/16,_tempWatch);
             file_t.close();
             System.Diagnostics.Debug.WriteLine("io:"+io);
-            double iops = Convert.ToDouble((io * 1024000 *4/ _tempWatch.ElapsedMilliseconds) / 1024000);
+            double iops = Convert.ToDouble((io * 1024000 *4/ _tempWatch.Elapsed.TotalMilliseconds) / 1024000);
             return iops;
         }       
 
@@ -164,7 +165,7 @@ namespace TestCSKin.Bench
             long io= file_t.rnd_read_4K(Testsize/16,_tempWatch);
             file_t.close();
             System.Diagnostics.Debug.WriteLine("io:" + io);
-            double iops = Convert.ToDouble((io * 1024000 * 4 / _tempWatch.ElapsedMilliseconds) / 1024000);
+            double iops = Convert.ToDouble((io * 1024000 * 4 / _tempWatch.Elapsed.TotalMilliseconds) / 1024000);
             return iops;
         }
 
@@ -293,6 +294,10 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ArrayList LoadDiskInfo()
         {
+                if (_ldCollection.Count == 0)
+                    foreach (DriveInfo drive in DriveInfo.GetDrives())
+                        if (drive.IsReady && drive.DriveType == DriveType.Fixed)
+                            _ldCollection.Add(new LogicalDisk(drive));
                 return _ldCollection;
         }
 
@@ -320,6 +325,16 @@ namespace TestCSKin.Bench
 
             strSummaryResult += "&score1=" + iReadScore + "&score2=" + iWriteScore + "&score=" + iTotalScore +"&hdid="+ld.DriveTypeName+ld.VolumeName + "&t1=" + string.Format("{0:0.000}", _t1) + "&t2=" + string.Format("{0:0.000}", _t2) + "&t3=" + string.Format("{0:0.000}", _t3) + "&t4=" + string.Format("{0:0.000}", _t4) + "&t5=" + string.Format("{0:0.00}", _t5) + "&t6=" + string.Format("{0:0.00}", _t6) + "&t7=" + string.Format("{0:0.00}", _t7) + "&t8=" + string.Format("{0:0.00}", _t8) + "&clusteram=" + (double)ld.ClusterSize / 1024 + "&vendor=" + ld.VendorName + "&fsystem=" + ld.FileSystem + "&hdsize=" + ld.HDsize + "&volume=" + ld.VolumeName + "&volsize=" + ld.VolumeSize + "&letter=" + ld.DriveLetter + "&hdfreespace=" + ld.FreeSpace + "&dr_type=" + ld.DriveTypeName;
 
+            MyCommon.GetMachineGuid(ref number);
+            System.Diagnostics.Debug.WriteLine("InfocDiskBench number= " + number);
+            if (number != null)
+                strSummaryResult += "&number=" + number;
+            else
+                Logs.SaveErrorLog("Failed to get information bechmark number");
+            string ip = "";
+            MyCommon.GetFirstNetCardIpv4Addr(ref ip);
+            strSummaryResult += "&ip=" + ip;
+
             if (number == "-1"  &&  iHasSSD==0 && 0!=MyCommon.GetRemainingDays())
             {
                 return null;
@@ -328,16 +343,6 @@ namespace TestCSKin.Bench
             {
                 for (int i = 0; i < 3; )
                 {
-                    MyCommon.GetMachineGuid(ref number);
-                    System.Diagnostics.Debug.WriteLine("InfocDiskBench number= " + number);
-                    if (number != null)
-                        strSummaryResult += "&number=" + number;
-                    else
-                        Logs.SaveErrorLog("Failed to get information bechmark number");
-                    string ip = "";
-                    MyCommon.GetFirstNetCardIpv4Addr(ref ip);
-                    strSummaryResult += "&ip=" + ip;
-
                     if (Convert.ToInt16(MyCommon.http(MyCommon.c_strUploadResultOfDisk, "POST", strSummaryResult, "")) > 0
                     && Convert.ToInt16(MyCommon.http(MyCommon.c_strUploadResultOfDevice, "POST", strSummaryResult, "")) > 0
                     && Convert.ToInt16(MyCommon.http(MyCommon.c_strUploadResultOfInstall, "POST", strSummaryResult, "")) > 0)

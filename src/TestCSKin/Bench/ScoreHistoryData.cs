@@ -53,9 +53,28 @@ namespace TestCSKin
         public double MemoryReadBandwidthTotalValued { get; set; }
     }
 
+    /// <summary>
+    /// 一次硬盘测试的分数和速度
+    /// </summary>
     public class DiskScoreHistoryDetailData
     {
+        public DiskScoreHistoryDetailData(int iScore, string strSeqReadWriteSpeed, string strRandomRead4kWriteSpeed, string strRandomRead4k64WriteSpeed, string strDiskName)
+        {
+            TestTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            Score = iScore;
+            SeqReadWriteSpeed = strSeqReadWriteSpeed;
+            RandomRead4kWriteSpeed = strRandomRead4kWriteSpeed;
+            RandomRead4k64WriteSpeed = strRandomRead4k64WriteSpeed;
+            DiskName = strDiskName;
+        }
+
+        public string TestTime { get; set; }
         public int Score { get; set; }
+        //读/写速度（MB/s）
+        public string SeqReadWriteSpeed { get; set; }
+        public string RandomRead4kWriteSpeed { get; set; }
+        public string RandomRead4k64WriteSpeed { get; set; }
+        public string DiskName { get; set; }
     }
 
     public class VideoScoreHistoryDetailData

@@ -2,6 +2,12 @@ using System;
 using System.Runtime.InteropServices; //使用DllImport特性  
 using System.Runtime.CompilerServices;
 using System.Management;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using TestCSKin.Utils;
 
 namespace TestCSKin.Model
 {
@@ -21,19 +27,58 @@ namespace TestCSKin.Model
         /// </summary>
         public ulong StartingOffset;
         /// <summary>
-        /// Free space here always returns 0, whatever disk or offset is set, so callers get zero
-        /// for every volume.
+        /// The volume's free space in bytes, read when asked.
         /// </summary>
         public ulong FreeSpace
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return 0;
+                return (ulong)new DriveInfo(DriveLetter).AvailableFreeSpace;
             }
         }
         public ulong BlockSize;
         public long BytesPerSector;
+        //盘符（挂载点）、类型、卷名、文件系统、卷大小（字节）
+        public string DriveLetter;
+        public string DriveTypeName;
+        public string VolumeName;
+        public string FileSystem;
+        public long VolumeSize;
+        //簇大小（字节），来自文件系统
+        public ulong ClusterSize;
+        //所在硬盘的厂商和大小（字节）；查不到时为空和 0
+        public string VendorName = "";
+        public long HDsize;
+
+        /// <summary>
+        /// One mounted file system of the framework's drive list; the cluster size and the disk it
+        /// lies on come from the system's tools (stat, lsblk).
+        /// </summary>
+        public LogicalDisk(DriveInfo drive)
+        {
+            DriveLetter = drive.Name;
+            DriveTypeName = drive.DriveType.ToString();
+            VolumeName = drive.VolumeLabel;
+            FileSystem = drive.DriveFormat;
+            VolumeSize = drive.TotalSize;
+            ulong.TryParse(WinCmd.GetOutput2("stat -f -c %S '" + DriveLetter + "'").StandardOutput.ReadToEnd().Trim(), out ClusterSize);
+
+            // lsblk 的每行：NAME="vda" PKNAME="" MOUNTPOINT="/" SIZE="..." VENDOR="..." MODEL="..."
+            var devices = new List<Dictionary<string, string>>();
+            string line;
+            Process lsblk = WinCmd.GetOutput2("lsblk -bnPo NAME,PKNAME,MOUNTPOINT,SIZE,VENDOR,MODEL");
+            while ((line = lsblk.StandardOutput.ReadLine()) != null)
+                devices.Add(Regex.Matches(line, "(\\w+)=\"([^\"]*)\"").Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value));
+            var device = devices.FirstOrDefault(d => d["MOUNTPOINT"] == DriveLetter);
+            if (device == null)
+                return;
+            DeviceID = device["NAME"];
+            while (device["PKNAME"] != "" && devices.Any(d => d["NAME"] == device["PKNAME"]))
+                device = devices.First(d => d["NAME"] == device["PKNAME"]);
+            VendorName = (device["VENDOR"] + " " + device["MODEL"]).Trim();
+            long.TryParse(device["SIZE"], out HDsize);
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CompareTo(object obj) {
@@ -41,10 +86,6 @@ namespace TestCSKin.Model
         }
     }
 
-    /// <summary>
-    /// Each setter stores into its private field, but every getter returns null, or 0 for
-    /// BytesPerSector, so a value written is never read back through the property.
-    /// </summary>
     class HardDrive
     {
         private string model;
@@ -65,7 +106,7 @@ namespace TestCSKin.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return controllername;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -78,7 +119,7 @@ namespace TestCSKin.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return controllerservice;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -91,7 +132,7 @@ namespace TestCSKin.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return size;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -104,7 +145,7 @@ namespace TestCSKin.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return deviceID;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -117,7 +158,7 @@ namespace TestCSKin.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return model;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -130,7 +171,7 @@ namespace TestCSKin.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return type;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -143,7 +184,7 @@ namespace TestCSKin.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return serialNo;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -156,7 +197,7 @@ namespace TestCSKin.Model
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return firmware;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -164,16 +205,12 @@ namespace TestCSKin.Model
                 firmware = value;
             }
         }
-        /// <summary>
-        /// BytesPerSector is a long, and its getter gives 0 no matter what was set, so any size
-        /// worked out from it comes to zero.
-        /// </summary>
         public long BytesPerSector
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return 0;
+                return bytespersector;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set

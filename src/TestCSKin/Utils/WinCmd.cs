@@ -1,0 +1,26 @@
+using System.Diagnostics;
+
+namespace TestCSKin.Utils
+{
+    /// <summary>
+    /// 命令行
+    /// </summary>
+    public class WinCmd
+    {
+        /// <summary>
+        /// Starts the command in the system's shell (/bin/sh -c) and returns the running process;
+        /// its output is read from StandardOutput.
+        /// </summary>
+        public static Process GetOutput2(string strCmd)
+        {
+            Process p = new Process();
+            p.StartInfo.FileName = "/bin/sh";
+            p.StartInfo.Arguments = "-c \"" + strCmd.Replace("\"", "\\\"") + "\"";
+            p.StartInfo.UseShellExecute = false;
+            p.StartInfo.RedirectStandardOutput = true;
+            p.StartInfo.CreateNoWindow = true;
+            p.Start();
+            return p;
+        }
+    }
+}
