@@ -548,6 +548,11 @@ namespace TestCSKin
             else if (this.isTotalPCShow == true)
             {  
                 this.picBoxBench_GameState.Image =ResourceImg.GameTGT.Value;
+                //各部件的最近一次成绩
+                this.lGameCPUStatus.Text = FrmSettings.strCpuScores;
+                this.lGameVideoStatus.Text = FrmSettings.nVideoScore.ToString();
+                this.lGameMemoryStatus.Text = FrmSettings.nMemoryScore.ToString();
+                this.lGameDiskStatus.Text = FrmSettings.nDiskScore.ToString();
                 skinGroupBox1.CaptionImage =ResourceImg.BenchHistoryScore.Value;
                 panelScoreHistoryGame.BringToFront();
                 this.picBoxBench_GameState.BackColor = Color.Transparent;
@@ -1235,6 +1240,7 @@ namespace TestCSKin
             // are stored before any rescaling.
             AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData.Add(new TotalGameScoreHistoryDetailData(Convert.ToInt32(lGameScore.Text.ToString().Trim()),
                 GameBench.Instance.CPUTotalRate, GameBench.Instance.VideoTotalRate, GameBench.Instance.MemoryTotalRate, GameBench.Instance.DiskTotalRate));
+            LoadGameHistoryScore();
             // Rescales the component rates on GameBench. The displayed total and the history row
             // just written are not updated.
             LoadTotalGameScoreHistory();
@@ -1374,6 +1380,17 @@ namespace TestCSKin
                         objectLVVideoHistory.UpdateObjects(AllBenchScoreHistoryData.Instance.VideoScoreHistoryDetailData);
                         objectLVVideoHistory.RebuildColumns();
                 }
+            }
+            catch { }
+        }
+
+        private void LoadGameHistoryScore()
+        {
+            try
+            {
+                objectLVGameHistory.ClearObjects();
+                objectLVGameHistory.UpdateObjects(AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData);
+                objectLVGameHistory.RebuildColumns();
             }
             catch { }
         }

@@ -28,7 +28,7 @@ namespace TestCSKin.Tests
 
         // Opens the video section, starts a run and pumps until it ends; when the download window
         // shows, clicks its download button. Returns whether the window showed.
-        static bool Run(FrmPerformance form)
+        internal static bool Run(FrmPerformance form)
         {
             bool shown = false;
             Get<SkinButton>(form, "btStartBenchMarkVideo").PerformClick();

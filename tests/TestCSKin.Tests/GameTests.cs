@@ -1,0 +1,122 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using CCWin.SkinControl;
+using TestCSKin.Bench;
+using Xunit;
+
+namespace TestCSKin.Tests
+{
+    [Collection("Service")]
+    public class GameTests
+    {
+        public GameTests(ServiceFixture service)
+        {
+        }
+
+        static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Open(FrmPerformance form, string label)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(form, label), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        // Opens a part's section, starts its run and pumps until the worker ends.
+        static void Run(FrmPerformance form, string part)
+        {
+            Open(form, "l" + part + "Bench");
+            Get<SkinButton>(form, "btStartBenchMark" + part).PerformClick();
+            var worker = Get<BackgroundWorker>(form, "backgroundWorker" + part);
+            for (var sw = Stopwatch.StartNew(); (worker.IsBusy || sw.ElapsedMilliseconds < 500) && sw.Elapsed.TotalSeconds < 120; )
+                Application.DoEvents();
+        }
+
+        // Opens the gaming section, clicks its start button and returns the history row it adds.
+        static TotalGameScoreHistoryDetailData StartGame(FrmPerformance form)
+        {
+            var history = AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData;
+            int rows = history.Count;
+            Open(form, "label34");
+            Get<SkinButton>(form, "btStartBenchMarkGame").PerformClick();
+            Assert.Equal(rows + 1, history.Count);
+            return (TotalGameScoreHistoryDetailData)history[rows];
+        }
+
+        static int Part(object score, string best, double rate)
+        {
+            return (int)(Convert.ToDouble(score) / Convert.ToDouble(best) * rate);
+        }
+
+        [Fact]
+        public void AfterThePartRunsTheTotalIsTheirWeightedSum()
+        {
+            long testsize = BenchDisk.Testsize;
+            BenchDisk.Testsize = 16;
+            try
+            {
+                using (var form = new FrmPerformance())
+                {
+                    form.Show();
+                    Run(form, "CPU");
+                    Run(form, "Disk");
+                    Run(form, "Memory");
+                    Open(form, "lVideoBench");
+                    VideoTests.Run(form);
+
+                    int cpu = Part(FrmSettings.strCpuScores, FrmSettings.strHistoryMatrixCpuScores, EnumData.dGameCPURate);
+                    int video = Part(FrmSettings.nVideoScore, FrmSettings.strHistoryVideoScores, EnumData.dGameVideoRate);
+                    int memory = Part(FrmSettings.nMemoryScore, FrmSettings.strHistoryMemoryScores, EnumData.dGameMemoryRate);
+                    int disk = Part(FrmSettings.nDiskScore, FrmSettings.strHistoryDiskScores, EnumData.dGameDiskRate);
+                    var row = StartGame(form);
+                    Assert.True(cpu > 0 && video > 0 && memory > 0 && disk > 0);
+                    Assert.Equal((cpu + video + memory + disk).ToString(), Get<Label>(form, "lGameScore").Text);
+                    Assert.Equal(new[] { cpu + video + memory + disk, cpu, video, memory, disk },
+                                 new[] { row.Score, row.CPUScore, row.VideoScore, row.MemoryScore, row.DiskScore });
+                    Assert.Equal(AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData.Count, Get<ObjectListView>(form, "objectLVGameHistory").Items.Count);
+                    Assert.Equal(FrmSettings.strCpuScores, Get<Label>(form, "lGameCPUStatus").Text);
+                    Assert.Equal(FrmSettings.nDiskScore.ToString(), Get<Label>(form, "lGameDiskStatus").Text);
+                }
+            }
+            finally
+            {
+                BenchDisk.Testsize = testsize;
+            }
+        }
+
+        [Fact]
+        public void BeforeAnyRunEachPartCountsAsHavingNoHistory()
+        {
+            var history = AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData;
+            int rows = history.Count;
+            string[] best = { FrmSettings.strHistoryMatrixCpuScores, FrmSettings.strHistoryVideoScores, FrmSettings.strHistoryMemoryScores, FrmSettings.strHistoryDiskScores };
+            FrmSettings.strHistoryMatrixCpuScores = FrmSettings.strHistoryVideoScores = FrmSettings.strHistoryMemoryScores = FrmSettings.strHistoryDiskScores = "";
+            try
+            {
+                using (var form = new FrmPerformance())
+                {
+                    form.Show();
+                    var row = StartGame(form);
+                    Assert.Equal(new[] { -4, -1, -1, -1, -1 }, new[] { row.Score, row.CPUScore, row.VideoScore, row.MemoryScore, row.DiskScore });
+                    Assert.Equal("-4", Get<Label>(form, "lGameScore").Text);
+                }
+            }
+            finally
+            {
+                // The history list takes a row's total as its image index, which can't be negative: drop the row.
+                if (history.Count > rows)
+                    history.RemoveAt(rows);
+                FrmSettings.strHistoryMatrixCpuScores = best[0];
+                FrmSettings.strHistoryVideoScores = best[1];
+                FrmSettings.strHistoryMemoryScores = best[2];
+                FrmSettings.strHistoryDiskScores = best[3];
+            }
+        }
+    }
+}
