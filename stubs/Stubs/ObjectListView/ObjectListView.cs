@@ -80,7 +80,7 @@ namespace BrightIdeasSoftware
                     if (i == 0 && column != null && column.ImageGetter != null)
                     {
                         object image = column.ImageGetter(model);
-                        if (image is int index)
+                        if (image is int index && index >= 0)
                             item.ImageIndex = index;
                         else if (image is string key)
                             item.ImageKey = key;
