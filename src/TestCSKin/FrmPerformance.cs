@@ -1105,7 +1105,7 @@ namespace TestCSKin
                         else if (progressBarVideo.Plustime == 2)
                             progressBarVideo.Plustime = 1;
                         else if (progressBarVideo.Plustime == 1)
-                            timerProgressBarVideo.Stop();
+                            progressBarVideo.Plustime = 1;
                     }
                     else
                     {

@@ -109,7 +109,7 @@ namespace TestCSKin.Tests
             }
             finally
             {
-                // The history list takes a row's total as its image index, which can't be negative: drop the row.
+                // Leaves the shared history as it was.
                 if (history.Count > rows)
                     history.RemoveAt(rows);
                 FrmSettings.strHistoryMatrixCpuScores = best[0];

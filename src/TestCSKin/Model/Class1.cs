@@ -2,11 +2,7 @@ using System;
 using System.Runtime.InteropServices; //使用DllImport特性  
 using System.Runtime.CompilerServices;
 using System.Management;
-using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Text.RegularExpressions;
 using TestCSKin.Utils;
 
 namespace TestCSKin.Model
@@ -52,8 +48,8 @@ namespace TestCSKin.Model
         public long HDsize;
 
         /// <summary>
-        /// One mounted file system of the framework's drive list; the cluster size and the disk it
-        /// lies on come from the system's tools (stat, lsblk).
+        /// One mounted file system of the framework's drive list; the cluster size comes from its
+        /// file system (stat), the disk it lies on from the SystemInfoDLL replacement.
         /// </summary>
         public LogicalDisk(DriveInfo drive)
         {
@@ -64,20 +60,9 @@ namespace TestCSKin.Model
             VolumeSize = drive.TotalSize;
             ulong.TryParse(WinCmd.GetOutput2("stat -f -c %S '" + DriveLetter + "'").StandardOutput.ReadToEnd().Trim(), out ClusterSize);
 
-            // lsblk 的每行：NAME="vda" PKNAME="" MOUNTPOINT="/" SIZE="..." VENDOR="..." MODEL="..."
-            var devices = new List<Dictionary<string, string>>();
-            string line;
-            Process lsblk = WinCmd.GetOutput2("lsblk -bnPo NAME,PKNAME,MOUNTPOINT,SIZE,VENDOR,MODEL");
-            while ((line = lsblk.StandardOutput.ReadLine()) != null)
-                devices.Add(Regex.Matches(line, "(\\w+)=\"([^\"]*)\"").Cast<Match>().ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value));
-            var device = devices.FirstOrDefault(d => d["MOUNTPOINT"] == DriveLetter);
-            if (device == null)
-                return;
-            DeviceID = device["NAME"];
-            while (device["PKNAME"] != "" && devices.Any(d => d["NAME"] == device["PKNAME"]))
-                device = devices.First(d => d["NAME"] == device["PKNAME"]);
-            VendorName = (device["VENDOR"] + " " + device["MODEL"]).Trim();
-            long.TryParse(device["SIZE"], out HDsize);
+            Tuple<string, long> disk = new SystemInfoDLL.MyDevMgmtDLL.LogicalDrive().GetVolumeDisk(DriveLetter);
+            VendorName = disk.Item1;
+            HDsize = disk.Item2;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

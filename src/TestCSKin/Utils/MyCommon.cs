@@ -127,26 +127,19 @@ namespace TestCSKin.Utils
 
         public static string GetMachineGUID()
         {
-            string guid = ReadSysFile("/etc/machine-id");
-            return guid != "" ? guid : ReadSysFile("/var/lib/dbus/machine-id");
+            string guid = new SystemInfoDLL.GetSystemInfo().GetDeviceID();
+            return guid != "未知" ? guid : "";
         }
 
         //第一块硬盘的序列号
         public static string GetSerialNumber_Desk()
         {
-            foreach (string disk in Directory.GetDirectories("/sys/block"))
-            {
-                if (!Directory.Exists(disk + "/device"))
-                    continue;
-                string serial = ReadSysFile(disk + "/device/serial");
-                return serial != "" ? serial : ReadSysFile(disk + "/serial");
-            }
-            return "";
+            return new SystemInfoDLL.MyDevMgmtDLL.HardDrive().GetFirstDiskSerial();
         }
 
         public static string GetBoardSerialNumber()
         {
-            return ReadSysFile("/sys/class/dmi/id/board_serial");
+            return new SystemInfoDLL.MyDevMgmtDLL.BaseBoard().SerialNumber;
         }
 
         public static void GetFirstNetCardIpv4Addr(ref string ip)
@@ -169,24 +162,7 @@ namespace TestCSKin.Utils
         //是否有固态硬盘（不旋转的实体磁盘）
         public static bool GetSSDInfo()
         {
-            foreach (string disk in Directory.GetDirectories("/sys/block"))
-            {
-                if (Directory.Exists(disk + "/device") && ReadSysFile(disk + "/queue/rotational") == "0")
-                    return true;
-            }
-            return false;
-        }
-
-        private static string ReadSysFile(string path)
-        {
-            try
-            {
-                return File.ReadAllText(path).Trim();
-            }
-            catch (Exception)
-            {
-                return "";
-            }
+            return new SystemInfoDLL.MyDevMgmtDLL.HardDrive().HasSSD();
         }
     }
 }

@@ -33,6 +33,19 @@ namespace SystemInfoDLL.MyDevMgmtDLL
         {
             return Machine.Disks().Select(d => d.Item2 + " (" + Machine.Gb(d.Item3) + ")").ToList();
         }
+
+        /// <summary>The first physical disk's serial number; "" when it gives none.</summary>
+        public string GetFirstDiskSerial()
+        {
+            var disk = Machine.Disks().FirstOrDefault();
+            return disk == null ? "" : Machine.Read("/sys/block/" + disk.Item1 + "/device/serial") ?? Machine.Read("/sys/block/" + disk.Item1 + "/serial") ?? "";
+        }
+
+        /// <summary>Whether a physical disk does not rotate (/sys/block/*/queue/rotational).</summary>
+        public bool HasSSD()
+        {
+            return Machine.Disks().Any(d => Machine.Read("/sys/block/" + d.Item1 + "/queue/rotational") == "0");
+        }
     }
 
     public class LogicalDrive
@@ -42,6 +55,18 @@ namespace SystemInfoDLL.MyDevMgmtDLL
         {
             var volumes = Machine.Volumes();
             return volumes.Count == 0 ? Machine.Unknown : string.Join("  ", volumes.Select(v => v.Item1 + " " + Machine.Gb(v.Item2)));
+        }
+
+        /// <summary>The model and size in bytes of the physical disk that holds a mount point; "" and 0 where it lies on none.</summary>
+        public Tuple<string, long> GetVolumeDisk(string mount)
+        {
+            string dir = mount.Length > 1 ? mount.TrimEnd('/') : mount;
+            string device = Machine.Lines("/proc/mounts").Select(l => l.Split(' '))
+                .Where(f => f.Length > 2 && f[0].StartsWith("/dev/") && f[1].Replace("\\040", " ") == dir)
+                .Select(f => Path.GetFileName(f[0])).FirstOrDefault();
+            var disk = device == null ? null
+                : Machine.Disks().FirstOrDefault(d => d.Item1 == device || Directory.Exists("/sys/block/" + d.Item1 + "/" + device));
+            return disk == null ? Tuple.Create("", 0L) : Tuple.Create(disk.Item2, disk.Item3);
         }
 
         /// <summary>Each battery's maker, model, charge and state (/sys/class/power_supply).</summary>
@@ -230,6 +255,12 @@ namespace SystemInfoDLL.MyDevMgmtDLL
         public string Manufacturer
         {
             get { return Machine.OrUnknown(string.Join(" ", new[] { Machine.Dmi("board_vendor"), Machine.Dmi("board_name") }.Where(s => s != null))); }
+        }
+
+        /// <summary>The mainboard's serial number (DMI board_serial); "" when it gives none.</summary>
+        public string SerialNumber
+        {
+            get { return Machine.Dmi("board_serial") ?? ""; }
         }
     }
 
