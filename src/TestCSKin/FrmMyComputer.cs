@@ -440,8 +440,8 @@ namespace TestCSKin
         /// <summary>
         /// Refresh pass for the readings. The whole body runs only while bIsLoadOKAll is false.
         /// Convert.ToInt16 throws FormatException on non-numeric text and OverflowException outside
-        /// -32768..32767, and a null string becomes 0. For example, "45" shows as "45 ℃". Only the
-        /// video reading treats "0" as unknown; the other sensors show "0 ℃".
+        /// -32768..32767, and a null string becomes 0. For example, "45" shows as "45 ℃". A reading
+        /// that the first pass found unknown ("0") keeps 未知, as its flag is then set.
         /// </summary>
         private void LoadTemperature()
         {
@@ -548,6 +548,7 @@ namespace TestCSKin
                     if (string.Equals(strTemperatureCPU, "0"))
                     {
                         txtTemperCPU.Text = "未知 ";
+                        bIsLoadOKCPU = true;
                     }
                 }
             }
@@ -577,6 +578,7 @@ namespace TestCSKin
                     if (string.Equals(strTemperMainboard, "0"))
                     {
                         txtTemperMainboard.Text = "未知 ";
+                        bIsLoadOKMainBorad = true;
                     }
                 }
             }
@@ -593,6 +595,7 @@ namespace TestCSKin
                     if (string.Equals(strTemperDriver, "0"))
                     {
                         txtTemperDriver.Text = "未知 ";
+                        bIsLoadOKDriver = true;
                     }
                 }
             }
@@ -609,6 +612,7 @@ namespace TestCSKin
                     if (string.Equals(strTemperVideo, "0"))
                     {
                         txtTemperVideo.Text = "未知 ";
+                        bIsLoadOKVideo = true;
 
                     }
                 }

@@ -66,6 +66,15 @@ namespace TestCSKin.Tests
             Assert.Equal(v == "0" ? "未知 " : v + " ℃", video.Text);
             Assert.Equal(readCpuTemperature.GetCPUSpeedData() + " rpm", Get<TextBox>(form, "txtCPUFanSpeed").Text);
             Assert.False(Get<Panel>(form, "panelLoading3").Visible);
+
+            // Later ticks refresh the readings; one without a sensor stays unknown.
+            var cpu = Get<TextBox>(form, "txtTemperCPU");
+            var sw = Stopwatch.StartNew();
+            Pump(() => sw.ElapsedMilliseconds > 2500, 3000);
+            if (readCpuTemperature.GetCPUTemperatureData() == "0")
+                Assert.Equal("未知 ", cpu.Text);
+            else
+                Assert.EndsWith(" ℃", cpu.Text);
         }
 
         /// <summary>Opens the list's menu as a right click does (WM_CONTEXTMENU).</summary>
