@@ -2,7 +2,7 @@ namespace TestCSKin
 {
     /// <summary>
     /// One display row: Name is the row label and Description the summary text. Every list builder
-    /// below returns these rows and never returns null.
+    /// (HardwareDetail.cs) returns these rows and never returns null.
     /// </summary>
     partial class HardwareDetail
     {

@@ -85,12 +85,14 @@ namespace Service
         }
 
         // The rank of the machine `number` among every machine that has uploaded: a machine's score
-        // is the sum of its latest upload on each upload route, Rank its place, BeYond the share (%)
-        // of machines below it. A machine without uploads gets code 1 and no data.
+        // is the sum of its latest upload on each result route (the disk result also goes to device
+        // and install, which are not counted again), Rank its place, BeYond the share (%) of
+        // machines below it. A machine without uploads gets code 1 and no data.
         static string Rank(string route, NameValueCollection fields)
         {
             Dictionary<string, double> totals = new Dictionary<string, double>();
-            foreach (KeyValuePair<string, List<NameValueCollection>> stored in Stored.Where(s => s.Key.StartsWith("upload/")))
+            foreach (KeyValuePair<string, List<NameValueCollection>> stored in Stored.Where(s => s.Key.StartsWith("upload/")
+                && s.Key != "upload/device" && s.Key != "upload/install"))
             {
                 Dictionary<string, double> latest = new Dictionary<string, double>();
                 foreach (NameValueCollection record in stored.Value)

@@ -88,37 +88,28 @@ namespace SystemInfoDLL
         }
 
         /// <summary>
-        /// The memory modules of the SMBIOS table (type 17, /sys/firmware/dmi/tables/DMI, readable
-        /// by root only): maker, part number, size and speed; empty when the table can't be read.
+        /// The filled memory slots of the DMI tables (type 17 entries of /sys/firmware/dmi/entries):
+        /// Manufacturer, PartNumber, Size, Speed and ConfiguredClockSpeed (MT/s, "" when not given),
+        /// DeviceLocator and BankLabel ("" when not given); empty when the tables can't be read.
         /// </summary>
-        internal static List<string> MemoryModules()
+        internal static List<Dictionary<string, string>> MemoryModules()
         {
-            var modules = new List<string>();
-            byte[] t;
-            try { t = File.ReadAllBytes("/sys/firmware/dmi/tables/DMI"); } catch { return modules; }
-            for (int i = 0; i + 4 <= t.Length && t[i] != 127;)
+            var modules = new List<Dictionary<string, string>>();
+            foreach (string dir in Dirs("/sys/firmware/dmi/entries", "17-*"))
             {
-                int len = t[i + 1], j = i + len;
-                var strings = new List<string>();
-                while (j < t.Length && t[j] != 0)
-                {
-                    int k = Array.IndexOf(t, (byte)0, j);
-                    if (k < 0) k = t.Length;
-                    strings.Add(System.Text.Encoding.ASCII.GetString(t, j, k - j).Trim());
-                    j = k + 1;
-                }
-                j += strings.Count == 0 ? 2 : 1;
-                Func<int, string> str = at => at < len && t[i + at] > 0 && t[i + at] <= strings.Count ? strings[t[i + at] - 1] : null;
-                int size = t[i] == 17 && len > 0x0D ? BitConverter.ToUInt16(t, i + 0x0C) : 0;
-                if (size != 0 && size != 0xFFFF)
-                {
-                    double mb = size == 0x7FFF && len >= 0x20 ? BitConverter.ToUInt32(t, i + 0x1C)
-                        : (size & 0x8000) != 0 ? (size & 0x7FFF) / 1024.0 : size;
-                    int speed = len > 0x16 ? BitConverter.ToUInt16(t, i + 0x15) : 0;
-                    modules.Add(string.Join(" ", new[] { str(0x17), str(0x1A), Gb(mb * 1024 * 1024), speed > 0 ? speed + " MHz" : null }
-                        .Where(s => !string.IsNullOrEmpty(s))));
-                }
-                i = j;
+                byte[] raw;
+                try { raw = File.ReadAllBytes(dir + "/raw"); } catch { continue; }
+                int len = raw.Length > 1 ? raw[1] : 0;
+                int size = len > 0x0D && raw.Length > 0x0D ? BitConverter.ToUInt16(raw, 0x0C) : 0;
+                if (size == 0 || size == 0xFFFF) continue;
+                double mb = size == 0x7FFF && len >= 0x20 ? BitConverter.ToUInt32(raw, 0x1C)
+                    : (size & 0x8000) != 0 ? (size & 0x7FFF) / 1024.0 : size;
+                string[] texts = System.Text.Encoding.ASCII.GetString(raw, len, raw.Length - len).Split('\0');
+                Func<int, string> text = at => at < len && raw[at] > 0 && raw[at] <= texts.Length ? texts[raw[at] - 1].Trim() : "";
+                Func<int, string> speed = at => len < at + 2 || BitConverter.ToUInt16(raw, at) == 0 ? "" : BitConverter.ToUInt16(raw, at).ToString();
+                modules.Add(new Dictionary<string, string> {
+                    { "Manufacturer", text(0x17) }, { "PartNumber", text(0x1A) }, { "Size", Gb(mb * 1024 * 1024) },
+                    { "Speed", speed(0x15) }, { "ConfiguredClockSpeed", speed(0x20) }, { "DeviceLocator", text(0x10) }, { "BankLabel", text(0x11) } });
             }
             return modules;
         }

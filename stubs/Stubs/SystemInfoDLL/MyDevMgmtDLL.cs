@@ -98,29 +98,20 @@ namespace SystemInfoDLL.MyDevMgmtDLL
         public string[] GetAverageMemory()
         {
             var modules = Machine.MemoryModules();
-            if (modules.Count > 0) return modules.ToArray();
+            if (modules.Count > 0)
+                return modules.Select(m => string.Join(" ", new[] { m["Manufacturer"], m["PartNumber"], m["Size"],
+                    m["Speed"] == "" ? "" : m["Speed"] + " MHz" }.Where(t => t != ""))).ToArray();
             long total = Machine.MemInfoKb("MemTotal"), available = Machine.MemInfoKb("MemAvailable");
             return total == 0 ? new string[0] : new[] { "物理内存 " + Machine.Gb(total * 1024.0), "可用 " + Machine.Gb(available * 1024.0) };
         }
 
-        /// <summary>The filled memory slots of the DMI tables (type 17 entries of /sys/firmware/dmi/entries):
-        /// Manufacturer, Speed and ConfiguredClockSpeed (MT/s, "" when not given), DeviceLocator and BankLabel;
-        /// an empty list when the tables can't be read.</summary>
+        /// <summary>The filled memory slots of the DMI tables (maker, speeds, slot and bank names), the
+        /// maker 未知 where it is not given; an empty list when the tables can't be read.</summary>
         public List<Dictionary<string, string>> GetMemoryModules()
         {
-            var modules = new List<Dictionary<string, string>>();
-            foreach (string dir in Machine.Dirs("/sys/firmware/dmi/entries", "17-*"))
-            {
-                byte[] raw;
-                try { raw = File.ReadAllBytes(dir + "/raw"); } catch { continue; }
-                if (raw.Length <= 0x17 || raw[1] <= 0x17 || BitConverter.ToUInt16(raw, 0x0C) == 0) continue;
-                string[] texts = System.Text.Encoding.ASCII.GetString(raw, raw[1], raw.Length - raw[1]).Split('\0');
-                Func<int, string> text = at => raw[at] > 0 && raw[at] <= texts.Length ? texts[raw[at] - 1].Trim() : null;
-                Func<int, string> speed = at => raw[1] < at + 2 || BitConverter.ToUInt16(raw, at) == 0 ? "" : BitConverter.ToUInt16(raw, at).ToString();
-                modules.Add(new Dictionary<string, string> {
-                    { "Manufacturer", Machine.OrUnknown(text(0x17)) }, { "Speed", speed(0x15) }, { "ConfiguredClockSpeed", speed(0x20) },
-                    { "DeviceLocator", text(0x10) ?? "" }, { "BankLabel", text(0x11) ?? "" } });
-            }
+            var modules = Machine.MemoryModules();
+            foreach (var module in modules)
+                module["Manufacturer"] = Machine.OrUnknown(module["Manufacturer"]);
             return modules;
         }
     }
