@@ -374,7 +374,7 @@ namespace TestCSKin
             this.lCPU.AutoEllipsis = true;
             this.lCPU.Location = new System.Drawing.Point(65, 5);
             this.lCPU.Name = "lCPU";
-            this.lCPU.Size = new System.Drawing.Size(300, 12);
+            this.lCPU.Size = new System.Drawing.Size(300, 18);
             this.lCPU.TabIndex = 1;
             // 
             // label5
@@ -391,7 +391,7 @@ namespace TestCSKin
             this.lMemory.AutoEllipsis = true;
             this.lMemory.Location = new System.Drawing.Point(65, 35);
             this.lMemory.Name = "lMemory";
-            this.lMemory.Size = new System.Drawing.Size(300, 12);
+            this.lMemory.Size = new System.Drawing.Size(300, 18);
             this.lMemory.TabIndex = 3;
             // 
             // label7
@@ -408,7 +408,7 @@ namespace TestCSKin
             this.lHDD.AutoEllipsis = true;
             this.lHDD.Location = new System.Drawing.Point(65, 65);
             this.lHDD.Name = "lHDD";
-            this.lHDD.Size = new System.Drawing.Size(300, 12);
+            this.lHDD.Size = new System.Drawing.Size(300, 18);
             this.lHDD.TabIndex = 5;
             // 
             // label8
@@ -425,7 +425,7 @@ namespace TestCSKin
             this.lMainbord.AutoEllipsis = true;
             this.lMainbord.Location = new System.Drawing.Point(65, 95);
             this.lMainbord.Name = "lMainbord";
-            this.lMainbord.Size = new System.Drawing.Size(300, 12);
+            this.lMainbord.Size = new System.Drawing.Size(300, 18);
             this.lMainbord.TabIndex = 7;
             // 
             // label10
@@ -442,7 +442,7 @@ namespace TestCSKin
             this.lVideo.AutoEllipsis = true;
             this.lVideo.Location = new System.Drawing.Point(65, 125);
             this.lVideo.Name = "lVideo";
-            this.lVideo.Size = new System.Drawing.Size(300, 12);
+            this.lVideo.Size = new System.Drawing.Size(300, 18);
             this.lVideo.TabIndex = 9;
             // 
             // label4
@@ -459,7 +459,7 @@ namespace TestCSKin
             this.lMonitor.AutoEllipsis = true;
             this.lMonitor.Location = new System.Drawing.Point(65, 155);
             this.lMonitor.Name = "lMonitor";
-            this.lMonitor.Size = new System.Drawing.Size(300, 12);
+            this.lMonitor.Size = new System.Drawing.Size(300, 18);
             this.lMonitor.TabIndex = 11;
             // 
             // skinLine1
