@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TestCSKin
 {
     /// <summary>
-    /// 硬盘狗体检：the benchmark screen in its own window, opened on its gaming section, where the
+    /// 体检：the benchmark screen in its own window, opened on its gaming section, where the
     /// check-up is run.
     /// </summary>
     public class FrmRunScore : Form
@@ -58,7 +58,7 @@ namespace TestCSKin
             this.Controls.Add(this.frmPerformance);
             this.Name = "FrmRunScore";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "硬盘狗体检";
+            this.Text = "体检";
             this.Load += new System.EventHandler(this.FrmRunScore_Load);
             this.ResumeLayout(false);
 

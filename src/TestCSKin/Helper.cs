@@ -29,19 +29,11 @@ namespace TestCSKin
         /// </summary>
         public static void RUNCMD(string strCmd)
         {
-            bool isUnix = Environment.OSVersion.Platform == PlatformID.Unix;
-            ProcessStartInfo psi = new ProcessStartInfo(isUnix ? "/bin/sh" : "cmd.exe",
-                (isUnix ? "-c \"" : "/c \"") + strCmd.Replace("\"", "\\\"") + "\"");
-            psi.UseShellExecute = false;
-            psi.CreateNoWindow = true;
-            psi.RedirectStandardOutput = true;
-            psi.RedirectStandardError = true;
             try
             {
-                using (Process p = Process.Start(psi))
+                using (Process p = Utils.WinCmd.GetOutput2(strCmd))
                 {
                     p.StandardOutput.ReadToEnd();
-                    p.StandardError.ReadToEnd();
                     p.WaitForExit();
                 }
             }

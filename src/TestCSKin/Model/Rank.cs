@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using TestCSKin.Utils;
 
 namespace TestCSKin.Model
@@ -9,8 +8,7 @@ namespace TestCSKin.Model
         //我的
         public static string GetMyRank(string strUUID)
         {
-            Encoding encoding;
-            return MyCommon.http(MyCommon.c_strServiceURL + "rank?number=" + Uri.EscapeDataString(strUUID), "POST", "", out encoding) ?? "0";
+            return MyCommon.http(MyCommon.c_strRankURL + "?number=" + Uri.EscapeDataString(strUUID), "POST", "", "") ?? "0";
         }
         //通用基准分
         public static string GetMyBenchMarkScoreRank(string strUUID, string strScore)

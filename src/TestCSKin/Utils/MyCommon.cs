@@ -24,6 +24,7 @@ namespace TestCSKin.Utils
         public static string c_strUploadResultOfCPU => c_strServiceURL + "upload/cpu";
         public static string c_strCheckUpdateURL => c_strServiceURL + "update";
         public static string c_strGetTestHistoryURL => c_strServiceURL + "history";
+        public static string c_strRankURL => c_strServiceURL + "rank";
 
         //历史记录查询的测试类型
         public static string C_strBenchmarkWorkingType = "";

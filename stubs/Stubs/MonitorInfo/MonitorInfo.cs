@@ -14,9 +14,9 @@ namespace TestCSKin
         public static string GetMonitorModelName(int bus, int dev, int func)
         {
             string address = string.Format("*:{0:x2}:{1:x2}.{2:x}", bus, dev, func);
-            foreach (string adapter in Entries("/sys/bus/pci/devices", address))
-                foreach (string card in Entries(adapter + "/drm", "card*"))
-                    foreach (string connector in Entries(card, Path.GetFileName(card) + "-*"))
+            foreach (string adapter in SystemInfoDLL.Machine.Dirs("/sys/bus/pci/devices", address))
+                foreach (string card in SystemInfoDLL.Machine.Dirs(adapter + "/drm", "card*"))
+                    foreach (string connector in SystemInfoDLL.Machine.Dirs(card, Path.GetFileName(card) + "-*"))
                     {
                         string name = EdidName(connector);
                         if (name != null)
@@ -25,16 +25,11 @@ namespace TestCSKin
             return "未知";
         }
 
-        private static string[] Entries(string path, string pattern)
-        {
-            try { return Directory.GetDirectories(path, pattern); } catch (Exception) { return new string[0]; }
-        }
-
         private static string EdidName(string connector)
         {
             try
             {
-                if (File.ReadAllText(connector + "/status").Trim() != "connected")
+                if (SystemInfoDLL.Machine.Read(connector + "/status") != "connected")
                     return null;
                 byte[] edid = File.ReadAllBytes(connector + "/edid");
                 for (int i = 54; i + 18 <= 126 && edid.Length >= 128; i += 18)

@@ -1,6 +1,4 @@
 // Stand-in for the sensor library's readCpuTemperature: whole-number readings from /sys/class/hwmon and /sys/class/thermal, "0" where there is no such sensor.
-using System;
-using System.IO;
 using System.Linq;
 
 public static class readCpuTemperature
@@ -13,8 +11,8 @@ public static class readCpuTemperature
     /// <summary>The first fan's speed in rpm.</summary>
     public static string GetCPUSpeedData()
     {
-        foreach (string dir in Dirs("/sys/class/hwmon"))
-            foreach (string input in Dirs(dir, "fan*_input"))
+        foreach (string dir in SystemInfoDLL.Machine.Dirs("/sys/class/hwmon"))
+            foreach (string input in SystemInfoDLL.Machine.Dirs(dir, "fan*_input"))
                 if (Value(input) > 0)
                     return Value(input).ToString();
         return "0";
@@ -38,29 +36,18 @@ public static class readCpuTemperature
     /// <summary>temp1 of the first hwmon chip with one of the names, else the first thermal zone of one of the types, in ℃.</summary>
     private static string Temperature(string[] chips, string[] zones)
     {
-        foreach (string dir in Dirs("/sys/class/hwmon"))
-            if (chips.Contains(Read(dir + "/name")) && Value(dir + "/temp1_input") > 0)
+        foreach (string dir in SystemInfoDLL.Machine.Dirs("/sys/class/hwmon"))
+            if (chips.Contains(SystemInfoDLL.Machine.Read(dir + "/name")) && Value(dir + "/temp1_input") > 0)
                 return (Value(dir + "/temp1_input") / 1000).ToString();
-        foreach (string dir in Dirs("/sys/class/thermal", "thermal_zone*"))
-            if (zones.Contains(Read(dir + "/type")) && Value(dir + "/temp") > 0)
+        foreach (string dir in SystemInfoDLL.Machine.Dirs("/sys/class/thermal", "thermal_zone*"))
+            if (zones.Contains(SystemInfoDLL.Machine.Read(dir + "/type")) && Value(dir + "/temp") > 0)
                 return (Value(dir + "/temp") / 1000).ToString();
         return "0";
     }
 
-    private static string[] Dirs(string path, string pattern = "*")
-    {
-        try { return Directory.GetFileSystemEntries(path, pattern).OrderBy(p => p, StringComparer.Ordinal).ToArray(); }
-        catch { return new string[0]; }
-    }
-
-    private static string Read(string path)
-    {
-        try { return File.ReadAllText(path).Trim(); } catch { return null; }
-    }
-
     private static long Value(string path)
     {
-        long.TryParse(Read(path), out long v);
+        long.TryParse(SystemInfoDLL.Machine.Read(path), out long v);
         return v;
     }
 }
