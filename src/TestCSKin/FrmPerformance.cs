@@ -630,7 +630,7 @@ namespace TestCSKin
         private void backgroundWorkerDisk_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Clean-up happens only when the run was cancelled. A normal finish leaves the button
-            // and the temp file as they are.
+            // as it is; the run itself deletes its temp files.
             if (e.Cancelled)
             {
                 btStartBenchMarkDisk.Enabled = true;
@@ -2041,7 +2041,6 @@ namespace TestCSKin
             this.btCPUHistoryClose.Location = new System.Drawing.Point(505, 4);
             this.btCPUHistoryClose.Name = "btCPUHistoryClose";
             this.btCPUHistoryClose.Size = new System.Drawing.Size(20, 20);
-            this.panelScoreHistoryCPU.Controls.Add(this.objectLVCPUHistory);
             this.objectLVCPUHistory.FullRowSelect = true;
             this.objectLVCPUHistory.Location = new System.Drawing.Point(15, 28);
             this.objectLVCPUHistory.Name = "objectLVCPUHistory";
@@ -2230,7 +2229,6 @@ namespace TestCSKin
             this.btDiskHistoryClose.Location = new System.Drawing.Point(505, 4);
             this.btDiskHistoryClose.Name = "btDiskHistoryClose";
             this.btDiskHistoryClose.Size = new System.Drawing.Size(20, 20);
-            this.panelScoreHistoryDisk.Controls.Add(this.objectLVDiskHistory);
             this.objectLVDiskHistory.FullRowSelect = true;
             this.objectLVDiskHistory.Location = new System.Drawing.Point(15, 28);
             this.objectLVDiskHistory.Name = "objectLVDiskHistory";
@@ -2382,7 +2380,6 @@ namespace TestCSKin
             this.btMemoryHistoryClose.Location = new System.Drawing.Point(505, 4);
             this.btMemoryHistoryClose.Name = "btMemoryHistoryClose";
             this.btMemoryHistoryClose.Size = new System.Drawing.Size(20, 20);
-            this.panelScoreHistoryMemory.Controls.Add(this.objectLVMemoryHistory);
             this.objectLVMemoryHistory.FullRowSelect = true;
             this.objectLVMemoryHistory.Location = new System.Drawing.Point(15, 28);
             this.objectLVMemoryHistory.Name = "objectLVMemoryHistory";
@@ -2514,7 +2511,6 @@ namespace TestCSKin
             this.label46.Name = "label46";
             this.label46.Size = new System.Drawing.Size(200, 20);
             this.label46.Text = "显卡历史成绩";
-            this.panelScoreHistoryVideo.Controls.Add(this.objectLVVideoHistory);
             this.objectLVVideoHistory.FullRowSelect = true;
             this.objectLVVideoHistory.Location = new System.Drawing.Point(15, 28);
             this.objectLVVideoHistory.Name = "objectLVVideoHistory";
@@ -2660,7 +2656,6 @@ namespace TestCSKin
             this.btGameHistoryClose.Location = new System.Drawing.Point(505, 4);
             this.btGameHistoryClose.Name = "btGameHistoryClose";
             this.btGameHistoryClose.Size = new System.Drawing.Size(20, 20);
-            this.panelScoreHistoryGame.Controls.Add(this.objectLVGameHistory);
             this.objectLVGameHistory.FullRowSelect = true;
             this.objectLVGameHistory.Location = new System.Drawing.Point(15, 28);
             this.objectLVGameHistory.Name = "objectLVGameHistory";

@@ -10,7 +10,6 @@ namespace TestCSKin.Bench
     /// </summary>
     class FileStorage
     {
-        private const int FILE_FLAG_NO_BUFFERING = 0x20000000;
         private const int MB = 1 << 20;
         private const int BLOCK = 4096;
         private readonly FileStream _file;
@@ -21,7 +20,7 @@ namespace TestCSKin.Bench
         //文件为 path 下的 name，大小 size MB（不足时补足）
         public FileStorage(string path, string name, long size, int flags)
         {
-            _noBuffering = (flags & FILE_FLAG_NO_BUFFERING) != 0;
+            _noBuffering = (flags & BenchDisk.FILE_FLAG_NO_BUFFERING) != 0;
             _file = new FileStream(Path.Combine(path, name), FileMode.OpenOrCreate, FileAccess.ReadWrite,
                 FileShare.ReadWrite | FileShare.Delete, BLOCK, _noBuffering ? FileOptions.WriteThrough : FileOptions.None);
             if (_file.Length < size * MB)

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices; //使用DllImport特性  
 using System.Runtime.CompilerServices;
 using System.Management;
+using System.Diagnostics;
 using System.IO;
 using TestCSKin.Utils;
 
@@ -58,7 +59,11 @@ namespace TestCSKin.Model
             VolumeName = drive.VolumeLabel;
             FileSystem = drive.DriveFormat;
             VolumeSize = drive.TotalSize;
-            ulong.TryParse(WinCmd.GetOutput2("stat -f -c %S '" + DriveLetter + "'").StandardOutput.ReadToEnd().Trim(), out ClusterSize);
+            using (Process stat = WinCmd.GetOutput2("stat -f -c %S '" + DriveLetter + "'"))
+            {
+                ulong.TryParse(stat.StandardOutput.ReadToEnd().Trim(), out ClusterSize);
+                stat.WaitForExit();
+            }
 
             Tuple<string, long> disk = new SystemInfoDLL.MyDevMgmtDLL.LogicalDrive().GetVolumeDisk(DriveLetter);
             VendorName = disk.Item1;
