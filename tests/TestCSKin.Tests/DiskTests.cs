@@ -1,15 +1,13 @@
-using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using CCWin.SkinControl;
 using TestCSKin.Bench;
 using TestCSKin.Model;
 using Xunit;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
@@ -21,11 +19,6 @@ namespace TestCSKin.Tests
         public DiskTests(ServiceFixture service)
         {
             this.service = service;
-        }
-
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]
@@ -40,13 +33,11 @@ namespace TestCSKin.Tests
                 using (var form = new FrmPerformance())
                 {
                     form.Show();
-                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(form, "lDiskBench"), new object[] { EventArgs.Empty });
+                    Click(Get<Label>(form, "lDiskBench"));
                     var drives = Get<ComboBox>(form, "comboBox1");
                     Assert.Equal(BenchDisk.LoadDiskInfo().Count, drives.Items.Count);
                     Get<SkinButton>(form, "btStartBenchMarkDisk").PerformClick();
-                    var worker = Get<BackgroundWorker>(form, "backgroundWorkerDisk");
-                    for (var sw = Stopwatch.StartNew(); (worker.IsBusy || sw.ElapsedMilliseconds < 500) && sw.Elapsed.TotalSeconds < 120; )
-                        Application.DoEvents();
+                    Wait(Get<BackgroundWorker>(form, "backgroundWorkerDisk"));
 
                     foreach (string label in new[] { "seq_read_label", "seq_write_label", "read_4k", "write_4k", "async_4k_r", "async_4k_w" })
                         Assert.True(double.Parse(Get<Label>(form, label).Text) > 0, label);

@@ -1,12 +1,11 @@
 using System;
 using System.ComponentModel;
-using System.Diagnostics;
-using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using CCWin.SkinControl;
 using TestCSKin.Bench;
 using Xunit;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
@@ -17,14 +16,9 @@ namespace TestCSKin.Tests
         {
         }
 
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static void Open(FrmPerformance form, string label)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(form, label), new object[] { EventArgs.Empty });
+            Click(Get<Label>(form, label));
             Application.DoEvents();
         }
 
@@ -33,9 +27,7 @@ namespace TestCSKin.Tests
         {
             Open(form, "l" + part + "Bench");
             Get<SkinButton>(form, "btStartBenchMark" + part).PerformClick();
-            var worker = Get<BackgroundWorker>(form, "backgroundWorker" + part);
-            for (var sw = Stopwatch.StartNew(); (worker.IsBusy || sw.ElapsedMilliseconds < 500) && sw.Elapsed.TotalSeconds < 120; )
-                Application.DoEvents();
+            Wait(Get<BackgroundWorker>(form, "backgroundWorker" + part));
         }
 
         // Opens the gaming section, clicks its start button and returns the history row it adds.

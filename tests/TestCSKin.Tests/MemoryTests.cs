@@ -1,13 +1,12 @@
 using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using CCWin.SkinControl;
 using Xunit;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
@@ -21,16 +20,11 @@ namespace TestCSKin.Tests
             this.service = service;
         }
 
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static FrmPerformance OpenMemory()
         {
             var form = new FrmPerformance();
             form.Show();
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(form, "lMemoryBench"), new object[] { EventArgs.Empty });
+            Click(Get<Label>(form, "lMemoryBench"));
             Application.DoEvents();
             return form;
         }
@@ -43,9 +37,7 @@ namespace TestCSKin.Tests
             using (var form = OpenMemory())
             {
                 Get<SkinButton>(form, "btStartBenchMarkMemory").PerformClick();
-                var worker = Get<BackgroundWorker>(form, "backgroundWorkerMemory");
-                for (var sw = Stopwatch.StartNew(); (worker.IsBusy || sw.ElapsedMilliseconds < 500) && sw.Elapsed.TotalSeconds < 180; )
-                    Application.DoEvents();
+                Wait(Get<BackgroundWorker>(form, "backgroundWorkerMemory"), 180);
 
                 double read = double.Parse(Get<Label>(form, "lBenchMemory_Read").Text);
                 Assert.True(read > 0 && double.Parse(Get<Label>(form, "lBenchMemory_Write").Text) > 0);

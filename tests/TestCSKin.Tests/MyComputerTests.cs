@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
@@ -26,15 +27,6 @@ namespace TestCSKin.Tests
         {
             form.Dispose();
             Application.DoEvents();
-        }
-
-        internal static T Get<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        internal static void Pump(Func<bool> until, int ms = 5000)
-        {
-            for (var sw = Stopwatch.StartNew(); !until() && sw.ElapsedMilliseconds < ms; System.Threading.Thread.Sleep(20))
-                Application.DoEvents();
         }
 
         string Row(string list, string name) =>

@@ -1,10 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
-using static TestCSKin.Tests.MyComputerTests;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
@@ -68,7 +67,7 @@ namespace TestCSKin.Tests
                 var tabs = Get<TabControl>(main, "tabMain");
                 tabs.SelectedIndex = 0;
                 var detail = Get<Button>(Get<FrmMyHardware>(main, "frmMyHardware"), "btDetail");
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(detail, new object[] { EventArgs.Empty });
+                Click(detail);
                 Assert.Same(Get<TabPage>(main, "tabPageMyHardware"), tabs.SelectedTab);
             }
             Application.DoEvents();

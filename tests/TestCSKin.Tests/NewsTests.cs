@@ -1,19 +1,14 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
     public class NewsTests
     {
-        internal static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         /// <summary>
         /// Runs OpenUrl on a shown FrmNews with a recording xdg-open first on the PATH; returns the
         /// form and what the opener got (null when nothing was opened within the given seconds).
@@ -79,8 +74,8 @@ namespace TestCSKin.Tests
             using (FrmMain main = new FrmMain())
             {
                 main.Show();
-                TabPage page = Field<TabPage>(main, "tabPageNews");
-                Field<TabControl>(main, "tabMain").SelectedTab = page;
+                TabPage page = Get<TabPage>(main, "tabPageNews");
+                Get<TabControl>(main, "tabMain").SelectedTab = page;
                 Application.DoEvents();
                 Assert.IsType<FrmNews>(Assert.Single(page.Controls));
                 Assert.True(((Form)page.Controls[0]).Visible);

@@ -1,12 +1,10 @@
-using System;
 using System.ComponentModel;
-using System.Diagnostics;
-using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using CCWin.SkinControl;
 using SystemInfoDLL.MyDevMgmtDLL;
 using Xunit;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
@@ -20,22 +18,12 @@ namespace TestCSKin.Tests
             this.service = service;
         }
 
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         static FrmPerformance OpenCPU()
         {
             var form = new FrmPerformance();
             form.Show();
             Click(Get<Label>(form, "lCPUBench"));
+            Application.DoEvents();
             return form;
         }
 
@@ -59,9 +47,7 @@ namespace TestCSKin.Tests
             using (var form = OpenCPU())
             {
                 Get<SkinButton>(form, "btStartBenchMarkCPU").PerformClick();
-                var worker = Get<BackgroundWorker>(form, "backgroundWorkerCPU");
-                for (var sw = Stopwatch.StartNew(); (worker.IsBusy || sw.ElapsedMilliseconds < 500) && sw.Elapsed.TotalSeconds < 120; )
-                    Application.DoEvents();
+                Wait(Get<BackgroundWorker>(form, "backgroundWorkerCPU"));
 
                 string total = Get<Label>(form, "lBenchCPUTotalScore").Text;
                 Assert.True(int.Parse(total) > 0);
@@ -92,6 +78,7 @@ namespace TestCSKin.Tests
                     Assert.Equal(0, list.Items.Count);
                     FrmSettings.strHistoryCpuScores = "9";
                     Click(Get<Label>(form, "lCPUBench"));
+                    Application.DoEvents();
                     Assert.Equal(history.Count, list.Items.Count);
                 }
             }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using SystemInfoDLL.MyDevMgmtDLL;
 using TestCSKin.Utils;
 using Xunit;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
@@ -24,11 +25,6 @@ namespace TestCSKin.Tests
         {
             if (Directory.Exists(dir))
                 Directory.Delete(dir, true);
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return NewsTests.Field<T>(form, name);
         }
 
         private static void Call(object form, string handler)
@@ -49,12 +45,12 @@ namespace TestCSKin.Tests
         {
             using (FrmRank rank = ShowRank())
             {
-                Assert.Equal(new CentreProcessUnit().GetFrontCPU(), Field<Label>(rank, "lCPU").Text);
-                Assert.Equal(new Memory().GetFrontMemVolume(), Field<Label>(rank, "lMemory").Text);
-                Assert.Equal(new HardDrive().GetFrontHardDiskTotal(), Field<Label>(rank, "lHDD").Text);
-                Assert.Equal(new BaseBoard().Manufacturer, Field<Label>(rank, "lMainbord").Text);
-                Assert.Equal(new Monitor().GetFrontGPU(), Field<Label>(rank, "lVideo").Text);
-                Assert.NotEqual("", Field<Label>(rank, "lMonitor").Text);
+                Assert.Equal(new CentreProcessUnit().GetFrontCPU(), Get<Label>(rank, "lCPU").Text);
+                Assert.Equal(new Memory().GetFrontMemVolume(), Get<Label>(rank, "lMemory").Text);
+                Assert.Equal(new HardDrive().GetFrontHardDiskTotal(), Get<Label>(rank, "lHDD").Text);
+                Assert.Equal(new BaseBoard().Manufacturer, Get<Label>(rank, "lMainbord").Text);
+                Assert.Equal(new Monitor().GetFrontGPU(), Get<Label>(rank, "lVideo").Text);
+                Assert.NotEqual("", Get<Label>(rank, "lMonitor").Text);
             }
         }
 
@@ -86,7 +82,7 @@ namespace TestCSKin.Tests
             timer.Dispose();
             using (FrmRank again = ShowRank())
             {
-                Bitmap shown = (Bitmap)Field<PictureBox>(again, "pictureBoxCaseType").Image;
+                Bitmap shown = (Bitmap)Get<PictureBox>(again, "pictureBoxCaseType").Image;
                 Assert.Equal(Color.Red.ToArgb(), shown.GetPixel(4, 4).ToArgb());
             }
         }
@@ -107,8 +103,8 @@ namespace TestCSKin.Tests
             {
                 using (FrmRank rank = ShowRank())
                 {
-                    Field<ToolStripMenuItem>(rank, "恢复默认图片ToolStripMenuItem").PerformClick();
-                    Assert.Equal(new Size(16, 16), Field<PictureBox>(rank, "pictureBoxCaseType").Image.Size);
+                    Get<ToolStripMenuItem>(rank, "恢复默认图片ToolStripMenuItem").PerformClick();
+                    Assert.Equal(new Size(16, 16), Get<PictureBox>(rank, "pictureBoxCaseType").Image.Size);
                 }
                 using (Image saved = ImageHelper.ReadPicture(Config.RankIcon))
                     Assert.Equal(new Size(16, 16), saved.Size);
@@ -127,13 +123,13 @@ namespace TestCSKin.Tests
             using (FrmMain main = new FrmMain())
             {
                 main.Show();
-                TabControl tabs = Field<TabControl>(main, "tabMain");
-                tabs.SelectedTab = Field<TabPage>(main, "tabPageRank");
+                TabControl tabs = Get<TabControl>(main, "tabMain");
+                tabs.SelectedTab = Get<TabPage>(main, "tabPageRank");
                 Application.DoEvents();
-                FrmRank rank = (FrmRank)Field<TabPage>(main, "tabPageRank").Controls[0];
+                FrmRank rank = (FrmRank)Get<TabPage>(main, "tabPageRank").Controls[0];
                 Call(rank, "label1_Click");
                 Application.DoEvents();
-                Assert.Same(Field<TabPage>(main, "tabPageNews"), tabs.SelectedTab);
+                Assert.Same(Get<TabPage>(main, "tabPageNews"), tabs.SelectedTab);
                 Assert.IsType<FrmNews>(Assert.Single(tabs.SelectedTab.Controls));
             }
         }
@@ -142,16 +138,16 @@ namespace TestCSKin.Tests
         public void RunScoreOpensTheCheckUpOnTheGamingSection()
         {
             FrmRank rank = ShowRank();
-            Field<CCWin.SkinControl.SkinButton>(rank, "btRunScore").PerformClick();
+            Get<CCWin.SkinControl.SkinButton>(rank, "btRunScore").PerformClick();
             Application.DoEvents();
             using (FrmRunScore runScore = Application.OpenForms.OfType<FrmRunScore>().Single())
             {
                 Assert.True(rank.IsDisposed);
                 Assert.True(runScore.Visible);
-                FrmPerformance performance = Field<FrmPerformance>(runScore, "frmPerformance");
+                FrmPerformance performance = Get<FrmPerformance>(runScore, "frmPerformance");
                 Assert.True(performance.isTotalPCShow);
-                Assert.True(performance.Controls.GetChildIndex(Field<Panel>(performance, "panelGame"))
-                    < performance.Controls.GetChildIndex(Field<Panel>(performance, "panelDisk")));
+                Assert.True(performance.Controls.GetChildIndex(Get<Panel>(performance, "panelGame"))
+                    < performance.Controls.GetChildIndex(Get<Panel>(performance, "panelDisk")));
             }
         }
 
@@ -165,9 +161,9 @@ namespace TestCSKin.Tests
             MyRank.DataItem mine = Newtonsoft.Json.JsonConvert.DeserializeObject<MyRank.Root>(Model.Rank.GetMyRank(number)).data[0];
             using (FrmRank rank = ShowRank())
             {
-                Assert.Equal("得分：" + mine.Score, Field<Label>(rank, "lScore").Text);
-                Assert.Equal("排名：第2名", Field<Label>(rank, "lRank").Text);
-                Assert.Equal("超越了" + mine.BeYond + "%的电脑", Field<Label>(rank, "lBeyond").Text);
+                Assert.Equal("得分：" + mine.Score, Get<Label>(rank, "lScore").Text);
+                Assert.Equal("排名：第2名", Get<Label>(rank, "lRank").Text);
+                Assert.Equal("超越了" + mine.BeYond + "%的电脑", Get<Label>(rank, "lBeyond").Text);
             }
         }
     }

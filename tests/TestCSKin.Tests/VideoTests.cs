@@ -2,11 +2,11 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using CCWin.SkinControl;
 using Xunit;
+using static TestCSKin.Tests.FormAccess;
 
 namespace TestCSKin.Tests
 {
@@ -19,11 +19,6 @@ namespace TestCSKin.Tests
         public VideoTests(ServiceFixture service)
         {
             this.service = service;
-        }
-
-        static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         // Opens the video section, starts a run and pumps until it ends; when the download window
@@ -53,7 +48,7 @@ namespace TestCSKin.Tests
         {
             var form = new FrmPerformance();
             form.Show();
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Label>(form, "lVideoBench"), new object[] { EventArgs.Empty });
+            Click(Get<Label>(form, "lVideoBench"));
             Application.DoEvents();
             return form;
         }
