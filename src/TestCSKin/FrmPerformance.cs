@@ -392,7 +392,8 @@ namespace TestCSKin
 
         private void FrmPerformance_Load(object sender, EventArgs e)
         {
-
+            //打开CPU性能一栏
+            lBench_Click(lCPUBench, e);
         }
         /// <summary>
         /// Prepares the section picked by the first true flag, checked in the order CPU, disk,

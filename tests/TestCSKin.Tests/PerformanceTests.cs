@@ -39,13 +39,20 @@ namespace TestCSKin.Tests
             }
         }
 
+        /// <summary>The 性能测试 page opens on the CPU section, prepared; its 开始测试 runs at once.</summary>
         [Fact]
         public void CPURunShowsScoresLogAndHistoryAndUploads()
         {
             var history = AllBenchScoreHistoryData.Instance.CPUScoreHistoryDetailData;
             int rows = history.Count;
-            using (var form = OpenCPU())
+            using (var main = new FrmMain())
             {
+                main.Show();
+                Get<TabControl>(main, "tabMain").SelectedTab = Get<TabPage>(main, "tabPagePerformance");
+                Application.DoEvents();
+                var form = Get<FrmPerformance>(main, "frmPerformance");
+                Assert.True(form.isCPUShow);
+                Assert.Equal(0, form.Controls.GetChildIndex(Get<Panel>(form, "panelCPU")));
                 Get<SkinButton>(form, "btStartBenchMarkCPU").PerformClick();
                 Wait(Get<BackgroundWorker>(form, "backgroundWorkerCPU"));
 
