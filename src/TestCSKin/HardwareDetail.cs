@@ -238,15 +238,15 @@ namespace TestCSKin
             string InfoString = "";
             // A new Monitor is created on each call. Only its DeviceID is read below.
             Monitor m = new Monitor();
-            // 0 means not yet read. Note that ResH stores the height and ResV stores the width, so
-            // the text shows height x width.
+            // 0 means not yet read. ResH is the width and ResV the height, so the text shows
+            // width x height.
             if (HardwareInfo.ResH == 0)
             {
-                HardwareInfo.ResH = Screen.PrimaryScreen.Bounds.Height;
+                HardwareInfo.ResH = Screen.PrimaryScreen.Bounds.Width;
             }
             if (HardwareInfo.ResV == 0)
             {
-                HardwareInfo.ResV = Screen.PrimaryScreen.Bounds.Width;
+                HardwareInfo.ResV = Screen.PrimaryScreen.Bounds.Height;
             }
             // 0.0 and the empty string act as "not yet computed" markers for the cached size and
             // name.

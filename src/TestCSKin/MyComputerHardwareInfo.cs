@@ -38,7 +38,7 @@ namespace TestCSKin
             string socketiString="";
 
             int memeryTotal = 0;
-            int memeryFree = 0;
+            long memeryFree = 0;
 
             // All caches are filled before the try blocks, so a query failure here is not caught.
             if (HardwareInfo.cpuInfo == null)
@@ -142,11 +142,10 @@ namespace TestCSKin
             {
 
                 // memStatus is not filled in this method, so a null value ends up in the catch.
-                // Available is treated as bytes: 8589934592 becomes 8192 Mb, but Convert.ToInt32
-                // throws on values above 2147483647.
+                // Available is treated as bytes: 8589934592 becomes 8192 Mb.
                 foreach (MEMORYSTATUS items in HardwareInfo.memStatus)
                 {
-                    memeryFree = Convert.ToInt32(items.Available);
+                    memeryFree = Convert.ToInt64(items.Available);
 
                 }
                 memoryString = "共有：" + memeryTotal + "Mb物理内存,可用：" + (int)(memeryFree / 1024 / 1024) + "Mb";

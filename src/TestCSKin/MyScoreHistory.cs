@@ -55,10 +55,10 @@ namespace TestCSKin
                 // The path depends on the current directory, not the executable's folder. The
                 // folder is created first so SQLite can open the database file there.
                 Directory.CreateDirectory(System.Environment.CurrentDirectory + @"\TestCSKIn\Data");
-                SQLiteConnection conn = new SQLiteConnection("Data Source= " + System.Environment.CurrentDirectory + @"\TestCSKIn\Data\MyScoreHistory.db;Version=3");
+                using SQLiteConnection conn = new SQLiteConnection("Data Source= " + System.Environment.CurrentDirectory + @"\TestCSKIn\Data\MyScoreHistory.db;Version=3");
                 conn.Open();
                 SQLiteCommand cmd = new SQLiteCommand("select * from T_MyScoreDiskHistory" , conn);
-                SQLiteDataReader dr = cmd.ExecuteReader();
+                using SQLiteDataReader dr = cmd.ExecuteReader();
                 
                 while (dr.Read())
                 {
@@ -121,10 +121,10 @@ namespace TestCSKin
             try
             {
                 Directory.CreateDirectory(System.Environment.CurrentDirectory + @"\TestCSKIn\Data");
-                SQLiteConnection conn = new SQLiteConnection("Data Source= " + System.Environment.CurrentDirectory + @"\TestCSKIn\Data\MyScoreHistory.db;Version=3");
+                using SQLiteConnection conn = new SQLiteConnection("Data Source= " + System.Environment.CurrentDirectory + @"\TestCSKIn\Data\MyScoreHistory.db;Version=3");
                 conn.Open();
                 SQLiteCommand cmd = new SQLiteCommand("select * from T_MyScoreCPUHistory", conn);
-                SQLiteDataReader dr = cmd.ExecuteReader();
+                using SQLiteDataReader dr = cmd.ExecuteReader();
 
                 while (dr.Read())
                 {

@@ -18,9 +18,10 @@ namespace TestCSKin
             BackgroundWorker bw = new BackgroundWorker();
             bw.DoWork += delegate (object sender, DoWorkEventArgs args)
             {
-                action();
+                //在后台线程上计数：完成事件会送回添加任务的线程，而那个线程可能正阻塞在Wait里
+                try { action(); }
+                finally { hi(sender, null); }
             };
-            bw.RunWorkerCompleted += hi;
             Interlocked.Increment(ref _counter);
             bw.RunWorkerAsync();
         }
@@ -28,7 +29,8 @@ namespace TestCSKin
         {
             lock (_lock)
             {
-                while (!_complete)
+                //先完成的任务已置完成标志时，后加的任务还在运行
+                while (!_complete || _counter > 0)
                 {
                     Monitor.Wait(_lock);
                 }

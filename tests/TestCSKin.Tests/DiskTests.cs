@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -19,6 +20,13 @@ namespace TestCSKin.Tests
         public DiskTests(ServiceFixture service)
         {
             this.service = service;
+        }
+
+        /// <summary>How many of this process's open files are the given one (as /proc lists them).</summary>
+        static int OpenHandles(string path)
+        {
+            var ls = Process.Start(new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { RedirectStandardOutput = true, UseShellExecute = false });
+            return ls.StandardOutput.ReadToEnd().Split('\n').Count(l => l.Contains(path));
         }
 
         [Fact]
@@ -49,6 +57,7 @@ namespace TestCSKin.Tests
                     Assert.Equal(history.Count, Get<ObjectListView>(form, "objectLVDiskHistory").Items.Count);
                     Assert.StartsWith("upload/disk ", service.WaitFor("&score1=" + Get<Label>(form, "read_score_value").Text + "&score2=" + Get<Label>(form, "write_score_value").Text + "&score=" + score + "&"));
                     Assert.False(File.Exists(BenchDisk.TestfilePath));
+                    Assert.Equal(0, OpenHandles(BenchDisk.TestfilePath));
                     Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(BenchDisk.TestfilePath), "Zugriff.tmp")));
                 }
             }

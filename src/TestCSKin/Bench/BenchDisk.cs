@@ -199,6 +199,7 @@ namespace TestCSKin.Bench
 
             _a4Kw[index] = io;
             wt.Stop();
+            file_t.close();
 
         }
 
@@ -230,6 +231,7 @@ namespace TestCSKin.Bench
 
             _a4Kr[index] = io;
             wt.Stop();
+            file_t.close();
 
         }
 
@@ -238,7 +240,7 @@ namespace TestCSKin.Bench
         public static ulong getclustersize(ManagementObject wmiLogicalDisk)
         {
             ulong clusterSize = 0;
-            ulong sectorSize = (UInt64)wmiLogicalDisk.Properties["BytesPerSector"].Value;
+            ulong sectorSize = Convert.ToUInt64(wmiLogicalDisk.Properties["BytesPerSector"].Value);
 
             System.Diagnostics.Debug.WriteLine(ld.DriveLetter + @":");
             string driveLetter = Convert.ToString(ld.DriveLetter);
@@ -256,11 +258,12 @@ namespace TestCSKin.Bench
                     break;
                 }
             }
+            WinCMD.Dispose();
 
             if (String.IsNullOrEmpty(strBytesPerCluster) || strBytesPerCluster == " ")
                 clusterSize = sectorSize;
             else
-                clusterSize = ulong.Parse(strBytesPerCluster);
+                clusterSize = ulong.Parse(strBytesPerCluster.Split(' ')[0]);   //如 "4096  (4 KB)"
 
 
             if (clusterSize < sectorSize)

@@ -33,19 +33,19 @@ namespace TestCSKin.Bench
                 Buffer.BlockCopy(ia, 0, a, i * 256 * 4, 1024);
             }
             Stopwatch st = new Stopwatch();
-            
+            //十次中最快的一次
+            long clock = long.MaxValue;
             for (int i = 0; i < 10; i++)
             {
             st.Reset();
             st.Start();
             System.Array.Copy(a, 0, X, 0, 512 * 1024 * 1024);     
             st.Stop();
-            long clock = st.ElapsedMilliseconds;
+            clock = Math.Min(clock, st.ElapsedMilliseconds);
+            }
 
             double MB = Convert.ToDouble(clock) / 1000.00;
             return Math.Round((512.00/ MB),2);           
-            }
-            return 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,19 +68,19 @@ namespace TestCSKin.Bench
                 Buffer.BlockCopy(ia, 0, a, i * 256 * 4, 1024);
             }
             Stopwatch st = new Stopwatch();
-
+            //十次中最快的一次
+            long clock = long.MaxValue;
             for (int i = 0; i < 10; i++)
             {
             st.Reset();
             st.Start();
             System.Array.Copy(X, 0, a, 0, 512 * 1024 * 1024);   
             st.Stop();
-            long clock = st.ElapsedMilliseconds;
+            clock = Math.Min(clock, st.ElapsedMilliseconds);
+            }
 
             double MB = Convert.ToDouble(clock) / 1000.00;
             return Math.Round((512.00/ MB),2);
-            }
-            return 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

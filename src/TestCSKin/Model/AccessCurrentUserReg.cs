@@ -47,7 +47,11 @@ namespace TestCSKin.Model
                         int iIndex;
                         //打开指定的子键
                         for (iIndex = 0; iIndex < tmp.Length - 1; iIndex++)
+                        {
+                            RegistryKey parent = rk;
                             rk = rk.OpenSubKey(tmp[iIndex]);
+                            parent.Close();
+                        }
                         //取得该子键的指定键值
                         KeyValue = (string)rk.GetValue(tmp[iIndex]);
                     }
@@ -82,7 +86,11 @@ namespace TestCSKin.Model
                         int k = 0;
                         //打开指定的子键
                         for (k = 0; k < tmp.Length - 1; k++)
+                        {
+                            RegistryKey parent = rk;
                             rk = rk.OpenSubKey(tmp[k], true);
+                            parent.Close();
+                        }
                         //重建键名的注册表键
                         //如果已存在该键名的注册表键，则重建为空键，否则创建该键名的注册表键
                         if (rk.GetValue(tmp[k]) != null)
@@ -120,6 +128,7 @@ namespace TestCSKin.Model
             return true;
         }
         //提取登陆用户Token - 当作服务运行时，在Session 0中运行，所以可以使用以下方法Token到已登陆用户Session
+        //取得的Token由调用者用CloseHandle关闭
         public static bool GetCurrentUserToken(ref IntPtr hCurrentUserToken)
         {
             UInt32 uiSessionId = 0;
@@ -130,7 +139,8 @@ namespace TestCSKin.Model
                 //添加API最低支持系统版本确认
                 if (Environment.OSVersion.Version.Major >= 6)
                 {
-                    WTSQueryUserToken(WTSGetActiveConsoleSessionId(), ref hUserToken);
+                    if (!WTSQueryUserToken(WTSGetActiveConsoleSessionId(), ref hUserToken))
+                        return false;
                 }
                 else
                 { //2000/XP
@@ -142,7 +152,7 @@ namespace TestCSKin.Model
 
                 RevertToSelf();
 
-                CloseHandle(hUserToken);
+                hCurrentUserToken = hUserToken;
             }
             catch
             {

@@ -10,7 +10,7 @@ namespace TestCSKin.Model
         public static readonly uint MY_MSG_MAINFORM_LEAVE = 0x672;  //长时间离开
         public static readonly uint WM_ENDSESSION = 0x0016;
         public static readonly uint WM_QUERYENDSESSION = 0x0011;
-        public static readonly uint WM_TASKBAR_CREATED = 0xC086;   //指定了任务栏创建消息的值
+        public static readonly uint WM_TASKBAR_CREATED = User32API.RegisterWindowMessage("TaskbarCreated");   //任务栏创建消息（注册的消息，值在运行时分配）
         public static readonly uint WM_DWMCOLORIZATIONCOLORCHANGED = 0x0320;
 
 
