@@ -705,9 +705,9 @@ namespace TestCSKin
         #region 弹出消息框
 
         /// <summary>
-        /// Confirmation popup. A new PictureBox is added and shown at once, but its image, position
-        /// and border are set only when the one-shot timer fires 1000 ms later. Each call adds
-        /// another PictureBox.
+        /// Confirmation popup. A new PictureBox with its image, position and border is shown at
+        /// once; when the one-shot timer fires 1000 ms later, it is removed and released with its
+        /// image and the timer.
         /// </summary>
         private void PopMesssageCopy()
         {
@@ -725,6 +725,11 @@ namespace TestCSKin
             this.Controls.Add(pictureBoxPopMsg);
 
             pictureBoxPopMsg.Parent = this;//注意一定要设置该控件的Parent为当前窗体
+            pictureBoxPopMsg.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/copy_info.png");
+            // Placed 295 px left of the form's right edge at y 113. For example, a form 800
+            // wide gives x = 505.
+            pictureBoxPopMsg.Location = new System.Drawing.Point(this.Width - 295, 113);
+            pictureBoxPopMsg.BorderStyle = BorderStyle.FixedSingle;
             pictureBoxPopMsg.Visible = true;
             pictureBoxPopMsg.Visible = true;
      
@@ -732,14 +737,11 @@ namespace TestCSKin
 
             clsTimer.Elapsed += delegate(System.Object obj, System.Timers.ElapsedEventArgs eventArg)
             {
-       
-                pictureBoxPopMsg.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/copy_info.png");
-                // Placed 295 px left of the form's right edge at y 113. For example, a form 800
-                // wide gives x = 505.
-                pictureBoxPopMsg.Location = new System.Drawing.Point(this.Width - 295, 113);
-                pictureBoxPopMsg.BorderStyle = BorderStyle.FixedSingle;
-                pictureBoxPopMsg.Visible = true;
-
+                //一秒后收起提示
+                this.Controls.Remove(pictureBoxPopMsg);
+                pictureBoxPopMsg.Image.Dispose();
+                pictureBoxPopMsg.Dispose();
+                clsTimer.Dispose();
             };
           
             // AutoReset false makes Elapsed fire exactly once per call.

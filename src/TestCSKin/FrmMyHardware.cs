@@ -614,8 +614,9 @@ namespace TestCSKin
         }
 
         /// <summary>
-        /// Same one-shot popup as the summary window. A new PictureBox appears at once, and its
-        /// image and position are set after 1000 ms on the UI thread through SynchronizingObject.
+        /// Same one-shot popup as the summary window. A new PictureBox with its image and position
+        /// appears at once, and is removed and released after 1000 ms on the UI thread through
+        /// SynchronizingObject.
         /// </summary>
         private void PopMesssageCopy()
         {
@@ -632,6 +633,12 @@ namespace TestCSKin
 
 
             pictureBoxPopMsg.Parent = this;//注意一定要设置该控件的Parent为当前窗体
+            pictureBoxPopMsg.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/copy_info.png");
+            // Placed 295 px left of the form's right edge at y 113. For example, a form 900
+            // wide gives x = 605.
+            pictureBoxPopMsg.Location = new System.Drawing.Point(this.Width - 295, 113);
+
+            pictureBoxPopMsg.BorderStyle = BorderStyle.FixedSingle;
             pictureBoxPopMsg.Visible = true;
             pictureBoxPopMsg.Visible = true;
 
@@ -639,17 +646,11 @@ namespace TestCSKin
 
             clsTimer.Elapsed += delegate(System.Object obj, System.Timers.ElapsedEventArgs eventArg)
             {
-
-
-                pictureBoxPopMsg.Image = Image.FromFile(Directory.GetCurrentDirectory() + @"/copy_info.png");
-                // Placed 295 px left of the form's right edge at y 113. For example, a form 900
-                // wide gives x = 605.
-                pictureBoxPopMsg.Location = new System.Drawing.Point(this.Width - 295, 113);
-
-                pictureBoxPopMsg.BorderStyle = BorderStyle.FixedSingle;
-
-                pictureBoxPopMsg.Visible = true;
-
+                //一秒后收起提示
+                this.Controls.Remove(pictureBoxPopMsg);
+                pictureBoxPopMsg.Image.Dispose();
+                pictureBoxPopMsg.Dispose();
+                clsTimer.Dispose();
             };
 
             clsTimer.AutoReset = false;

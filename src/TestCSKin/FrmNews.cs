@@ -91,6 +91,7 @@ namespace TestCSKin
                 // passes the error to the caller.
                 throw;
             }
+            newWebBrowserForm.Dispose();
             this.Close();
         }
 

@@ -607,7 +607,7 @@ namespace TestCSKin
         private void btStartBenchMarkDisk_Click(object sender, EventArgs e)
         {
             // A new disk run starts only while the disk nav image is collapsed.
-            if (this.NavImgSelectDisk.Expand == false)
+            if (this.NavImgSelectDisk.Expand == false && !backgroundWorkerDisk.IsBusy)
             {
                 // comboBox1 must have a selection here. Its text is passed as the drive or test
                 // type to DiskBench.
@@ -649,8 +649,8 @@ namespace TestCSKin
 
         /// <summary>
         /// Runs on a worker thread. Any exception from DiskBench is swallowed and shown as a
-        /// localized message, and a history row is still added afterwards; the list is refreshed
-        /// on the screen's thread.
+        /// localized message, and no history row is added; after a run the list is refreshed on
+        /// the screen's thread.
         /// </summary>
         private void backgroundWorkerDisk_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -663,6 +663,7 @@ namespace TestCSKin
             catch
             {
                 MessageBox.Show(Features.LanguageContext.Instance.GetText("isfindDisk"));
+                return;
             }
             DiskBench bench = DiskBench.Instance;
             AllBenchScoreHistoryData.Instance.DiskScoreHistoryDetailData.Add(new DiskScoreHistoryDetailData(bench.TotalScore, string.Format("{0:0.00}/{1:0.00}", bench.SeqRead, bench.SeqWrite),
@@ -822,11 +823,10 @@ namespace TestCSKin
         private void btStartBenchMarkCPU_Click(object sender, EventArgs e)
         {
             // A CPU run needs the CPU nav image to be both collapsed and selected.
-            if (NavImgSelectCPU.Expand == false && NavImgSelectCPU.SelectedImage == true)
+            // A click while the run goes on starts nothing.
+            if (NavImgSelectCPU.Expand == false && NavImgSelectCPU.SelectedImage == true && !backgroundWorkerCPU.IsBusy)
             {
                 panelCPU.BringToFront();
-                // RunWorkerAsync throws InvalidOperationException if the worker is already busy,
-                // so a second click during a run fails here.
                 backgroundWorkerCPU.RunWorkerAsync();
                 this.picBoxBench_GameState.Image = ResourceImg.GraphWithCPU.Value;
                 this.picBoxBench_GameState.BackColor = Color.Transparent;
@@ -896,7 +896,7 @@ namespace TestCSKin
 
         private void btStartBenchMarkMemory_Click(object sender, EventArgs e)
         {
-            if (this.NavImgSelectMemory.Expand == false)
+            if (this.NavImgSelectMemory.Expand == false && !backgroundWorkerMemory.IsBusy)
             {
                 panelMemory.BringToFront();
                 backgroundWorkerMemory.RunWorkerAsync();
@@ -1036,7 +1036,7 @@ namespace TestCSKin
 
         private void btStartBenchMarkVideo_Click(object sender, EventArgs e)
         {
-            if (this.NavImgSelectVideo.Expand == false)
+            if (this.NavImgSelectVideo.Expand == false && !backgroundWorkerVideo.IsBusy)
             {
                 panelVideo.BringToFront();
                 backgroundWorkerVideo.RunWorkerAsync();           
@@ -1106,7 +1106,7 @@ namespace TestCSKin
                         else if (progressBarVideo.Plustime == 2)
                             progressBarVideo.Plustime = 1;
                         else if (progressBarVideo.Plustime == 1)
-                            progressBarVideo.Plustime = 1;
+                            timerProgressBarVideo.Stop();
                     }
                     else
                     {
@@ -1169,9 +1169,9 @@ namespace TestCSKin
         /// <summary>
         /// Builds the gaming score. Each component gets (current score / history score) × weight,
         /// truncated to int. Example: a score of 500 against a history of 1000 with weight 30 gives
-        /// 15. Sentinels: -1 means there is no history. 0 means the weight is off, but only for CPU
-        /// and video; memory and disk use -1 in that case. The sentinels are summed into the total
-        /// together with the real values.
+        /// 15. Sentinels: -1 means there is no history (none stored, or not above 0). 0 means the
+        /// weight is off, but only for CPU and video; memory and disk use -1 in that case. The
+        /// total adds up the parts above 0, after they are rescaled.
         /// </summary>
         private void btStartBenchMarkGame_Click(object sender, EventArgs e)
         {
@@ -1181,14 +1181,14 @@ namespace TestCSKin
             // read.
             if (dGameCPURate != 0)
                 perAllBench.Run();
-            // The CPU part depends on the memory weight and on mem.Run returning 1, not on the CPU
-            // weight. mem.Run is called again for the memory part at 1018.
-            if ((dGameMemoryRate != 0) && (mem.Run(EnumData.dGameMemoryRate) == 1))
+            if (dGameCPURate != 0)
             {
                 if (!string.IsNullOrEmpty(FrmSettings.strHistoryMatrixCpuScores))
                 {
                     if (Convert.ToDouble(FrmSettings.strHistoryMatrixCpuScores) > 0)
                        GameBench.Instance.CPUTotalRate = (int)((Convert.ToDouble(FrmSettings.strCpuScores) / Convert.ToDouble(FrmSettings.strHistoryMatrixCpuScores))*dGameCPURate);    //启用单项测试成绩后,百分比重新分配
+                    else
+                       GameBench.Instance.CPUTotalRate = -1;
                   }
                 else
                     GameBench.Instance.CPUTotalRate  = -1;
@@ -1201,6 +1201,8 @@ namespace TestCSKin
                 {
                     if (Convert.ToDouble(FrmSettings.strHistoryVideoScores) > 0)
                        GameBench.Instance.VideoTotalRate = (int)((Convert.ToDouble(FrmSettings.nVideoScore) / Convert.ToDouble(FrmSettings.strHistoryVideoScores))*dGameVideoRate);    //启用单项测试成绩后,百分比重新分配
+                    else
+                       GameBench.Instance.VideoTotalRate = -1;
                 }
                 else
                     GameBench.Instance.VideoTotalRate = -1;
@@ -1213,6 +1215,8 @@ namespace TestCSKin
                 {
                     if (Convert.ToDouble(FrmSettings.strHistoryMemoryScores) > 0)
                        GameBench.Instance.MemoryTotalRate = (int)((Convert.ToDouble(FrmSettings.nMemoryScore) / Convert.ToDouble(FrmSettings.strHistoryMemoryScores))*dGameMemoryRate);    //启用单项测试成绩后,百分比重新分配
+                    else
+                       GameBench.Instance.MemoryTotalRate = -1;
                 }
                 else
                     GameBench.Instance.MemoryTotalRate = -1;
@@ -1227,6 +1231,8 @@ namespace TestCSKin
                 {
                     if (Convert.ToDouble(FrmSettings.strHistoryDiskScores) > 0)
                        GameBench.Instance.DiskTotalRate = (int)((Convert.ToDouble(FrmSettings.nDiskScore) / Convert.ToDouble(FrmSettings.strHistoryDiskScores))*dGameDiskRate);    //启用单项测试成绩后,百分比重新分配
+                    else
+                       GameBench.Instance.DiskTotalRate = -1;
                 }
                 else
                     GameBench.Instance.DiskTotalRate = -1;
@@ -1234,17 +1240,14 @@ namespace TestCSKin
             else
                 GameBench.Instance.DiskTotalRate = -1;
                  
-            // This sum is computed before LoadTotalGameScoreHistory rescales the parts, so the
-            // label and the stored total use the unscaled values.
-            lGameScore.Text = (GameBench.Instance.CPUTotalRate+GameBench.Instance.MemoryTotalRate+GameBench.Instance.VideoTotalRate+GameBench.Instance.DiskTotalRate).ToString();
-            // The history row reads the total back from the label text. The per-component values
-            // are stored before any rescaling.
+            // Rescales the component rates on GameBench before they are summed and stored.
+            LoadTotalGameScoreHistory();
+            // The -1 sentinels of parts without a score are left out of the sum.
+            lGameScore.Text = (Math.Max(0, GameBench.Instance.CPUTotalRate)+Math.Max(0, GameBench.Instance.MemoryTotalRate)+Math.Max(0, GameBench.Instance.VideoTotalRate)+Math.Max(0, GameBench.Instance.DiskTotalRate)).ToString();
+            // The history row reads the total back from the label text.
             AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData.Add(new TotalGameScoreHistoryDetailData(Convert.ToInt32(lGameScore.Text.ToString().Trim()),
                 GameBench.Instance.CPUTotalRate, GameBench.Instance.VideoTotalRate, GameBench.Instance.MemoryTotalRate, GameBench.Instance.DiskTotalRate));
             LoadGameHistoryScore();
-            // Rescales the component rates on GameBench. The displayed total and the history row
-            // just written are not updated.
-            LoadTotalGameScoreHistory();
             this.progressBarGame.Value = progressBarCPU.Value;
         }
 

@@ -95,8 +95,8 @@ namespace TestCSKin.Tests
                 {
                     form.Show();
                     var row = StartGame(form);
-                    Assert.Equal(new[] { -4, -1, -1, -1, -1 }, new[] { row.Score, row.CPUScore, row.VideoScore, row.MemoryScore, row.DiskScore });
-                    Assert.Equal("-4", Get<Label>(form, "lGameScore").Text);
+                    Assert.Equal(new[] { 0, -1, -1, -1, -1 }, new[] { row.Score, row.CPUScore, row.VideoScore, row.MemoryScore, row.DiskScore });
+                    Assert.Equal("0", Get<Label>(form, "lGameScore").Text);
                 }
             }
             finally
@@ -108,6 +108,47 @@ namespace TestCSKin.Tests
                 FrmSettings.strHistoryVideoScores = best[1];
                 FrmSettings.strHistoryMemoryScores = best[2];
                 FrmSettings.strHistoryDiskScores = best[3];
+            }
+        }
+
+        /// <summary>A part counts on its own weight and history (a best of 0 is none), is rescaled
+        /// before the total, and the total leaves out the parts without a score.</summary>
+        [Fact]
+        public void EachPartCountsOnItsOwnWeightAndHistoryAndIsRescaledBeforeTheTotal()
+        {
+            var history = AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData;
+            int rows = history.Count;
+            string[] kept = { FrmSettings.strCpuScores, FrmSettings.strHistoryMatrixCpuScores, FrmSettings.strHistoryVideoScores, FrmSettings.strHistoryMemoryScores, FrmSettings.strHistoryDiskScores, FrmSettings.QuadeDorCpuName };
+            double memoryRate = EnumData.dGameMemoryRate, cpuRatio = EnumData.dCpuRatio;
+            FrmSettings.strCpuScores = "50";
+            FrmSettings.strHistoryMatrixCpuScores = FrmSettings.strHistoryMemoryScores = "100";
+            FrmSettings.strHistoryVideoScores = FrmSettings.strHistoryDiskScores = "0";
+            FrmSettings.QuadeDorCpuName = "2";
+            EnumData.dGameMemoryRate = 0;
+            GameBench.Instance.VideoTotalRate = GameBench.Instance.DiskTotalRate = 5;
+            try
+            {
+                using (var form = new FrmPerformance())
+                {
+                    form.Show();
+                    var row = StartGame(form);
+                    // CPU: 50 / 100 × 30, doubled by its ratio
+                    Assert.Equal(new[] { 30, 30, -1, -1, -1 }, new[] { row.Score, row.CPUScore, row.VideoScore, row.MemoryScore, row.DiskScore });
+                    Assert.Equal("30", Get<Label>(form, "lGameScore").Text);
+                }
+            }
+            finally
+            {
+                if (history.Count > rows)
+                    history.RemoveAt(rows);
+                FrmSettings.strCpuScores = kept[0];
+                FrmSettings.strHistoryMatrixCpuScores = kept[1];
+                FrmSettings.strHistoryVideoScores = kept[2];
+                FrmSettings.strHistoryMemoryScores = kept[3];
+                FrmSettings.strHistoryDiskScores = kept[4];
+                FrmSettings.QuadeDorCpuName = kept[5];
+                EnumData.dGameMemoryRate = memoryRate;
+                EnumData.dCpuRatio = cpuRatio;
             }
         }
     }

@@ -90,9 +90,11 @@ namespace TestCSKin.Tests
             Get<ToolStripMenuItem>(form, "复制全部ToolStripMenuItem").PerformClick();
             Assert.Equal(string.Concat(list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "        ")), Clipboard.GetText());
 
-            // The popup shows copy_info.png after a second.
-            Pump(() => form.Controls.OfType<PictureBox>().Any(p => p.Location == new Point(form.Width - 295, 113) && p.Image != null), 3000);
-            Assert.Contains(form.Controls.OfType<PictureBox>(), p => p.Location == new Point(form.Width - 295, 113) && p.Image != null);
+            // The popup shows copy_info.png at once and is gone a second later.
+            Func<bool> popup = () => form.Controls.OfType<PictureBox>().Any(p => p.Location == new Point(form.Width - 295, 113) && p.Image != null);
+            Assert.True(popup());
+            Pump(() => !popup(), 3000);
+            Assert.False(popup());
         }
     }
 }

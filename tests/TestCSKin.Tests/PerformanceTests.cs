@@ -54,6 +54,8 @@ namespace TestCSKin.Tests
                 Assert.True(form.isCPUShow);
                 Assert.Equal(0, form.Controls.GetChildIndex(Get<Panel>(form, "panelCPU")));
                 Get<SkinButton>(form, "btStartBenchMarkCPU").PerformClick();
+                // A second click while it runs starts nothing.
+                Get<SkinButton>(form, "btStartBenchMarkCPU").PerformClick();
                 Wait(Get<BackgroundWorker>(form, "backgroundWorkerCPU"));
 
                 string total = Get<Label>(form, "lBenchCPUTotalScore").Text;
