@@ -45,11 +45,11 @@ namespace TestCEF.Download
             argument += " --allow-overwrite=true";
             argument += " --auto-file-renaming=true ";
             argument += " --continue=true ";
-            argument += " --show-console-readout = false ";// 终端上以摘要格式的格式进行输出
+            argument += " --show-console-readout=false ";// 终端上以摘要格式的格式进行输出
             argument += " --header \"Accept-Encoding:gzip,deflate\"";
             argument += " --check-integrity=true ";
             argument += " --max-concurrent-downloads=9 ";
-            argument += " --max-connection-per-server = 5 ";
+            argument += " --max-connection-per-server=5 ";
             argument += " --event-poll=poll  ";
             argument += " --disk-cache=128M ";
             argument += " --file-allocation=falloc ";
@@ -191,12 +191,12 @@ namespace TestCEF.Download
 
             var result = reg.Match(outputstr);
 
-            // 下载完成
-            if (outputstr.Contains("FileAlreadyExistsException"))
+            // 下载完成（结果表后的 "(OK):download completed."）
+            if (outputstr.Contains("FileAlreadyExistsException") || outputstr.Contains("(OK):download completed."))
             {
                 info.Status = DownStatus.Success;
-                //反馈下载小助手
-                    System.IO.File.Move(ConfigurationManager.AppSettings["DownLoadTempPath"] + info.FileNameTemp, info.FilePath + info.FileNameOrg);
+                //反馈下载小助手（-d 把临时文件写在 FilePath 下）
+                    System.IO.File.Move(System.IO.Path.Combine(info.FilePath, info.FileNameTemp), System.IO.Path.Combine(info.FilePath, info.FileNameOrg));
 
                 NotifyMessage("false,24,下载完成"+info.SoftName);
 
@@ -220,12 +220,10 @@ namespace TestCEF.Download
                 return;
             }
 
-            // Group 3 is the percentage from the readout, e.g. 78 from "(78%)". It is stored only
-            // once, on the first match; after that the first value is kept.
-            info.MegaBytesDownloaded = info.MegaBytesDownloaded >0 ? info.MegaBytesDownloaded: Int64.Parse(result.Groups[3].Value);
-            // Group 5 is the CN connection count, and it is empty when no CN appears, which makes
-            // Int64.Parse throw.
-            info.TotalBytesToDownload = Int64.Parse(result.Groups[5].Value);
+            // Group 3 is the percentage from the readout, e.g. 78 from "(78%)", stored on every
+            // match; the readout's sizes carry units (3.9MiB/5.0MiB), so the whole counts as 100.
+            info.MegaBytesDownloaded = Int64.Parse(result.Groups[3].Value);
+            info.TotalBytesToDownload = 100;
             info.Progress = info.TotalBytesToDownload == 0 ? 0 : (int)((info.MegaBytesDownloaded * 1.0 / info.TotalBytesToDownload) * 100);
 
 

@@ -10,9 +10,8 @@ namespace TestCEF.Driver
     partial class DriverHelper
     {
         /// <summary>
-        /// Maps a driver node to the string "name,version" so each half can be read back by
-        /// splitting on the comma; a device name that itself contains a comma shifts the version
-        /// out of index 1.
+        /// Maps a driver node to the string "name,version" so each half can be read back at the
+        /// last comma; a device name may itself contain commas.
         /// </summary>
         public static Hashtable htDeviceNode = new Hashtable();
         /// <summary>
@@ -43,20 +42,21 @@ namespace TestCEF.Driver
             string strResult = "";
             if (htDeviceNode.ContainsKey(strNode))
             {
-                strResult = htDeviceNode[strNode].ToString().Split(',')[0];
+                string strValue = htDeviceNode[strNode].ToString();
+                strResult = strValue.Substring(0, strValue.LastIndexOf(','));
             }
             return strResult;
         }
         /// <summary>
-        /// For a value "Name,1.2.3" this yields "1.2.3"; a stored value without a comma makes index
-        /// 1 throw IndexOutOfRangeException.
+        /// For a value "Name,1.2.3" this yields "1.2.3".
         /// </summary>
         public static string GetDeviceNodeInfo2Version(string strNode)
         {
             string strResult = "";
             if (htDeviceNode.ContainsKey(strNode))
             {
-                strResult = htDeviceNode[strNode].ToString().Split(',')[1];
+                string strValue = htDeviceNode[strNode].ToString();
+                strResult = strValue.Substring(strValue.LastIndexOf(',') + 1);
             }
             return strResult;
         }
@@ -215,7 +215,7 @@ namespace TestCEF.Driver
         }
         /// <summary>
         /// Returns the first non-empty DriverDate found two levels below the device's Enum key, cut
-        /// to 10 characters, or "" on any failure.
+        /// to at most 10 characters, or "" on any failure.
         /// </summary>
         private static string GetPCIDriverDate(string strDeviceInstanceID)
         {
@@ -230,22 +230,21 @@ namespace TestCEF.Driver
                     {
                         foreach (string strRegPath1 in PCI.GetSubKeyNames())
                         {
-                            // Opens the key for writing, so without write access this throws and
-                            // the method returns "".
-                            using (RegistryKey strDriver = PCI.OpenSubKey(strRegPath1, true))
+                            using (RegistryKey strDriver = PCI.OpenSubKey(strRegPath1))
                             {
                                 if (strDriver != null)
                                 {
                                     foreach (string device in strDriver.GetSubKeyNames())
                                     {
-                                        string strDriverDate = strDriver.OpenSubKey(device).GetValue("DriverDate", "").ToString();
+                                        string strDriverDate;
+                                        using (RegistryKey deviceKey = strDriver.OpenSubKey(device))
+                                            strDriverDate = deviceKey.GetValue("DriverDate", "").ToString();
 
                                         if (strDriverDate != "")
                                         {
-                                            // Assumes the first 10 characters are the date; a
-                                            // shorter value throws and, through the catch, gives
-                                            // "".
-                                            return strDriverDate.Substring(0, 10);
+                                            // At most the first 10 characters: the date may be
+                                            // written without zero padding, e.g. 6-21-2006.
+                                            return strDriverDate.Substring(0, Math.Min(10, strDriverDate.Length));
                                         }
                                     }
                                 }
@@ -275,14 +274,14 @@ namespace TestCEF.Driver
                     {
                         foreach (string strRegPath1 in PCI.GetSubKeyNames())
                         {
-                            using (RegistryKey strDriver = PCI.OpenSubKey(strRegPath1, true))
+                            using (RegistryKey strDriver = PCI.OpenSubKey(strRegPath1))
                             {
                                 if (strDriver != null)
                                 {
                                     foreach (string device in strDriver.GetSubKeyNames())
                                     {
-                                        string strDriverVersion = strDriver.OpenSubKey(device).GetValue("DriverVersion", "").ToString();
-                                        return strDriverVersion;
+                                        using (RegistryKey deviceKey = strDriver.OpenSubKey(device))
+                                            return deviceKey.GetValue("DriverVersion", "").ToString();
                                     }
                                 }
                             }
@@ -335,7 +334,7 @@ namespace TestCEF.Driver
                         string strDriverDate = strDriver.GetValue("DriverDate", "").ToString();
                         if (strDriverDate != "")
                         {
-                            return strDriverDate.Substring(0, 10);
+                            return strDriverDate.Substring(0, Math.Min(10, strDriverDate.Length));
                         }
                     }
                 }

@@ -181,7 +181,8 @@ namespace TestCEF.DrvDownload
                     try
                     {
                         bDelDownload = true;
-                        item.urlcancel();
+                        if (item.urlcancel != null)
+                            item.urlcancel();
                         DrvDownloadingCollection.Remove(item);
                         System.IO.File.Delete(strFileSavePath + "\\" + item.FileName);
                     }
@@ -373,7 +374,7 @@ namespace TestCEF.DrvDownload
                 string strMD5 = GetStrMD5("DrvDownload/img/harddog.jpg" + "AAA");
                 string filename = strFileSavePath + "\\help\\QuadeDor3.exe";
 
-                string url = "http://download.example/QuadeDor3.exe";
+                string url = "https://download.example/QuadeDor3.exe";
                 Thread th = Common.DLFile.ThreadDL(url, filename, 0, 0, (long p, long all) =>
                 {
                     try
