@@ -58,7 +58,12 @@ namespace TestCSKin.Tests
             string line = File.ReadAllLines("/proc/meminfo").First(l => l.StartsWith("MemTotal:"));
             double gb = long.Parse(line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[1]) / (1024.0 * 1024);
             using (var form = OpenMemory())
+            {
                 Assert.Equal(string.Format("{0:0.0} GB", gb), Get<Label>(form, "lMemTotalSize").Text);
+                // Its bar's timer comes to rest.
+                Pump(() => !form.timerProgressBarMemory.Enabled);
+                Assert.False(form.timerProgressBarMemory.Enabled);
+            }
         }
     }
 }

@@ -64,6 +64,8 @@ namespace TestCSKin.Tests
             FrmNews news;
             Assert.Null(OpenUrl("not an address", out news));
             Assert.False(news.IsDisposed);
+            // The page's script reaches OpenUrl through window.external.
+            Assert.Same(news, Get<WebBrowser>(news, "webBrowser1").ObjectForScripting);
             news.Dispose();
         }
 

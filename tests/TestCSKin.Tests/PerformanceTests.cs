@@ -36,6 +36,9 @@ namespace TestCSKin.Tests
                 Assert.True(Get<SkinAnimatorImg>(form, "NavImgSelectCPU").SelectedImage);
                 Assert.Equal(new CentreProcessUnit().GetCPUMode(), Get<Label>(form, "lCPUName").Text);
                 Assert.Equal(0, form.Controls.GetChildIndex(Get<Panel>(form, "panelCPU")));
+                // Its bar's timer comes to rest.
+                Pump(() => !form.timerProgressBarCPU.Enabled);
+                Assert.False(form.timerProgressBarCPU.Enabled);
             }
         }
 
