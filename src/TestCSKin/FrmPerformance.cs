@@ -1245,7 +1245,7 @@ namespace TestCSKin
             // The -1 sentinels of parts without a score are left out of the sum.
             lGameScore.Text = (Math.Max(0, GameBench.Instance.CPUTotalRate)+Math.Max(0, GameBench.Instance.MemoryTotalRate)+Math.Max(0, GameBench.Instance.VideoTotalRate)+Math.Max(0, GameBench.Instance.DiskTotalRate)).ToString();
             // The history row reads the total back from the label text.
-            AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData.Add(new TotalGameScoreHistoryDetailData(Convert.ToInt32(lGameScore.Text.ToString().Trim()),
+            AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData.Add(new TotalGameScoreHistoryDetailData(Convert.ToInt32(lGameScore.Text.Trim()),
                 GameBench.Instance.CPUTotalRate, GameBench.Instance.VideoTotalRate, GameBench.Instance.MemoryTotalRate, GameBench.Instance.DiskTotalRate));
             LoadGameHistoryScore();
             this.progressBarGame.Value = progressBarCPU.Value;
@@ -1264,10 +1264,10 @@ namespace TestCSKin
             {
                 // Example: a dTotalDiffer of 72.628 halves every rate, so a CPU rate of 20 becomes
                 // 20 / 72.628 × 36.314 = 10. The int cast truncates each result.
-                GameBench.Instance.CPUTotalRate = (int)((((double)GameBench.Instance.CPUTotalRate) /EnumData.dTotalDiffer) * 36.314);
-                GameBench.Instance.VideoTotalRate = (int)((((double)GameBench.Instance.VideoTotalRate) /EnumData.dTotalDiffer) * 36.314);
-                GameBench.Instance.MemoryTotalRate = (int)((((double)GameBench.Instance.MemoryTotalRate) /EnumData.dTotalDiffer) * 36.314);
-                GameBench.Instance.DiskTotalRate = (int)((((double)GameBench.Instance.DiskTotalRate) /EnumData.dTotalDiffer) * 36.314);
+                GameBench.Instance.CPUTotalRate = (int)((GameBench.Instance.CPUTotalRate /EnumData.dTotalDiffer) * 36.314);
+                GameBench.Instance.VideoTotalRate = (int)((GameBench.Instance.VideoTotalRate /EnumData.dTotalDiffer) * 36.314);
+                GameBench.Instance.MemoryTotalRate = (int)((GameBench.Instance.MemoryTotalRate /EnumData.dTotalDiffer) * 36.314);
+                GameBench.Instance.DiskTotalRate = (int)((GameBench.Instance.DiskTotalRate /EnumData.dTotalDiffer) * 36.314);
             }
             // The ratio settings are parsed as numbers. On a parse failure the catch keeps the
             // earlier EnumData ratios, including those for any settings assigned before the
@@ -1286,10 +1286,10 @@ namespace TestCSKin
             catch { }
             // Each multiply truncates toward zero, so a -1 sentinel stays -1 only while its ratio
             // is at least 1.
-            GameBench.Instance.CPUTotalRate = (int)(((double)GameBench.Instance.CPUTotalRate)*EnumData.dCpuRatio);
-            GameBench.Instance.MemoryTotalRate = (int)(((double)GameBench.Instance.MemoryTotalRate)*EnumData.dMemRatio);
-            GameBench.Instance.DiskTotalRate = (int)(((double)GameBench.Instance.DiskTotalRate)*EnumData.dDdRatio);
-            GameBench.Instance.VideoTotalRate = (int)(((double)GameBench.Instance.VideoTotalRate)* EnumData.dGpuRatio);
+            GameBench.Instance.CPUTotalRate = (int)(GameBench.Instance.CPUTotalRate*EnumData.dCpuRatio);
+            GameBench.Instance.MemoryTotalRate = (int)(GameBench.Instance.MemoryTotalRate*EnumData.dMemRatio);
+            GameBench.Instance.DiskTotalRate = (int)(GameBench.Instance.DiskTotalRate*EnumData.dDdRatio);
+            GameBench.Instance.VideoTotalRate = (int)(GameBench.Instance.VideoTotalRate* EnumData.dGpuRatio);
         }
         private void picBoxTotalCPU_Click(object sender, EventArgs e)
         {
