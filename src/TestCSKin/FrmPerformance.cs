@@ -1241,7 +1241,7 @@ namespace TestCSKin
                 GameBench.Instance.DiskTotalRate = -1;
                  
             // Rescales the component rates on GameBench before they are summed and stored.
-            LoadTotalGameScoreHistory();
+            RescaleGameRates();
             // The -1 sentinels of parts without a score are left out of the sum.
             lGameScore.Text = (Math.Max(0, GameBench.Instance.CPUTotalRate)+Math.Max(0, GameBench.Instance.MemoryTotalRate)+Math.Max(0, GameBench.Instance.VideoTotalRate)+Math.Max(0, GameBench.Instance.DiskTotalRate)).ToString();
             // The history row reads the total back from the label text.
@@ -1256,7 +1256,7 @@ namespace TestCSKin
         /// scaled down proportionally so the spread equals 36.314. Each rate is then multiplied by
         /// its per-component ratio.
         /// </summary>
-        private void LoadTotalGameScoreHistory()
+        private void RescaleGameRates()
         {
             //如果测试的客户机硬件配置太高时,以上的配置数据就无法满足了（目前看来客户机上的最好配置为Intel i9 7980Xe,处理器隔核最高值为36.314）
             //根据各个部件占总体分的比例,按比例再降到一百分满分（目前客户机最高硬件配置的差值为36.314）
