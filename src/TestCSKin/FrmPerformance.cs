@@ -609,8 +609,8 @@ namespace TestCSKin
             // A new disk run starts only while the disk nav image is collapsed.
             if (this.NavImgSelectDisk.Expand == false && !backgroundWorkerDisk.IsBusy)
             {
-                // comboBox1 must have a selection here. Its text is passed as the drive or test
-                // type to DiskBench.
+                // comboBox1 must have a selection here. Its text is passed as the drive
+                // letter to DiskBench.
                 backgroundWorkerDisk.RunWorkerAsync(comboBox1.SelectedItem.ToString());
                 panel4.BringToFront();
                 this.picBoxBench_GameState.Image = my2and7.Properties.Resources.icon_df;
@@ -654,11 +654,11 @@ namespace TestCSKin
         /// </summary>
         private void backgroundWorkerDisk_DoWork(object sender, DoWorkEventArgs e)
         {
-            string strType = e.Argument as string;
+            string strDrive = e.Argument as string;
             try
             {
                 DiskBench.Instance.Worker = backgroundWorkerDisk;
-                DiskBench.Instance.Start(strType);
+                DiskBench.Instance.Start(strDrive);
             }
             catch
             {
@@ -667,7 +667,7 @@ namespace TestCSKin
             }
             DiskBench bench = DiskBench.Instance;
             AllBenchScoreHistoryData.Instance.DiskScoreHistoryDetailData.Add(new DiskScoreHistoryDetailData(bench.TotalScore, string.Format("{0:0.00}/{1:0.00}", bench.SeqRead, bench.SeqWrite),
-            string.Format("{0:0.00}/{1:0.00}", bench.Read4K, bench.Write4K), string.Format("{0:0.00}/{1:0.00}", bench.Read4K64, bench.Write4K64), strType));
+            string.Format("{0:0.00}/{1:0.00}", bench.Read4K, bench.Write4K), string.Format("{0:0.00}/{1:0.00}", bench.Read4K64, bench.Write4K64), strDrive));
             Invoke((MethodInvoker)LoadDiskHistoryScore);
         }
 
@@ -1175,12 +1175,12 @@ namespace TestCSKin
         /// </summary>
         private void btStartBenchMarkGame_Click(object sender, EventArgs e)
         {
-            CI.BTGCpu.BTGCpu perAllBench=new CI.BTGCpu.BTGCpu();
+            CI.BTGCpu.BTGCpu cpu=new CI.BTGCpu.BTGCpu();
             CI.BTGMemory.BTGMemory mem =new CI.BTGMemory.BTGMemory();
-            // perAllBench.Run is started only when the CPU weight is non-zero. Its result is not
+            // cpu.Run is started only when the CPU weight is non-zero. Its result is not
             // read.
             if (dGameCPURate != 0)
-                perAllBench.Run();
+                cpu.Run();
             if (dGameCPURate != 0)
             {
                 if (!string.IsNullOrEmpty(FrmSettings.strHistoryMatrixCpuScores))
