@@ -84,7 +84,7 @@ namespace TestCSKin
         /// </summary>
         private AutoResetEvent auto = new AutoResetEvent(false);
         public System.Drawing.Image FinalImage;
-        public bool bCPUSotrValue, bCPUZipValue, bCPUAesValue, bCPUSingleValue, bCPUCancel;
+        public bool bCPUSortValue, bCPUZipValue, bCPUAesValue, bCPUSingleValue, bCPUCancel;
         private double dMemoryReadBandwidthMax, dMemoryWriteBandwidthMax;
         public bool bMemoryRead, bMemoryWrite, bMemoryCancel;
         public bool bVideoDownload, bVideoTest, bVideoCancel;
@@ -712,7 +712,7 @@ namespace TestCSKin
         {
             LoadCPUHistoryScore();
             iScore_IntSort = EnumData.nCPUSotrScore;
-            bCPUSotrValue = false;
+            bCPUSortValue = false;
             iScore_7zAESSingle = EnumData.nCPUAESSingle;
             bCPUAesValue = false;
             iScore_7zAESMulti = EnumData.nCPUAESMulti;
