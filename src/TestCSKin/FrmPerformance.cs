@@ -407,9 +407,9 @@ namespace TestCSKin
                 ComputerInformation.SetControlByPackCpu(CoreConfig.Instance.CPU, CoreConfig.Instance, this.lCPUName, this.linkLabel1);
                 LoadCPUInfo();
                 NavImgSelectCPU.BackgroundImage = ResourceImg.BenchCPU.Value;
-                NavImgSelectCPU.EnterColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectCPU.EnterColor = EnumData.blueQuadeDor;
                 NavImgSelectCPU.LeaveColor = Color.FromArgb(255, 255, 255);
-                NavImgSelectCPU.DownColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectCPU.DownColor = EnumData.blueQuadeDor;
                 skinGroupBox1.CaptionImage = ResourceImg.BenchHistoryScore.Value;
                 panelScoreHistoryCPU.BringToFront();
                 this.picBoxBench_GameState.Image =ResourceImg.GraphWithCPU.Value;
@@ -446,9 +446,9 @@ namespace TestCSKin
             {
                 LoadDiskInfo();
                 NavImgSelectDisk.BackgroundImage =ResourceImg.BenchDisk.Value;
-                NavImgSelectDisk.EnterColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectDisk.EnterColor = EnumData.blueQuadeDor;
                 NavImgSelectDisk.LeaveColor = Color.FromArgb(255, 255, 255);
-                NavImgSelectDisk.DownColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectDisk.DownColor = EnumData.blueQuadeDor;
                 this.picBoxBench_GameState.Image = my2and7.Properties.Resources.icon_gd;
                 this.picBoxGameDiskIcon.Image = my2and7.Properties.Resources.icon_df;
                 this.label9.BackColor = EnumData.blueQuadeDor;
@@ -485,13 +485,13 @@ namespace TestCSKin
                 // The video total shows the score stored in FrmSettings by the latest run.
                 this.lBenchVideoTotalScore.Text = FrmSettings.nVideoScore.ToString();
                 NavImgSelectVideo.BackgroundImage = my2and7.Properties.Resources.hd_tube;
-                NavImgSelectVideo.EnterColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectVideo.EnterColor = EnumData.blueQuadeDor;
                 NavImgSelectVideo.LeaveColor = Color.FromArgb(255, 255, 255);
-                NavImgSelectVideo.DownColor = Color.FromArgb(0, 177, 231);  
+                NavImgSelectVideo.DownColor = EnumData.blueQuadeDor;  
                 this.picBoxBenchVideo_TotalState.Image = my2and7.Properties.Resources.h7_video;
                 this.picBoxBench_GameState.Image = my2and7.Properties.Resources.hd_gv;
                 this.picBoxGameVideoIcon.Image = my2and7.Properties.Resources.gr_video;
-                lVideoModel.ForeColor = Color.FromArgb(0, 177, 231);
+                lVideoModel.ForeColor = EnumData.blueQuadeDor;
                 skinGroupBox1.CaptionImage = my2and7.Properties.Resources.h7_benchmark_historue_score;
                 panelScoreHistoryVideo.BringToFront();
                 this.picBoxBench_GameState.BackColor = Color.Transparent;
@@ -518,9 +518,9 @@ namespace TestCSKin
             {
                 LoadMemoryInfo();
                 NavImgSelectMemory.BackgroundImage =ResourceImg.BenchMemory.Value;
-                NavImgSelectMemory.EnterColor = Color.FromArgb(0, 177, 231);
+                NavImgSelectMemory.EnterColor = EnumData.blueQuadeDor;
                 NavImgSelectMemory.LeaveColor = Color.FromArgb(255, 255, 255);
-                NavImgSelectMemory.DownColor = Color.FromArgb(0, 177, 231);   
+                NavImgSelectMemory.DownColor = EnumData.blueQuadeDor;   
                 skinGroupBox1.CaptionImage =ResourceImg.BenchHistoryScore.Value;
                 panelScoreHistoryMemory.BringToFront();
                 this.picBoxBenchMemory_TotalState.Image =ResourceImg.MemoryTick1.Value;
