@@ -11,8 +11,7 @@ namespace TestCSKin
 
         private int GetProcessID()
         {
-            int currentProcessID = System.Diagnostics.Process.GetCurrentProcess().Id;
-            return currentProcessID;
+            return System.Diagnostics.Process.GetCurrentProcess().Id;
         }
         /// <summary>
         /// Shows and activates the main window on MY_MSG_OPEN or the registered message; every
