@@ -7,7 +7,7 @@ namespace TestCSKin
     class MsgFilter : IMessageFilter
     {
         public static uint myMsg = User32API.RegisterWindowMessage("Global\\0723A764-A490-47EE-A16A-6825BC34E416");
-        public static int MY_MSG_OPEN = 1639;
+        public static int MY_MSG_OPEN = (int)Program.MY_MSG_OPEN;
 
         private int GetProcessID()
         {
