@@ -73,17 +73,17 @@ namespace TestCSKin
             }
             // The flag is set before the launch, so it is already true even when Start throws.
             StringTable.gIsNewsOpen = true;
-            System.Diagnostics.Process newWebBrowserForm = new System.Diagnostics.Process();
-            newWebBrowserForm.StartInfo.FileName = Config.AppPath + "IEApp/SystemIE.exe";
+            System.Diagnostics.Process browserProcess = new System.Diagnostics.Process();
+            browserProcess.StartInfo.FileName = Config.AppPath + "IEApp/SystemIE.exe";
             // The URI is wrapped in quotes so that it reaches the browser as one argument. Any
             // quote inside it becomes %22 so it cannot end that argument early.
-            newWebBrowserForm.StartInfo.Arguments = "\"" + target.AbsoluteUri.Replace("\"", "%22") + "\"";
+            browserProcess.StartInfo.Arguments = "\"" + target.AbsoluteUri.Replace("\"", "%22") + "\"";
             try
             {
-                newWebBrowserForm.Start();
+                browserProcess.Start();
                 // This waits at most 5000 ms for the browser to reach an idle input loop. The form
                 // then closes whether or not that wait succeeded.
-                newWebBrowserForm.WaitForInputIdle(5000);//等待程序是否启动成功
+                browserProcess.WaitForInputIdle(5000);//等待程序是否启动成功
             }
             catch (Exception)
             {
@@ -91,7 +91,7 @@ namespace TestCSKin
                 // passes the error to the caller.
                 throw;
             }
-            newWebBrowserForm.Dispose();
+            browserProcess.Dispose();
             this.Close();
         }
 
