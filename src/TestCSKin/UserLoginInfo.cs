@@ -18,7 +18,7 @@ namespace TestCSKin
 		/// </summary>
 		public static string UserToken;
 
-		public static string UserLastLoinTime;
+		public static string UserLastLoginTime;
 
 		/// <summary>
 		/// Readonly, so the service address can be set only by the class's own initializer.
