@@ -9,22 +9,22 @@ namespace TestCSKin {
 	internal class BenchMarkUpdate
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void InfoUpdateSoftware(string strXML, Helper.ScoreType iScoreType)
+		public static void InfoUpdateSoftware(string strJSON, Helper.ScoreType iScoreType)
 		{
             // A score type without a case falls to default and the reply is not parsed at all.
             switch (iScoreType)
             {
                 case Helper.ScoreType.OfficeScore:
-                    GetScoreOfficeByUUID.Root root_GetScoreOfficeByUUID = Newtonsoft.Json.JsonConvert.DeserializeObject<GetScoreOfficeByUUID.Root>(strXML);
+                    GetScoreOfficeByUUID.Root root_GetScoreOfficeByUUID = Newtonsoft.Json.JsonConvert.DeserializeObject<GetScoreOfficeByUUID.Root>(strJSON);
                     break;
                 case Helper.ScoreType.GameScore:
-                    GetScoreGameByUUID.Root root_GetScoreGameByUUID = Newtonsoft.Json.JsonConvert.DeserializeObject<GetScoreGameByUUID.Root>(strXML);
+                    GetScoreGameByUUID.Root root_GetScoreGameByUUID = Newtonsoft.Json.JsonConvert.DeserializeObject<GetScoreGameByUUID.Root>(strJSON);
                     break;
                 case Helper.ScoreType.CPUScore:
-                    GetScoreCPUByUUID.Root root_GetScoreCPUByUUID = Newtonsoft.Json.JsonConvert.DeserializeObject<GetScoreCPUByUUID.Root>(strXML);
+                    GetScoreCPUByUUID.Root root_GetScoreCPUByUUID = Newtonsoft.Json.JsonConvert.DeserializeObject<GetScoreCPUByUUID.Root>(strJSON);
                     break;
                 case Helper.ScoreType.MemoryScore:
-                    GetScoreMemoryByUUID.Root root_GetScoreMemoryByUUID = Newtonsoft.Json.JsonConvert.DeserializeObject<GetScoreMemoryByUUID.Root>(strXML);
+                    GetScoreMemoryByUUID.Root root_GetScoreMemoryByUUID = Newtonsoft.Json.JsonConvert.DeserializeObject<GetScoreMemoryByUUID.Root>(strJSON);
                     break;
                 default:
                     break;
