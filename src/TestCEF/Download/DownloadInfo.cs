@@ -77,7 +77,7 @@ namespace TestCEF.Download
             set { _pid = value; }
         }
         /// <summary>
-        /// Public field set directly by Ariac2; it holds the same value that PID returns.
+        /// Public field set directly by Aria2c; it holds the same value that PID returns.
         /// </summary>
         public int _pid;
 

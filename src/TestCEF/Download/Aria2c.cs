@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace TestCEF.Download
 {
-    partial class Ariac2
+    partial class Aria2c
     {
         private DownloadInfo _DownloadInfo;
         public DownloadInfo DownloadInfo
