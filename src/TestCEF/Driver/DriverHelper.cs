@@ -123,8 +123,8 @@ namespace TestCEF.Driver
                     }
                     // No remote date is passed, so the result depends only on the local registry
                     // dates.
-                    string strDevID = DriverHelper.GetIsDriverDateUpdate(device.DriverKey.ToLower(), device.DeviceInstanceID, "", device.DriverVersion);
-                    result = result + strPID2VID2TimeDeviceStack + "$" + device.DriverKey.ToLower()+"$"+ device.MatchingDeviceID + "$" + device.Driver + "$" + device.ClassName +"$" + strDesc + "$" + device.ComponentID + "$" + device.DriverDate + "$" + strDevID + ";";
+                    string strUpdateState = DriverHelper.GetIsDriverDateUpdate(device.DriverKey.ToLower(), device.DeviceInstanceID, "", device.DriverVersion);
+                    result = result + strPID2VID2TimeDeviceStack + "$" + device.DriverKey.ToLower()+"$"+ device.MatchingDeviceID + "$" + device.Driver + "$" + device.ClassName +"$" + strDesc + "$" + device.ComponentID + "$" + device.DriverDate + "$" + strUpdateState + ";";
                 }          
             }
             // Removes the trailing ';'; an empty result stays empty.
@@ -138,7 +138,7 @@ namespace TestCEF.Driver
         /// </summary>
         public static string GetIsDriverDateUpdate(string strNode, string strDeviceInstanceID, string strRemoteDriverDate, string strRemoteDriverVersion)
         {
-            string strDevID = "1";
+            string strUpdateState = "1";
             try
             {
                 string strExternalDriverDate = DriverHelper.GetRegDriverKey2Date(strNode);
@@ -152,19 +152,19 @@ namespace TestCEF.Driver
                     DateTime nowPCIDriverDate = Convert.ToDateTime(strPCIDriverDate);
                     if(nowExternalDriverDate > nowPCIDriverDate)
                     {
-                        strDevID = "2";
-                        return strDevID;
+                        strUpdateState = "2";
+                        return strUpdateState;
                     }
                 }
                 else if(!string.IsNullOrEmpty(strPCIDriverDate))
                 {
-                    strDevID = "2";
-                    return strDevID;
+                    strUpdateState = "2";
+                    return strUpdateState;
                 }
             }
             catch (Exception exp)
             {
-                strDevID = "1";
+                strUpdateState = "1";
             }
             // An empty remote date skips all remote comparison, so the local result stands.
             if (strRemoteDriverDate != "")
@@ -175,7 +175,7 @@ namespace TestCEF.Driver
                     {
                         // Starts at "3" and drops to "2" only if the remote date is not later than
                         // the local one.
-                        strDevID = "3";
+                        strUpdateState = "3";
                         string strLocalDriverDate = DriverHelper.GetPCIDriverDate(strDeviceInstanceID);
                         if (!string.IsNullOrEmpty(strLocalDriverDate))
                         {
@@ -187,14 +187,14 @@ namespace TestCEF.Driver
                                 DateTime nowLocalDriver = Convert.ToDateTime(strLocalDriverDate);
                                 if (nowServerDriverList <= nowLocalDriver)
                                 {
-                                    strDevID = "2";
+                                    strUpdateState = "2";
                                 }
                             }
                         }
                     }
                     catch (Exception exp)
                     {
-                        strDevID = "1";
+                        strUpdateState = "1";
                     }
                 }
                 else
@@ -203,15 +203,15 @@ namespace TestCEF.Driver
                     // non-empty value gives "2".
                     if (!string.IsNullOrEmpty(strRemoteDriverVersion))
                     {
-                        strDevID = strRemoteDriverVersion == "0" ? "3" : "2";
+                        strUpdateState = strRemoteDriverVersion == "0" ? "3" : "2";
                     }
                     else
                     {
-                        strDevID = "1";
+                        strUpdateState = "1";
                     }
                 }
             }
-            return strDevID;
+            return strUpdateState;
         }
         /// <summary>
         /// Returns the first non-empty DriverDate found two levels below the device's Enum key, cut
