@@ -64,8 +64,7 @@ namespace TestCEF.Driver
         public static string GetDeviceDriverList()
         {
             List<ClassDevice> devices = DriverHelper.GetDeviceList2Hardware2(null, 0);
-            string result = DriverHelper.AddDeviceNode2(devices);
-            return result;
+            return DriverHelper.AddDeviceNode2(devices);
         }
         /// <summary>
         /// Fills HardwareIDS from the Enum list, but the string it returns is built only from the
@@ -87,8 +86,7 @@ namespace TestCEF.Driver
             //获得系统树
             List<ClassDevice> devices2 = DriverHelper.GetDeviceList2Hardware(currDevice, 0);
 
-            string result = DriverHelper.AddDeviceNode2(devices2);
-            return result;
+            return DriverHelper.AddDeviceNode2(devices2);
         }
         /// <summary>
         /// Builds one record per device that has a driver key, with fields joined by '$' and
