@@ -379,7 +379,7 @@ namespace TestCEF.DrvDownload
                 {
                     try
                     {
-                        long Progress = ((long)(p * 100 / all));
+                        long Progress = p * 100 / all;
 
 
                         if (DrvDownloadingCollection.Any(t => t.id == strMD5))
