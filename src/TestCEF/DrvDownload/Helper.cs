@@ -387,21 +387,21 @@ namespace TestCEF.DrvDownload
                             DrvDownloadInfo item = DrvDownloadingCollection.Single(t => t.id == strMD5);
                             item.State = "downloading";
 
-                            long ssize1;
-                            string sext1;
+                            long unitSize;
+                            string unitName;
                             if (1024 * 1024 * 1024 <= all)
                             {
-                                ssize1 = 1024 * 1024 * 1024;
-                                sext1 = "GB";
+                                unitSize = 1024 * 1024 * 1024;
+                                unitName = "GB";
                             }
                             else
                             {
-                                ssize1 = 1024 * 1024;
-                                sext1 = "MB";
+                                unitSize = 1024 * 1024;
+                                unitName = "MB";
                             }
 
                             item.Progress = Progress;
-                            item.ProgressSpeed = ((int)(p * 10000 / ssize1)) / 100.0 + sext1;
+                            item.ProgressSpeed = ((int)(p * 10000 / unitSize)) / 100.0 + unitName;
 
                             JSONValueDownloading = JSON.Create(DrvDownloadingCollection);
 
