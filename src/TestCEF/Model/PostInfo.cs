@@ -22,7 +22,7 @@ namespace TestCEF.Model
         /// though as shown they are null.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetComputerBrand(string strBrnadName, string strCaseType, out string strReturnCaseType, out string strReturnIsBrand)
+        public static string GetComputerBrand(string strBrandName, string strCaseType, out string strReturnCaseType, out string strReturnIsBrand)
         {
             // C# requires every out parameter to be assigned before return, and these lines do
             // that.
