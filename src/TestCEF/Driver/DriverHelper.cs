@@ -181,9 +181,9 @@ namespace TestCEF.Driver
                             {
                                 // Keeps only the part before the first space, e.g. "2021-03-04
                                 // 00:00:00" is compared as 2021-03-04.
-                                DateTime nowServerDriverList = Convert.ToDateTime(strRemoteDriverDate.Split(' ')[0]);
+                                DateTime nowServerDriverDate = Convert.ToDateTime(strRemoteDriverDate.Split(' ')[0]);
                                 DateTime nowLocalDriver = Convert.ToDateTime(strLocalDriverDate);
-                                if (nowServerDriverList <= nowLocalDriver)
+                                if (nowServerDriverDate <= nowLocalDriver)
                                 {
                                     strUpdateState = "2";
                                 }
