@@ -380,13 +380,13 @@ namespace TestCEF.Driver
             using (RegistryKey CurrentControlSet = SYSTEM.OpenSubKey("CurrentControlSet"))
             using (RegistryKey Control = CurrentControlSet.OpenSubKey("Control"))
             using (RegistryKey Class = Control.OpenSubKey("Class"))
-            using (RegistryKey strDriverKey2 = Class.OpenSubKey(strDriverKey))
+            using (RegistryKey Driver = Class.OpenSubKey(strDriverKey))
             {
-                if(strDriverKey2 != null)
+                if(Driver != null)
                 {
-                    foreach (string strDevice in strDriverKey2.GetSubKeyNames())
+                    foreach (string strDevice in Driver.GetSubKeyNames())
                     {
-                        using (RegistryKey strSoftwareKey = strDriverKey2.OpenSubKey(strDevice))
+                        using (RegistryKey strSoftwareKey = Driver.OpenSubKey(strDevice))
                         {
                             if(strSoftwareKey != null)
                             {
