@@ -50,7 +50,7 @@ namespace TestCSKin.Model
 
         /// <summary>
         /// One mounted file system of the framework's drive list; the cluster size comes from its
-        /// file system (stat), the disk it lies on from the SystemInfoDLL replacement.
+        /// file system (stat), the disk it lies on from SystemInfoDLL.
         /// </summary>
         public LogicalDisk(DriveInfo drive)
         {
