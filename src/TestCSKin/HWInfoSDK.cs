@@ -27,19 +27,16 @@ namespace TestCSKin
         /// </summary>
         public static class HwInfoSDKInitHmodule
         {
-            /// <summary>
-            /// The field keeps its hWnd prefix, but the property exposes it as a module handle.
-            /// </summary>
-            static IntPtr m_hWndModule;
+            static IntPtr m_hModule;
             public static IntPtr Hmodule
             {
                 get
                 {
-                    return m_hWndModule;
+                    return m_hModule;
                 }
                 set
                 {
-                    m_hWndModule = value;
+                    m_hModule = value;
                 }
             }
         }
