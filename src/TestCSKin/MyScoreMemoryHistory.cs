@@ -100,7 +100,7 @@ namespace TestCSKin
             MyScoreMemoryHistory info = new MyScoreMemoryHistory(
                      MyHardwareDetail.strMemoryTestTime,
                     MyHardwareDetail.myMemoryTestResultEntity.QWSTestScore,
-                    MyHardwareDetail.strMemoryTotalSize.ToString(),
+                    MyHardwareDetail.strMemoryTotalSize,
                     MyHardwareDetail.strMemoryMHz,
                     MyHardwareDetail.strMemoryBrand,
                        MyHardwareDetail.strMemoryChannel
