@@ -131,7 +131,6 @@ namespace TestCSKin.Model
         //取得的Token由调用者用CloseHandle关闭
         public static bool GetCurrentUserToken(ref IntPtr hCurrentUserToken)
         {
-            UInt32 uiSessionId = 0;
             IntPtr hUserToken = IntPtr.Zero;
 
             try
@@ -148,7 +147,7 @@ namespace TestCSKin.Model
                 }
 
                 // Convert token to impersonation token(模拟登录用用户)
-                bool bSuccess = ImpersonateLoggedOnUser(hUserToken);
+                ImpersonateLoggedOnUser(hUserToken);
 
                 RevertToSelf();
 
