@@ -34,13 +34,13 @@ namespace TestCSKin
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { videoFPS = value; }
         }
-        private string videoMolel;
+        private string videoModel;
         public string VideoModel
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return videoMolel; }
+            get { return videoModel; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { videoMolel = value; }
+            set { videoModel = value; }
         }
         private string videoChipset;
         public string VideoChipset
@@ -52,12 +52,12 @@ namespace TestCSKin
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public MyScoreVideoHistory(string testTime, string totalScore, string fPS, string videoMolel, string videoChipset)
+        public MyScoreVideoHistory(string testTime, string totalScore, string videoFPS, string videoModel, string videoChipset)
         {
             this.testTime = testTime;
             this.totalScore = totalScore;
-            this.videoFPS = fPS;
-            this.videoMolel = videoMolel;
+            this.videoFPS = videoFPS;
+            this.videoModel = videoModel;
             this.videoChipset = videoChipset;        
         }
 
