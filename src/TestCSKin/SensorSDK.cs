@@ -18,7 +18,7 @@ namespace TestCSKin
         {
 
         }
-        private static void SetSensorData(string strLocation, int iType, int iOrders, string strImg, double strCurrent)
+        private static void SetSensorData(string strLocation, int iType, int iOrders, string strImg, double dCurrent)
         {
            
         }
