@@ -20,7 +20,7 @@ namespace TestCSKin
             {
                 //在后台线程上计数：完成事件会送回添加任务的线程，而那个线程可能正阻塞在Wait里
                 try { action(); }
-                finally { hi(sender, null); }
+                finally { TaskDone(sender, null); }
             };
             Interlocked.Increment(ref _counter);
             bw.RunWorkerAsync();
@@ -37,7 +37,7 @@ namespace TestCSKin
             }
         }
 
-        private void hi(object sender, RunWorkerCompletedEventArgs args)
+        private void TaskDone(object sender, RunWorkerCompletedEventArgs args)
         {
             if (Interlocked.Decrement(ref _counter) == 0)
             {
