@@ -33,7 +33,7 @@ namespace TestCSKin.Bench
 
 
             MyCommon.GetMachineGuid(ref number);
-            string strSerialNumber = MyCommon.GetSerialNumber_Desk();
+            string strSerialNumber = MyCommon.GetSerialNumber_Disk();
             string strMachineGuid = MyCommon.GetMachineGUID();
             string strBoardSerialNumber = MyCommon.GetBoardSerialNumber();
             string strNumber = number;

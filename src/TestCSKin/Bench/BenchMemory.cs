@@ -86,7 +86,7 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void LoadMemoryInfo(out string strTotalMemory, out double dMemoryHz, out string strMemoryModuleManuf, out string strChannelCount)
         {
-            List<MemoryModule> memoryModuleList = Common.GetMemoryModuleIfo();
+            List<MemoryModule> memoryModuleList = Common.GetMemoryModuleInfo();
             strTotalMemory = string.Format("{0:0.0}", Common.GetTotalMemory());
             double dWMemoryHz= Common.DoubleParse(Common.GetMemorySpeed_WMI(),0);
             if (dWMemoryHz == 0)

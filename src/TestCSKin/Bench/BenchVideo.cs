@@ -22,8 +22,8 @@ namespace TestCSKin.Bench
         public static void LoadVideoInfo(out string strVideoModel, out string strVideoChipset)
         {
             CollectorVideo adaptor = new CollectorVideo();
-            strVideoModel = adaptor.VedioModel;
-            strVideoChipset = adaptor.VedioPlatForm; 
+            strVideoModel = adaptor.VideoModel;
+            strVideoChipset = adaptor.VideoPlatform; 
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,12 +7,12 @@ namespace TestCSKin.Utils
     {
         private readonly SystemInfoDLL.MyDevMgmtDLL.Monitor monitor = new SystemInfoDLL.MyDevMgmtDLL.Monitor();
 
-        public string VedioModel
+        public string VideoModel
         {
             get { return monitor.GetFrontGPU(); }
         }
 
-        public string VedioPlatForm
+        public string VideoPlatform
         {
             get { return monitor.GetGPUInfo(); }
         }

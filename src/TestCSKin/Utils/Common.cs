@@ -23,7 +23,7 @@ namespace TestCSKin.Utils
         /// <summary>
         /// 每条内存一项；读不到内存表时，一项代表全部内存，厂商和通道为未知
         /// </summary>
-        public static List<MemoryModule> GetMemoryModuleIfo()
+        public static List<MemoryModule> GetMemoryModuleInfo()
         {
             List<Dictionary<string, string>> modules = new Memory().GetMemoryModules();
             //通道数：插槽名里的不同通道（Channel A、B…），没有通道名时每条一个通道

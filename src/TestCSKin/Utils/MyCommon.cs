@@ -133,7 +133,7 @@ namespace TestCSKin.Utils
         }
 
         //第一块硬盘的序列号
-        public static string GetSerialNumber_Desk()
+        public static string GetSerialNumber_Disk()
         {
             return new SystemInfoDLL.MyDevMgmtDLL.HardDrive().GetFirstDiskSerial();
         }
