@@ -11,7 +11,7 @@ namespace TestCSKin.Bench
 {
     class BenchMemory : Object
     {
-        private static byte[] X = new byte[512*1024*1024];
+        private static byte[] _buffer = new byte[512*1024*1024];
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static double MemoryReadTest()
@@ -19,7 +19,7 @@ namespace TestCSKin.Bench
             var a = new byte[512 * 1024 * 1024];
             for (int i = 0; i < 10; i++)
             {
-                Buffer.BlockCopy(a, 0, X, 0, 512 * 1024 * 1024);             
+                Buffer.BlockCopy(a, 0, _buffer, 0, 512 * 1024 * 1024);             
             }          
             Random rnd = new Random();
             int[] ia = new int[256];
@@ -39,13 +39,13 @@ namespace TestCSKin.Bench
             {
             st.Reset();
             st.Start();
-            System.Array.Copy(a, 0, X, 0, 512 * 1024 * 1024);     
+            System.Array.Copy(a, 0, _buffer, 0, 512 * 1024 * 1024);     
             st.Stop();
             clock = Math.Min(clock, st.ElapsedMilliseconds);
             }
 
-            double MB = Convert.ToDouble(clock) / 1000.00;
-            return Math.Round((512.00/ MB),2);           
+            double seconds = Convert.ToDouble(clock) / 1000.00;
+            return Math.Round((512.00/ seconds),2);           
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -54,7 +54,7 @@ namespace TestCSKin.Bench
             var a = new byte[512 * 1024 * 1024];
             for (int i = 0; i < 10; i++)
             {
-                Buffer.BlockCopy(X, 0, a, 0, 512 * 1024 * 1024);
+                Buffer.BlockCopy(_buffer, 0, a, 0, 512 * 1024 * 1024);
             }
             Random rnd = new Random();
             int[] ia = new int[256];
@@ -74,13 +74,13 @@ namespace TestCSKin.Bench
             {
             st.Reset();
             st.Start();
-            System.Array.Copy(X, 0, a, 0, 512 * 1024 * 1024);   
+            System.Array.Copy(_buffer, 0, a, 0, 512 * 1024 * 1024);   
             st.Stop();
             clock = Math.Min(clock, st.ElapsedMilliseconds);
             }
 
-            double MB = Convert.ToDouble(clock) / 1000.00;
-            return Math.Round((512.00/ MB),2);
+            double seconds = Convert.ToDouble(clock) / 1000.00;
+            return Math.Round((512.00/ seconds),2);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
