@@ -190,8 +190,8 @@ namespace TestCSKin.Bench
             Array.Copy(rnd_array, index << 10, buffer, 0, 1024);
             HiWatchTimer wt = _asyncTimers[index];
 
-            long num = Testsize >> 4;  //16分之一
-            for (int i = 0; i < num; i++)
+            long count = Testsize >> 4;  //16分之一
+            for (int i = 0; i < count; i++)
             {
                 file_t.Write(buffer);
                 io += 1;
@@ -222,8 +222,8 @@ namespace TestCSKin.Bench
             Array.Copy(rnd_array, index << 10, buffer, 0, 1024);
             HiWatchTimer wt = _asyncTimers[index];
 
-            long num = Testsize >> 4;  //16分之一
-            for (int i = 0; i < num; i++)
+            long count = Testsize >> 4;  //16分之一
+            for (int i = 0; i < count; i++)
             {
                 file_t.Read(buffer);
                 io += 1;
@@ -247,10 +247,10 @@ namespace TestCSKin.Bench
             if (String.IsNullOrEmpty(driveLetter) || driveLetter.Length != 1 || !Char.IsLetter(driveLetter[0]))
                 return sectorSize;
             const string strCmdText = "chcp 437 && fsutil.exe fsinfo ntfsinfo {0}:";
-            Process WinCMD = TestCSKin.Utils.WinCmd.GetOutput2(string.Format(strCmdText, driveLetter));
+            Process cmd = TestCSKin.Utils.WinCmd.GetOutput2(string.Format(strCmdText, driveLetter));
             string strBytesPerCluster = " ";
             String line;
-            while ((line = WinCMD.StandardOutput.ReadLine()) != null)
+            while ((line = cmd.StandardOutput.ReadLine()) != null)
             {
                 if (line.StartsWith("Bytes Per Cluster"))
                 {
@@ -258,7 +258,7 @@ namespace TestCSKin.Bench
                     break;
                 }
             }
-            WinCMD.Dispose();
+            cmd.Dispose();
 
             if (String.IsNullOrEmpty(strBytesPerCluster) || strBytesPerCluster == " ")
                 clusterSize = sectorSize;
