@@ -97,9 +97,9 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void write_file_seq_access(string path, BackgroundWorker worker)
         {
-            ulong bEnd=_fileFlags;
-            int iEnd=Convert.ToInt32(bEnd);                          
-            FileStorage file_t = new FileStorage(path, "", Testsize, iEnd);
+            ulong flags=_fileFlags;
+            int iFlags=Convert.ToInt32(flags);                          
+            FileStorage file_t = new FileStorage(path, "", Testsize, iFlags);
             file_t.write(Testsize, _tempWatch);
             file_t.close();
         }
@@ -107,9 +107,9 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void write_file_seq(string path, BackgroundWorker worker)
         {
-            ulong bEnd=_fileFlags;
-            int iEnd=Convert.ToInt32(bEnd);
-            FileStorage file_t = new FileStorage(path, "", Testsize, iEnd);
+            ulong flags=_fileFlags;
+            int iFlags=Convert.ToInt32(flags);
+            FileStorage file_t = new FileStorage(path, "", Testsize, iFlags);
             file_t.write(Testsize, _tempWatch);
             file_t.close();
         }
@@ -117,9 +117,9 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void read_file_seq(string path, BackgroundWorker worker)
         {
-            ulong bEnd = _fileFlags;
-            int iEnd = Convert.ToInt32(bEnd);
-            FileStorage file_t = new FileStorage(path, "", Testsize, iEnd);
+            ulong flags = _fileFlags;
+            int iFlags = Convert.ToInt32(flags);
+            FileStorage file_t = new FileStorage(path, "", Testsize, iFlags);
             file_t.read(Testsize, _tempWatch);
             file_t.close();
         }
@@ -127,9 +127,9 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static double write_file_4k(string path, BackgroundWorker worker)
         {
-            ulong bEnd = _fileFlags;
-            int iEnd = Convert.ToInt32(bEnd);
-            FileStorage file_t = new FileStorage(path, "", 1024, iEnd);
+            ulong flags = _fileFlags;
+            int iFlags = Convert.ToInt32(flags);
+            FileStorage file_t = new FileStorage(path, "", 1024, iFlags);
             long io = file_t.rnd_write_4K(Testsize, _tempWatch,worker);
             file_t.close();
             double iops = Convert.ToDouble((io * 1024000 / _tempWatch.Elapsed.TotalMilliseconds)/1024000);
@@ -147,10 +147,10 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static double write_access(string path)
         {
-            ulong bEnd = _fileFlags;
-            bEnd |=FILE_FLAG_NO_BUFFERING;
-            int iEnd = Convert.ToInt32(bEnd);
-            FileStorage file_t = new FileStorage(path, "", Testsize, iEnd);
+            ulong flags = _fileFlags;
+            flags |=FILE_FLAG_NO_BUFFERING;
+            int iFlags = Convert.ToInt32(flags);
+            FileStorage file_t = new FileStorage(path, "", Testsize, iFlags);
             long io = file_t.rnd_write_4K(Testsize/16,_tempWatch);
             file_t.close();
             System.Diagnostics.Debug.WriteLine("io:"+io);
@@ -173,9 +173,9 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void async_4k_write(object o)
         {
-            ulong bEnd = _fileFlags;
-            bEnd |= FILE_FLAG_NO_BUFFERING;            
-            int iEnd = Convert.ToInt32(bEnd);
+            ulong flags = _fileFlags;
+            flags |= FILE_FLAG_NO_BUFFERING;            
+            int iFlags = Convert.ToInt32(flags);
             
             //设置参数
             object[] ps = o as object[];
@@ -184,7 +184,7 @@ namespace TestCSKin.Bench
             int index = Convert.ToInt32(ps[0]);
             string path = ps[1].ToString();
 
-            FileStorage file_t = new FileStorage(path, "", Testsize, iEnd);
+            FileStorage file_t = new FileStorage(path, "", Testsize, iFlags);
             long io = 0;
             byte[] buffer = new byte[1024];
             Array.Copy(rnd_array, index << 10, buffer, 0, 1024);
@@ -206,8 +206,8 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void async_4k_read(object o)
         {
-            ulong bEnd = _fileFlags;
-            int iEnd = Convert.ToInt32(bEnd);
+            ulong flags = _fileFlags;
+            int iFlags = Convert.ToInt32(flags);
 
             //设置参数
             object[] ps = o as object[];
@@ -216,7 +216,7 @@ namespace TestCSKin.Bench
             int index = Convert.ToInt32(ps[0]);
             string path = ps[1].ToString();
 
-            FileStorage file_t = new FileStorage(path, "", Testsize, iEnd);
+            FileStorage file_t = new FileStorage(path, "", Testsize, iFlags);
             long io = 0;
             byte[] buffer = new byte[1024];
             Array.Copy(rnd_array, index << 10, buffer, 0, 1024);
