@@ -132,7 +132,7 @@ namespace TestCSKin.Bench
             FileStorage file_t = new FileStorage(path, "", 1024, iFlags);
             long io = file_t.rnd_write_4K(Testsize, _tempWatch,worker);
             file_t.close();
-            double iops = Convert.ToDouble((io * 1024000 / _tempWatch.Elapsed.TotalMilliseconds)/1024000);
+            double iops = (io * 1024000 / _tempWatch.Elapsed.TotalMilliseconds)/1024000;
             return iops;
         }
 
@@ -154,7 +154,7 @@ namespace TestCSKin.Bench
             long io = file_t.rnd_write_4K(Testsize/16,_tempWatch);
             file_t.close();
             System.Diagnostics.Debug.WriteLine("io:"+io);
-            double iops = Convert.ToDouble((io * 1024000 *4/ _tempWatch.Elapsed.TotalMilliseconds) / 1024000);
+            double iops = (io * 1024000 *4/ _tempWatch.Elapsed.TotalMilliseconds) / 1024000;
             return iops;
         }       
 
@@ -165,7 +165,7 @@ namespace TestCSKin.Bench
             long io= file_t.rnd_read_4K(Testsize/16,_tempWatch);
             file_t.close();
             System.Diagnostics.Debug.WriteLine("io:" + io);
-            double iops = Convert.ToDouble((io * 1024000 * 4 / _tempWatch.Elapsed.TotalMilliseconds) / 1024000);
+            double iops = (io * 1024000 * 4 / _tempWatch.Elapsed.TotalMilliseconds) / 1024000;
             return iops;
         }
 

@@ -36,7 +36,6 @@ namespace TestCSKin.Bench
             string strSerialNumber = MyCommon.GetSerialNumber_Disk();
             string strMachineGuid = MyCommon.GetMachineGUID();
             string strBoardSerialNumber = MyCommon.GetBoardSerialNumber();
-            string strNumber = number;
             if (number == "-1")
             {
                 number = strSerialNumber + "#" + strMachineGuid + "#" + strBoardSerialNumber;

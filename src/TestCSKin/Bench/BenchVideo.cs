@@ -38,15 +38,14 @@ namespace TestCSKin.Bench
         private static void GetFileURL(string json,ref string version,ref string fileURL)
         {
             fileURL = "";
-            string jsonStr = json;
-            Newtonsoft.Json.Linq.JObject jo = Newtonsoft.Json.Linq.JObject.Parse(jsonStr);
+            Newtonsoft.Json.Linq.JObject jo = Newtonsoft.Json.Linq.JObject.Parse(json);
             foreach (var item in jo)
             {
-                if (item.Key.ToString() == "version")
+                if (item.Key == "version")
                 {
                     version = item.Value.ToString();
                 }
-                else if (item.Key.ToString() == "file_url")
+                else if (item.Key == "file_url")
                 {
                     fileURL = item.Value.ToString();
                 }
