@@ -29,8 +29,8 @@ namespace TestCSKin.Bench
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void CheckUpdateStatus(ref string strVersion, ref string strFileURL)
         {
-            string strxml = MyCommon.http(MyCommon.c_strCheckUpdateURL, "POST", "op=Bench3DMarkDownload", "");
-            string jsonStr = MyCommon.DESDecrypt(strxml.Trim());
+            string strReply = MyCommon.http(MyCommon.c_strCheckUpdateURL, "POST", "op=Bench3DMarkDownload", "");
+            string jsonStr = MyCommon.DESDecrypt(strReply.Trim());
             GetFileURL(jsonStr, ref strVersion, ref strFileURL);
         }
 
