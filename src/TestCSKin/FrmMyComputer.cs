@@ -537,7 +537,7 @@ namespace TestCSKin
             // This second read replaces the value fetched above, so the display shows the later
             // reading.
             strTemperatureCPU = readCpuTemperature.GetCPUTemperatureData();
-            if (bool.Equals(bIsLoadOKCPU,false))
+            if (!bIsLoadOKCPU)
             {
                 if (!string.Equals(strTemperatureCPU, "0"))
                 {
@@ -567,7 +567,7 @@ namespace TestCSKin
 
 
             strTemperMainboard = readCpuTemperature.GetMainboardTemperatureData();
-            if (bool.Equals(bIsLoadOKMainBorad,false))
+            if (!bIsLoadOKMainBorad)
             {
                 if (!string.Equals(strTemperMainboard, "0"))
                 {
@@ -584,7 +584,7 @@ namespace TestCSKin
             }
 
             strTemperDriver = readCpuTemperature.GetDiskTemperatureData();
-            if (bool.Equals(bIsLoadOKDriver,false))
+            if (!bIsLoadOKDriver)
             {
                 if (!string.Equals(strTemperDriver, "0"))
                 {
@@ -601,7 +601,7 @@ namespace TestCSKin
             }
 
             strTemperVideo = readCpuTemperature.GetVideoTemperatureData();
-            if (bool.Equals(bIsLoadOKVideo,false))
+            if (!bIsLoadOKVideo)
             {
                 if (!string.Equals(strTemperVideo, "0"))
                 {
@@ -630,13 +630,13 @@ namespace TestCSKin
         /// </summary>
         private void objectListView1_MouseDown(object sender, MouseEventArgs e)
         {
-            if (bool.Equals(e.Button, MouseButtons.Right))
+            if (e.Button == MouseButtons.Right)
                 this.m_MBRpt = new Point(e.X, e.Y);
         }
 
         private void objectListView2_MouseDown(object sender, MouseEventArgs e)
         {
-            if (bool.Equals(e.Button, MouseButtons.Right))
+            if (e.Button == MouseButtons.Right)
                 this.m_MBRpt = new Point(e.X, e.Y);
         }
 

@@ -546,7 +546,7 @@ namespace TestCSKin
         private void objectListView2_MouseDown(object sender, MouseEventArgs e)
         {
             // Stores the right-click point in list coordinates, replacing any earlier point.
-            if (bool.Equals(e.Button, MouseButtons.Right))
+            if (e.Button == MouseButtons.Right)
                 this.m_MBRpt = new Point(e.X, e.Y);
         }
 
