@@ -176,19 +176,19 @@ namespace TestCSKin
             objectListView2.Columns.Clear();
 
 
-            OLVColumn o1 = new OLVColumn();
-            o1.Width = 120;
-            o1.AspectName = "Name";
+            OLVColumn colName = new OLVColumn();
+            colName.Width = 120;
+            colName.AspectName = "Name";
 
-            OLVColumn o11= new OLVColumn();
-            o11.Width = 180;
-            o11.AspectName = "Value";
+            OLVColumn colValue= new OLVColumn();
+            colValue.Width = 180;
+            colValue.AspectName = "Value";
 
-            objectListView1.Columns.Add(o1);
-            objectListView1.Columns.Add(o11);
+            objectListView1.Columns.Add(colName);
+            objectListView1.Columns.Add(colValue);
 
             // The designer columns are reused. They already carry AspectName Name/Value and widths
-            // 120/180, the same as o1/o11.
+            // 120/180, the same as colName/colValue.
             objectListView2.Columns.Add(olvColumn1);
             objectListView2.Columns.Add(olvColumn2);
             

@@ -341,11 +341,11 @@ namespace TestCSKin
 
             objectListView2.Columns.Clear();
 
-            OLVColumn o1 = new OLVColumn();
-            o1.Width = 330;
-            o1.AspectName = "Value";
+            OLVColumn colValue = new OLVColumn();
+            colValue.Width = 330;
+            colValue.AspectName = "Value";
 
-            objectListView2.Columns.Add(o1);
+            objectListView2.Columns.Add(colValue);
 
             objectListView2.HeaderStyle = ColumnHeaderStyle.None;
         
