@@ -652,7 +652,7 @@ namespace TestCSKin
             {
                 String s = myListView.SelectedItems[0].SubItems[1].Text;
                 Clipboard.SetDataObject(s);
-                PopMesssageCopy();
+                PopMessageCopy();
             }
 
         }
@@ -660,7 +660,7 @@ namespace TestCSKin
         private void 复制全部ToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            Copy2Cliplboard((ListView)contextMenuCopy.SourceControl);
+            Copy2Clipboard((ListView)contextMenuCopy.SourceControl);
         }
 
 
@@ -670,7 +670,7 @@ namespace TestCSKin
         /// Clipboard.SetDataObject throws ArgumentNullException. Passing true keeps the data on the
         /// clipboard after the program exits.
         /// </summary>
-        private void Copy2Cliplboard(ListView myObjectListView)
+        private void Copy2Clipboard(ListView myObjectListView)
         {
             string strItem = null;
 
@@ -683,19 +683,19 @@ namespace TestCSKin
 
             Clipboard.SetDataObject(strItem,true);
            
-            PopMesssageCopy();
+            PopMessageCopy();
         }
         #endregion
         #region 复制
 
         private void picCopyMyComputer_Click(object sender, EventArgs e)
         {
-            Copy2Cliplboard(objectListView1);
+            Copy2Clipboard(objectListView1);
         }
 
         private void picCopyMyHardware_Click(object sender, EventArgs e)
         {
-            Copy2Cliplboard(objectListView2);
+            Copy2Clipboard(objectListView2);
         }
 
         #endregion
@@ -709,7 +709,7 @@ namespace TestCSKin
         /// once; when the one-shot timer fires 1000 ms later, it is removed and released with its
         /// image and the timer.
         /// </summary>
-        private void PopMesssageCopy()
+        private void PopMessageCopy()
         {
             //定时器（计时器）
             System.Timers.Timer clsTimer = new System.Timers.Timer();

@@ -574,7 +574,7 @@ namespace TestCSKin
             {
                 String s = this.objectListView2.SelectedItems[0].SubItems[0].Text;
                 Clipboard.SetDataObject(s);
-                PopMesssageCopy();
+                PopMessageCopy();
             }  
         }
 
@@ -599,7 +599,7 @@ namespace TestCSKin
                 Clipboard.SetText(strAll);
             }
 
-            PopMesssageCopy();
+            PopMessageCopy();
         }
 
         /// <summary>
@@ -609,7 +609,7 @@ namespace TestCSKin
         {
 
             Copy2Clipboard();
-            PopMesssageCopy();
+            PopMessageCopy();
 
         }
 
@@ -618,7 +618,7 @@ namespace TestCSKin
         /// appears at once, and is removed and released after 1000 ms on the UI thread through
         /// SynchronizingObject.
         /// </summary>
-        private void PopMesssageCopy()
+        private void PopMessageCopy()
         {
             //定时器（计时器）
             System.Timers.Timer clsTimer = new System.Timers.Timer();
