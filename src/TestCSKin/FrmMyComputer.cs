@@ -457,14 +457,14 @@ namespace TestCSKin
 
 
                 string strTemperatureCPU;
-                string strTemperSpeed;
+                string strFanSpeed;
                 string strTemperMainboard;
                 string strTemperDriver;
                 string strTemperVideo;
                 // All five readings are fetched on every pass, even for parts whose flag already
                 // freezes the display.
                 strTemperatureCPU = readCpuTemperature.GetCPUTemperatureData();
-                strTemperSpeed = readCpuTemperature.GetCPUSpeedData();
+                strFanSpeed = readCpuTemperature.GetCPUSpeedData();
                 strTemperMainboard = readCpuTemperature.GetMainboardTemperatureData();
                 strTemperDriver = readCpuTemperature.GetDiskTemperatureData();
                 strTemperVideo = readCpuTemperature.GetVideoTemperatureData();
@@ -473,7 +473,7 @@ namespace TestCSKin
                 {
                     txtTemperCPU.Text = Convert.ToInt16(strTemperatureCPU) + " ℃";
 
-                    txtCPUFanSpeed.Text = strTemperSpeed + " rpm"; //风扇转速
+                    txtCPUFanSpeed.Text = strFanSpeed + " rpm"; //风扇转速
                 }
 
                 if (!bIsLoadOKMainBorad)
@@ -521,8 +521,8 @@ namespace TestCSKin
             string strTemperatureCPU;
             strTemperatureCPU = readCpuTemperature.GetCPUTemperatureData();
 
-            string strTemperSpeed;
-            strTemperSpeed = readCpuTemperature.GetCPUSpeedData();
+            string strFanSpeed;
+            strFanSpeed = readCpuTemperature.GetCPUSpeedData();
 
             string strTemperMainboard;
             strTemperMainboard = readCpuTemperature.GetMainboardTemperatureData();
@@ -556,13 +556,13 @@ namespace TestCSKin
   
 
             // Both branches write the same text, so a "0" speed still shows "0 rpm".
-            if (!string.Equals(strTemperSpeed, "0"))
+            if (!string.Equals(strFanSpeed, "0"))
             {
-                txtCPUFanSpeed.Text = strTemperSpeed + " rpm";//风扇转速               
+                txtCPUFanSpeed.Text = strFanSpeed + " rpm";//风扇转速               
             }
-            else if (string.Equals(strTemperSpeed, "0"))
+            else if (string.Equals(strFanSpeed, "0"))
             {
-                txtCPUFanSpeed.Text = strTemperSpeed + " rpm";
+                txtCPUFanSpeed.Text = strFanSpeed + " rpm";
             }
 
 

@@ -123,17 +123,17 @@ namespace TestCSKin
         /// <summary>
         /// 获取详细的硬件信息
         /// </summary>
-        /// <param name="s"></param>
-        private void ShowHardwareDetail(string s)
+        /// <param name="deviceType"></param>
+        private void ShowHardwareDetail(string deviceType)
         {
-            // Clears panel4, then builds rows for device type s. s must equal one of the case
+            // Clears panel4, then builds rows for deviceType, which must equal one of the case
             // strings, which mirror the button texts. Any other value leaves the list empty but
             // still replaces its rows.
             this.panel4.Controls.Clear();
 
             #region 获取硬件信息
 
-            // Every DLL object is created on each call, whatever s is, and timer1 calls this on
+            // Every DLL object is created on each call, whatever deviceType is, and timer1 calls this on
             // every tick.
             SystemInfoDLL.GetSystemInfo clsGetSystemInfo = new SystemInfoDLL.GetSystemInfo();
 
@@ -161,7 +161,7 @@ namespace TestCSKin
 
             ArrayList lstItemHard = new ArrayList();
 
-            switch (s)
+            switch (deviceType)
             {
                 case "主板":
                     {
