@@ -169,8 +169,8 @@ namespace TestCSKin
                 // Size is a byte count held as a string and is converted to GiB. For example,
                 // "500107862016" gives 500107862016 / 1073741824 ≈ 465.76. A non-numeric Size
                 // throws.
-                double capcity = double.Parse(theDisk.Size) / 1024 / 1024 / 1024;
-                InfoString = "型号：" + model + "  容量：" + capcity.ToString("0.00") + "GB" + "  分区数量：" + theDisk.Partitions + "  磁盘类型" + theDisk.DiskType;
+                double capacity = double.Parse(theDisk.Size) / 1024 / 1024 / 1024;
+                InfoString = "型号：" + model + "  容量：" + capacity.ToString("0.00") + "GB" + "  分区数量：" + theDisk.Partitions + "  磁盘类型" + theDisk.DiskType;
                 driveDetail.Add(new HardwareDetail("磁盘", InfoString));
             }
             return driveDetail;
@@ -186,8 +186,8 @@ namespace TestCSKin
             foreach (DISKINFO theDisk in HardwareInfo.diskDriverInfo)
             {
                 string model = theDisk.Model.Replace("\\", "/");
-                double capcity = double.Parse(theDisk.Size) / 1024 / 1024 / 1024;
-                InfoString = "描述：" + theDisk.Description + "型号：" + model + " 磁盘序列号SN：" + theDisk.SerialNumber + " 容量：" + capcity.ToString("0.00") + "GB" + " 分区数量：" + theDisk.Partitions + " 磁盘类型" + theDisk.DiskType + "FS" + theDisk.FileSystem;
+                double capacity = double.Parse(theDisk.Size) / 1024 / 1024 / 1024;
+                InfoString = "描述：" + theDisk.Description + "型号：" + model + " 磁盘序列号SN：" + theDisk.SerialNumber + " 容量：" + capacity.ToString("0.00") + "GB" + " 分区数量：" + theDisk.Partitions + " 磁盘类型" + theDisk.DiskType + "FS" + theDisk.FileSystem;
                 driveDetail.Add(new HardwareDetail("磁盘", InfoString));
             }
             return driveDetail;
@@ -237,7 +237,7 @@ namespace TestCSKin
             List<HardwareDetail> monitorDetail = new List<HardwareDetail>();
             string InfoString = "";
             // A new Monitor is created on each call. Only its DeviceID is read below.
-            Monitor m = new Monitor();
+            Monitor monitor = new Monitor();
             // 0 means not yet read. ResH is the width and ResV the height, so the text shows
             // width x height.
             if (HardwareInfo.ResH == 0)
@@ -259,7 +259,7 @@ namespace TestCSKin
                 HardwareInfo.DeviceName = HardwareInfo.GetMonitorManufacturer();
             }
             // Both branches build the same text, so the check does not change the output.
-            if (m.DeviceID == "Virtual Monitor" && HardwareInfo.DeviceName != "")
+            if (monitor.DeviceID == "Virtual Monitor" && HardwareInfo.DeviceName != "")
             {
                 InfoString = " 厂商：" + HardwareInfo.DeviceName + " 分辨率：" + HardwareInfo.ResH + "x" + HardwareInfo.ResV + " 尺寸：" + HardwareInfo.InchSize;
             }
@@ -327,7 +327,7 @@ namespace TestCSKin
         }
         public static List<HardwareDetail> GetBatteryDetailList()
         {
-            List<HardwareDetail> otherDetail = new List<HardwareDetail>();
+            List<HardwareDetail> batteryDetail = new List<HardwareDetail>();
             string InfoString = "";
             if (HardwareInfo.batteryInfo == null)
             {
@@ -340,7 +340,7 @@ namespace TestCSKin
                 foreach (BATTERYINFO batt in HardwareInfo.batteryInfo)
                 {
                     InfoString = " 设备ID：" + batt.DeviceID + " 名字：" + batt.Name + " 电量：" + batt.EstimatedChargeRemaining;
-                    otherDetail.Add(new HardwareDetail("电池", InfoString));
+                    batteryDetail.Add(new HardwareDetail("电池", InfoString));
                 }
 
             }
@@ -353,10 +353,10 @@ namespace TestCSKin
             {
                        
                         InfoString = "设计电压：" + HardwareInfo.esInfo[0].DesignVoltage + "MV" + " 最大充电：" + HardwareInfo.esInfo[0].FullChargedCapacity + "mWh" ;
-                        otherDetail.Add(new HardwareDetail("电池容量：", InfoString));
+                        batteryDetail.Add(new HardwareDetail("电池容量：", InfoString));
 
             }
-            return otherDetail;
+            return batteryDetail;
         }
         public static List<HardwareDetail> GetMouseDetailList()
         {
