@@ -29,16 +29,16 @@ namespace TestCSKin
         {
             List<MyComputerHardwareInfo> m_hardwareList = new List<MyComputerHardwareInfo>();
             string cpuString = "";
-            string mainBoarString = "";
+            string mainBoardString = "";
             string memoryString = "";
             string diskString = "";
-            string drvvoltString = "";
+            string driverString = "";
 
             string vedioString = "";
-            string socketiString="";
+            string socketString="";
 
-            int memeryTotal = 0;
-            long memeryFree = 0;
+            int memoryTotal = 0;
+            long memoryFree = 0;
 
             // All caches are filled before the try blocks, so a query failure here is not caught.
             if (HardwareInfo.cpuInfo == null)
@@ -76,14 +76,14 @@ namespace TestCSKin
                         // Module capacities are summed as integers, and the text below labels the
                         // total as Mb. Any value that fails to convert resets the whole total to
                         // 0.
-                        memeryTotal += Convert.ToInt32(memorysize[i]);
+                        memoryTotal += Convert.ToInt32(memorysize[i]);
                     }
                 }
             }
             catch (Exception)
             {
 
-                memeryTotal = 0;
+                memoryTotal = 0;
             }
             try
             {
@@ -107,17 +107,17 @@ namespace TestCSKin
                 foreach (SOCKETINFO items in HardwareInfo.socketInfo)
                 {
                     
-                    socketiString = items.Designation + " " + items.AdapterName + " " + items.ProtocolName + " " + items.ServiceName;
-                    socketiString += "\r\n";
+                    socketString = items.Designation + " " + items.AdapterName + " " + items.ProtocolName + " " + items.ServiceName;
+                    socketString += "\r\n";
                     // Each socket entry becomes its own line, and the joined lines form the 网卡
                     // row.
-                    infostring += socketiString;
+                    infostring += socketString;
                 }
-                socketiString = infostring;
+                socketString = infostring;
             }
             catch (Exception e)
             {
-                socketiString = e.ToString();
+                socketString = e.ToString();
             }
             try
             {
@@ -145,10 +145,10 @@ namespace TestCSKin
                 // Available is treated as bytes: 8589934592 becomes 8192 Mb.
                 foreach (MEMORYSTATUS items in HardwareInfo.memStatus)
                 {
-                    memeryFree = Convert.ToInt64(items.Available);
+                    memoryFree = Convert.ToInt64(items.Available);
 
                 }
-                memoryString = "共有：" + memeryTotal + "Mb物理内存,可用：" + (int)(memeryFree / 1024 / 1024) + "Mb";
+                memoryString = "共有：" + memoryTotal + "Mb物理内存,可用：" + (int)(memoryFree / 1024 / 1024) + "Mb";
                 // This check never fires, because memoryString is always non-empty at this point.
                 if (memoryString == "")
                 {
@@ -185,43 +185,43 @@ namespace TestCSKin
             {
                 foreach (MAINBOARDINFO items in HardwareInfo.mainBoardInfo)
                 {
-                    mainBoarString = items.Manufacturer + " " + items.Product;
+                    mainBoardString = items.Manufacturer + " " + items.Product;
                 }
-                if (mainBoarString == "")
+                if (mainBoardString == "")
                 {
 
-                    mainBoarString = "未知";
+                    mainBoardString = "未知";
 
                 }
             }
             catch (Exception e)
             {
-                mainBoarString = e.ToString();
+                mainBoardString = e.ToString();
             }
             //获取屏幕基本信息
             try
             {
-                drvvoltString = GetMonitorDrive();
-                if (drvvoltString == "")
+                driverString = GetMonitorDrive();
+                if (driverString == "")
                 {
 
-                    drvvoltString = "未知";
+                    driverString = "未知";
 
                 }
             }
             catch (Exception e)
             {
-                drvvoltString = e.ToString();
+                driverString = e.ToString();
 
             }
             // The order of these rows is the order they are displayed in.
             m_hardwareList.Add(new MyComputerHardwareInfo("显卡：", vedioString));
-            m_hardwareList.Add(new MyComputerHardwareInfo("网卡：", socketiString));
+            m_hardwareList.Add(new MyComputerHardwareInfo("网卡：", socketString));
             m_hardwareList.Add(new MyComputerHardwareInfo("CPU：", cpuString));
             m_hardwareList.Add(new MyComputerHardwareInfo( "内存：", memoryString));
             m_hardwareList.Add(new MyComputerHardwareInfo("硬盘：", diskString));
-            m_hardwareList.Add(new MyComputerHardwareInfo("主板：", mainBoarString));
-            m_hardwareList.Add(new MyComputerHardwareInfo("驱动：", drvvoltString));
+            m_hardwareList.Add(new MyComputerHardwareInfo("主板：", mainBoardString));
+            m_hardwareList.Add(new MyComputerHardwareInfo("驱动：", driverString));
             myComputerHardwareInfo = m_hardwareList;
             return myComputerHardwareInfo;
         }
