@@ -36,7 +36,7 @@ namespace TestCSKin
 		/// <summary>
 		/// Reads the named child value of an XML node.
 		/// </summary>
-		private static string GetXMLNodeData(XmlNode node1, string strNodeData)
+		private static string GetXMLNodeData(XmlNode node, string strNodeData)
 		{
 			
 			return null;
