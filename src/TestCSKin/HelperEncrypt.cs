@@ -13,7 +13,7 @@ namespace TestCSKin
         /// </summary>
         /// <param name="text">明文字符串</param>
         /// <returns>密文</returns>
-        public static string AESEncrypt(string text)
+        public static string DESEncrypt(string text)
         {
             System.Security.Cryptography.DESCryptoServiceProvider des = new System.Security.Cryptography.DESCryptoServiceProvider();
 
@@ -32,7 +32,7 @@ namespace TestCSKin
         /// <param name="text">密文字符串</param>
         /// <returns>解密得到的字符串</returns>
 
-        public static string AESDecrypt(string text)
+        public static string DESDecrypt(string text)
         {
             System.Security.Cryptography.DESCryptoServiceProvider des = new System.Security.Cryptography.DESCryptoServiceProvider();
 

@@ -123,7 +123,7 @@ namespace Service
             using (ZipArchive zip = ZipFile.OpenRead(Package()))
             using (StreamReader reader = new StreamReader(zip.GetEntry("version.txt").Open()))
                 version = reader.ReadToEnd().Trim();
-            return TestCSKin.HelperEncrypt.AESEncrypt("{\"version\":\"" + version + "\",\"file_url\":\"" + Prefix + PackagePath + "\"}");
+            return TestCSKin.HelperEncrypt.DESEncrypt("{\"version\":\"" + version + "\",\"file_url\":\"" + Prefix + PackagePath + "\"}");
         }
 
         // Keeps the record and prints it as one line: "<route> <id> <field>=<value>&...".

@@ -97,7 +97,7 @@ namespace TestCSKin.Utils
 
         public static string DESDecrypt(string text)
         {
-            return HelperEncrypt.AESDecrypt(text);
+            return HelperEncrypt.DESDecrypt(text);
         }
 
         public static double DoubleParse(string text, double defaultValue)
