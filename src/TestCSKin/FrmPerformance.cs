@@ -1135,14 +1135,14 @@ namespace TestCSKin
         {
             ProcessStartInfo sInfo = new ProcessStartInfo("http://www.heaven3d.com/benchmark/default.php");
             Process.Start(sInfo);
-            this.toolTip1.SetToolTip(this.linkLabel2, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevellnfo.VideoBoardName);
+            this.toolTip1.SetToolTip(this.linkLabel2, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevelInfo.VideoBoardName);
         }
 
         private void pictureBoxULLink_Click(object sender, EventArgs e)
         {
             ProcessStartInfo sInfo = new ProcessStartInfo("http://www.unigine.com/press/releases/500k");
             Process.Start(sInfo);
-            this.toolTip1.SetToolTip(this.linkLabel2, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevellnfo.VideoBoardName);
+            this.toolTip1.SetToolTip(this.linkLabel2, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevelInfo.VideoBoardName);
         }
 
         private void btShowVideoScoreHistory_Click(object sender, EventArgs e)
@@ -1163,7 +1163,7 @@ namespace TestCSKin
         {
             ProcessStartInfo sInfo = new ProcessStartInfo("http://www.unigine.com/press/releases/500k");
             Process.Start(sInfo);
-            this.toolTip1.SetToolTip(this.pictureBox11, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevellnfo.VideoBoardName);       
+            this.toolTip1.SetToolTip(this.pictureBox11, LanguageContext.Instance.GetText("Benchmark_Settings_ClickGo") + "Unigine Heaven " + LowLevelInfo.VideoBoardName);       
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ namespace XkTSystem
     /// <summary>
     /// 本机的底层信息（SystemInfoDLL）
     /// </summary>
-    public class LowLevellnfo
+    public class LowLevelInfo
     {
         //第一块显卡的名称
         public static string VideoBoardName
