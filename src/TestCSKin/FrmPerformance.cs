@@ -711,7 +711,7 @@ namespace TestCSKin
         private void LoadCPUInfo()
         {
             LoadCPUHistoryScore();
-            iScore_IntSort = EnumData.nCPUSotrScore;
+            iScore_IntSort = EnumData.nCPUSortScore;
             bCPUSortValue = false;
             iScore_7zAESSingle = EnumData.nCPUAESSingle;
             bCPUAesValue = false;

@@ -64,10 +64,10 @@ namespace TestCSKin.Tests
                 string total = Get<Label>(form, "lBenchCPUTotalScore").Text;
                 Assert.True(int.Parse(total) > 0);
                 Assert.True(int.Parse(Get<Label>(form, "lBenchCPUSingleScore").Text) > 0);
-                Assert.Contains("整数排序：" + EnumData.nCPUSotrScore, Get<RichTextBox>(form, "richTextBoxResult").Text);
+                Assert.Contains("整数排序：" + EnumData.nCPUSortScore, Get<RichTextBox>(form, "richTextBoxResult").Text);
                 Assert.Equal(rows + 1, history.Count);
                 var row = (ScoreHistoryDetailData)history[rows];
-                Assert.Equal(new[] { EnumData.nCPUSotrScore, EnumData.nCPUAESMulti, EnumData.nCPUZipMultiOK },
+                Assert.Equal(new[] { EnumData.nCPUSortScore, EnumData.nCPUAESMulti, EnumData.nCPUZipMultiOK },
                              new[] { row.IntSort, row.AESMulti, row.ZipMultiOK });
                 Assert.Equal(history.Count, Get<ObjectListView>(form, "objectLVCPUHistory").Items.Count);
                 Assert.StartsWith("upload/cpu ", service.WaitFor(" score=" + total + "&"));

@@ -23,8 +23,8 @@ namespace TestCSKin
             BenchCPU.GetCPUInfo(out strCPUName, out strCPUCores, out strCPUProcessorCount);
             Log(0, "CPU：" + strCPUName + "，" + strCPUCores + "核" + strCPUProcessorCount + "线程");
 
-            EnumData.nCPUSotrScore = BenchCPU.IntSort();
-            Log(20, "整数排序：" + EnumData.nCPUSotrScore);
+            EnumData.nCPUSortScore = BenchCPU.IntSort();
+            Log(20, "整数排序：" + EnumData.nCPUSortScore);
             EnumData.nCPUAESSingle = BenchCPU.ZipAESSingle();
             Log(35, "压缩+AES-256加密（单线程）：" + EnumData.nCPUAESSingle);
             EnumData.nCPUAESMulti = BenchCPU.ZipAESMulti();
@@ -36,13 +36,13 @@ namespace TestCSKin
                 + "，校验通过：" + EnumData.nCPUZipMultiOK + " / " + EnumData.nCPUUnZipMultiOK);
 
             SingleScore = EnumData.nCPUAESSingle + EnumData.nCPUZipSingle + EnumData.nCPUUnZipSingle;
-            int iTotal = EnumData.nCPUSotrScore + EnumData.nCPUAESMulti + EnumData.nCPUZipMultiOK + EnumData.nCPUUnZipMultiOK;
+            int iTotal = EnumData.nCPUSortScore + EnumData.nCPUAESMulti + EnumData.nCPUZipMultiOK + EnumData.nCPUUnZipMultiOK;
             FrmSettings.strCpuScores = iTotal.ToString();
             if (iTotal > MyCommon.DoubleParse(FrmSettings.strHistoryCpuScores, 0))
                 FrmSettings.strHistoryCpuScores = FrmSettings.strHistoryMatrixCpuScores = FrmSettings.strCpuScores;
             Log(95, "总分：" + iTotal + "，单线程：" + SingleScore);
 
-            string number = BenchCPU.InfocCPUBench(EnumData.nCPUSotrScore, EnumData.nCPUZipMulti, EnumData.nCPUUnZipMulti,
+            string number = BenchCPU.InfocCPUBench(EnumData.nCPUSortScore, EnumData.nCPUZipMulti, EnumData.nCPUUnZipMulti,
                 EnumData.nCPUAESSingle, EnumData.nCPUAESMulti, EnumData.nCPUZipSingle, EnumData.nCPUUnZipSingle,
                 EnumData.nCPUZipMultiOK, EnumData.nCPUUnZipMultiOK, iTotal, SingleScore, (float)iTotal / System.Math.Max(1, SingleScore));
             Log(100, string.IsNullOrEmpty(number) ? "成绩上传失败" : "成绩已上传");

@@ -20,7 +20,7 @@ namespace TestCSKin
         public static readonly Color blueQuadeDor = Color.FromArgb(0, 177, 231);
 
         //CPU各项分数
-        public static int nCPUSotrScore;
+        public static int nCPUSortScore;
         public static int nCPUAESSingle;
         public static int nCPUAESMulti;
         public static int nCPUZipSingle;
