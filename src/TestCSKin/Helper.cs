@@ -31,7 +31,7 @@ namespace TestCSKin
         {
             try
             {
-                using (Process p = Utils.WinCmd.GetOutput2(strCmd))
+                using (Process p = Utils.WinCmd.GetOutput(strCmd))
                 {
                     p.StandardOutput.ReadToEnd();
                     p.WaitForExit();

@@ -247,7 +247,7 @@ namespace TestCSKin.Bench
             if (String.IsNullOrEmpty(driveLetter) || driveLetter.Length != 1 || !Char.IsLetter(driveLetter[0]))
                 return sectorSize;
             const string strCmdText = "chcp 437 && fsutil.exe fsinfo ntfsinfo {0}:";
-            Process cmd = TestCSKin.Utils.WinCmd.GetOutput2(string.Format(strCmdText, driveLetter));
+            Process cmd = TestCSKin.Utils.WinCmd.GetOutput(string.Format(strCmdText, driveLetter));
             string strBytesPerCluster = " ";
             String line;
             while ((line = cmd.StandardOutput.ReadLine()) != null)

@@ -59,7 +59,7 @@ namespace TestCSKin.Model
             VolumeName = drive.VolumeLabel;
             FileSystem = drive.DriveFormat;
             VolumeSize = drive.TotalSize;
-            using (Process stat = WinCmd.GetOutput2("stat -f -c %S '" + DriveLetter + "'"))
+            using (Process stat = WinCmd.GetOutput("stat -f -c %S '" + DriveLetter + "'"))
             {
                 ulong.TryParse(stat.StandardOutput.ReadToEnd().Trim(), out ClusterSize);
                 stat.WaitForExit();

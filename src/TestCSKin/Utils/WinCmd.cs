@@ -11,7 +11,7 @@ namespace TestCSKin.Utils
         /// Starts the command in the system's shell (/bin/sh -c, cmd.exe /c on Windows) and returns
         /// the running process; its output is read from StandardOutput.
         /// </summary>
-        public static Process GetOutput2(string strCmd)
+        public static Process GetOutput(string strCmd)
         {
             bool isUnix = System.Environment.OSVersion.Platform == System.PlatformID.Unix;
             Process p = new Process();
