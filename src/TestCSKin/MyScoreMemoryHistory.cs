@@ -94,7 +94,7 @@ namespace TestCSKin
             MemoryBrand = memoryBrand;
             MemoryChannel = memoryChannel;
         }
-        public static List<MyScoreMemoryHistory> GetMyScoreHistoyInfo()
+        public static List<MyScoreMemoryHistory> GetMyScoreHistoryInfo()
         {
             List<MyScoreMemoryHistory> lstInfo = new List<MyScoreMemoryHistory>();
             MyScoreMemoryHistory info = new MyScoreMemoryHistory(

@@ -46,7 +46,7 @@ namespace TestCSKin.Tests
                 Assert.Equal(rows + 1, history.Count);
                 Assert.Equal(read, ((ScoreHistoryDetailData)history[rows]).MemoryReadBandwidthTotalValued);
                 Assert.Equal(history.Count, Get<ObjectListView>(form, "objectLVMemoryHistory").Items.Count);
-                var result = MyScoreMemoryHistory.GetMyScoreHistoyInfo()[0];
+                var result = MyScoreMemoryHistory.GetMyScoreHistoryInfo()[0];
                 Assert.Equal(new[] { score, Get<Label>(form, "lMemoryBrand").Text }, new[] { result.TotalScore, result.MemoryBrand });
                 Assert.StartsWith("upload/memory ", service.WaitFor(" score=" + score + "&t1=" + read + "&"));
             }
