@@ -1274,14 +1274,14 @@ namespace TestCSKin
             // failing one.
             try
             {
-                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorCpuName))
-                    EnumData.dCpuRatio = Convert.ToDouble(FrmSettings.QuadeDorCpuName);
-                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorMemoryName))
-                    EnumData.dMemRatio = Convert.ToDouble(FrmSettings.QuadeDorMemoryName);
-                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorDiskName))
-                    EnumData.dDdRatio = Convert.ToDouble(FrmSettings.QuadeDorDiskName);
-                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorVideoName))
-                    EnumData.dGpuRatio = Convert.ToDouble(FrmSettings.QuadeDorVideoName);
+                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorCpuRatio))
+                    EnumData.dCpuRatio = Convert.ToDouble(FrmSettings.QuadeDorCpuRatio);
+                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorMemoryRatio))
+                    EnumData.dMemRatio = Convert.ToDouble(FrmSettings.QuadeDorMemoryRatio);
+                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorDiskRatio))
+                    EnumData.dDdRatio = Convert.ToDouble(FrmSettings.QuadeDorDiskRatio);
+                if (!string.IsNullOrEmpty(FrmSettings.QuadeDorVideoRatio))
+                    EnumData.dGpuRatio = Convert.ToDouble(FrmSettings.QuadeDorVideoRatio);
             }
             catch { }
             // Each multiply truncates toward zero, so a -1 sentinel stays -1 only while its ratio

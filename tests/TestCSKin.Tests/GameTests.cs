@@ -118,12 +118,12 @@ namespace TestCSKin.Tests
         {
             var history = AllBenchScoreHistoryData.Instance.TotalGameScoreHistoryDetailData;
             int rows = history.Count;
-            string[] kept = { FrmSettings.strCpuScores, FrmSettings.strHistoryMatrixCpuScores, FrmSettings.strHistoryVideoScores, FrmSettings.strHistoryMemoryScores, FrmSettings.strHistoryDiskScores, FrmSettings.QuadeDorCpuName };
+            string[] kept = { FrmSettings.strCpuScores, FrmSettings.strHistoryMatrixCpuScores, FrmSettings.strHistoryVideoScores, FrmSettings.strHistoryMemoryScores, FrmSettings.strHistoryDiskScores, FrmSettings.QuadeDorCpuRatio };
             double memoryRate = EnumData.dGameMemoryRate, cpuRatio = EnumData.dCpuRatio;
             FrmSettings.strCpuScores = "50";
             FrmSettings.strHistoryMatrixCpuScores = FrmSettings.strHistoryMemoryScores = "100";
             FrmSettings.strHistoryVideoScores = FrmSettings.strHistoryDiskScores = "0";
-            FrmSettings.QuadeDorCpuName = "2";
+            FrmSettings.QuadeDorCpuRatio = "2";
             EnumData.dGameMemoryRate = 0;
             GameBench.Instance.VideoTotalRate = GameBench.Instance.DiskTotalRate = 5;
             try
@@ -146,7 +146,7 @@ namespace TestCSKin.Tests
                 FrmSettings.strHistoryVideoScores = kept[2];
                 FrmSettings.strHistoryMemoryScores = kept[3];
                 FrmSettings.strHistoryDiskScores = kept[4];
-                FrmSettings.QuadeDorCpuName = kept[5];
+                FrmSettings.QuadeDorCpuRatio = kept[5];
                 EnumData.dGameMemoryRate = memoryRate;
                 EnumData.dCpuRatio = cpuRatio;
             }

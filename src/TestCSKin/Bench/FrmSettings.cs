@@ -27,9 +27,9 @@ namespace TestCSKin
         public static string strHistoryDiskScores = "";
 
         //各部件的得分比例（空为不调整）
-        public static string QuadeDorCpuName = "";
-        public static string QuadeDorMemoryName = "";
-        public static string QuadeDorDiskName = "";
-        public static string QuadeDorVideoName = "";
+        public static string QuadeDorCpuRatio = "";
+        public static string QuadeDorMemoryRatio = "";
+        public static string QuadeDorDiskRatio = "";
+        public static string QuadeDorVideoRatio = "";
     }
 }
